@@ -1,0 +1,596 @@
+using System;
+using System.Runtime.Serialization;
+using FluentValidation;
+namespace NYZFModel
+{
+    /// <summary>
+    /// Inspected party, either a unit or an individual as chosen by DXLB. Which fields are
+    /// mandatory depends on that choice; see CheckObjectValidator.
+    /// </summary>
+    [DataContractAttribute]
+    public class CheckObject
+    {
+        public CheckObject()
+        {
+        }
+        #region 属性定义
+        protected string _id;
+        [DataMemberAttribute]
+        public virtual string ID
+        {
+            // ID never returns null: an unset or null value reads back as an empty string, so
+            // callers can compare or concatenate it without a null check. The field itself can
+            // still hold null, and serialization goes through this getter, so a null ID is sent as
+            // an empty string.
+            get { return _id==null?"":_id; }
+            set { _id = value; }
+        }
+        protected string _QYMDMC;
+        [DataMemberAttribute]
+        public virtual string QYMDMC
+        {
+            get { return _QYMDMC; }
+            set { _QYMDMC = value; }
+        }
+        protected string _FRFZR;
+        [DataMemberAttribute]
+        public virtual string FRFZR
+        {
+            get { return _FRFZR; }
+            set { _FRFZR = value; }
+        }
+        protected string _XB;
+        [DataMemberAttribute]
+        public virtual string XB
+        {
+            get { return _XB; }
+            set { _XB = value; }
+        }
+        protected string _NL;
+        [DataMemberAttribute]
+        public virtual string NL
+        {
+            get { return _NL; }
+            set { _NL = value; }
+        }
+        protected string _SFZ;
+        [DataMemberAttribute]
+        public virtual string SFZ
+        {
+            get { return _SFZ; }
+            set { _SFZ = value; }
+        }
+        protected string _DZ;
+        [DataMemberAttribute]
+        public virtual string DZ
+        {
+            get { return _DZ; }
+            set { _DZ = value; }
+        }
+        protected string _YB;
+        [DataMemberAttribute]
+        public virtual string YB
+        {
+            get { return _YB; }
+            set { _YB = value; }
+        }
+        protected string _LXR;
+        [DataMemberAttribute]
+        public virtual string LXR
+        {
+            get { return _LXR; }
+            set { _LXR = value; }
+        }
+        protected string _DH;
+        [DataMemberAttribute]
+        public virtual string DH
+        {
+            get { return _DH; }
+            set { _DH = value; }
+        }
+        protected string _CZ;
+        [DataMemberAttribute]
+        public virtual string CZ
+        {
+            get { return _CZ; }
+            set { _CZ = value; }
+        }
+        protected string _JYFW;
+        [DataMemberAttribute]
+        public virtual string JYFW
+        {
+            get { return _JYFW; }
+            set { _JYFW = value; }
+        }
+        protected string _XZ;
+        [DataMemberAttribute]
+        public virtual string XZ
+        {
+            get { return _XZ; }
+            set { _XZ = value; }
+        }
+        protected string _Cun;
+        [DataMemberAttribute]
+        public virtual string Cun
+        {
+            get { return _Cun; }
+            set { _Cun = value; }
+        }
+        protected string _GPS;
+        [DataMemberAttribute]
+        public virtual string GPS
+        {
+            get { return _GPS; }
+            set { _GPS = value; }
+        }
+        protected string _DXLB;
+        [DataMemberAttribute]
+        public virtual string DXLB
+        {
+            get { return _DXLB; }
+            set { _DXLB = value; }
+        }
+        protected string _DWID;
+        [DataMemberAttribute]
+        public virtual string DWID
+        {
+            get { return _DWID; }
+            set { _DWID = value; }
+        }
+        protected string _ZZ;
+        [DataMemberAttribute]
+        public virtual string ZZ
+        {
+            get { return _ZZ; }
+            set { _ZZ = value; }
+        }
+        protected string _JYZ;
+        [DataMemberAttribute]
+        public virtual string JYZ
+        {
+            get { return _JYZ; }
+            set { _JYZ = value; }
+        }
+        protected string _YYZZH;
+        [DataMemberAttribute]
+        public virtual string YYZZH
+        {
+            get { return _YYZZH; }
+            set { _YYZZH = value; }
+        }
+        protected string _MZ;
+        [DataMemberAttribute]
+        public virtual string MZ
+        {
+            get { return _MZ; }
+            set { _MZ = value; }
+        }
+        protected string _SCJYXKZ;
+        [DataMemberAttribute]
+        public virtual string SCJYXKZ
+        {
+            get { return _SCJYXKZ; }
+            set { _SCJYXKZ = value; }
+        }
+        protected DateTime _CreatedDate;
+        [DataMemberAttribute]
+        public virtual DateTime CreatedDate
+        {
+            get { return _CreatedDate; }
+            set { _CreatedDate = value; }
+        }
+        protected string _CreatedBy;
+        [DataMemberAttribute]
+        public virtual string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        protected string _CreatedByName;
+        [DataMemberAttribute]
+        public virtual string CreatedByName
+        {
+            get { return _CreatedByName; }
+            set { _CreatedByName = value; }
+        }
+        protected DateTime _ModifiedDate;
+        [DataMemberAttribute]
+        public virtual DateTime ModifiedDate
+        {
+            get { return _ModifiedDate; }
+            set { _ModifiedDate = value; }
+        }
+        protected string _ModifiedBy;
+        [DataMemberAttribute]
+        public virtual string ModifiedBy
+        {
+            get { return _ModifiedBy; }
+            set { _ModifiedBy = value; }
+        }
+        protected string _ModifiedByName;
+        [DataMemberAttribute]
+        public virtual string ModifiedByName
+        {
+            get { return _ModifiedByName; }
+            set { _ModifiedByName = value; }
+        }
+        protected int _Version;
+        [DataMemberAttribute]
+        public virtual int Version
+        {
+            get { return _Version; }
+            set { _Version = value; }
+        }
+        protected string _CPPP;
+        [DataMemberAttribute]
+        public virtual string CPPP
+        {
+            get { return _CPPP; }
+            set { _CPPP = value; }
+        }
+        protected string _SBMC;
+        [DataMemberAttribute]
+        public virtual string SBMC
+        {
+            get { return _SBMC; }
+            set { _SBMC = value; }
+        }
+        protected string _SBBM;
+        [DataMemberAttribute]
+        public virtual string SBBM
+        {
+            get { return _SBBM; }
+            set { _SBBM = value; }
+        }
+        protected string _SBLX;
+        [DataMemberAttribute]
+        public virtual string SBLX
+        {
+            get { return _SBLX; }
+            set { _SBLX = value; }
+        }
+        protected string _SCCJ;
+        [DataMemberAttribute]
+        public virtual string SCCJ
+        {
+            get { return _SCCJ; }
+            set { _SCCJ = value; }
+        }
+        protected string _SCCJTYSHXYDM;
+        [DataMemberAttribute]
+        public virtual string SCCJTYSHXYDM
+        {
+            get { return _SCCJTYSHXYDM; }
+            set { _SCCJTYSHXYDM = value; }
+        }
+        protected string _CCRQ;
+        [DataMemberAttribute]
+        public virtual string CCRQ
+        {
+            get { return _CCRQ; }
+            set { _CCRQ = value; }
+        }
+        protected string _JYSJ;
+        [DataMemberAttribute]
+        public virtual string JYSJ
+        {
+            get { return _JYSJ; }
+            set { _JYSJ = value; }
+        }
+        protected string _XCJYSJ;
+        [DataMemberAttribute]
+        public virtual string XCJYSJ
+        {
+            get { return _XCJYSJ; }
+            set { _XCJYSJ = value; }
+        }
+        protected string _JYDW;
+        [DataMemberAttribute]
+        public virtual string JYDW
+        {
+            get { return _JYDW; }
+            set { _JYDW = value; }
+        }
+        protected string _XSQY;
+        [DataMemberAttribute]
+        public virtual string XSQY
+        {
+            get { return _XSQY; }
+            set { _XSQY = value; }
+        }
+        protected string _SBYXQ;
+        [DataMemberAttribute]
+        public virtual string SBYXQ
+        {
+            get { return _SBYXQ; }
+            set { _SBYXQ = value; }
+        }
+        protected string _JGJGMC;
+        [DataMemberAttribute]
+        public virtual string JGJGMC
+        {
+            get { return _JGJGMC; }
+            set { _JGJGMC = value; }
+        }
+        protected string _JGJGTYSHXYDM;
+        [DataMemberAttribute]
+        public virtual string JGJGTYSHXYDM
+        {
+            get { return _JGJGTYSHXYDM; }
+            set { _JGJGTYSHXYDM = value; }
+        }
+        protected int _IsTZSB;
+        [DataMemberAttribute]
+        public virtual int IsTZSB
+        {
+            get { return _IsTZSB; }
+            set { _IsTZSB = value; }
+        }
+        protected string _ApprDate;
+        [DataMemberAttribute]
+        public virtual string ApprDate
+        {
+            get { return _ApprDate; }
+            set { _ApprDate = value; }
+        }
+        #endregion
+    }
+    /// <summary>
+    /// Mandatory-field rules for CheckObject. The set of rules depends on DXLB, and for individuals
+    /// also on whether YYZZH is filled in.
+    /// </summary>
+    public class CheckObjectValidator : AbstractValidator<CheckObject>
+    {
+        /// <summary>
+        /// The rule set is fixed at construction from the object passed in, not from the object
+        /// later validated. Validating a different instance, or changing DXLB or YYZZH after
+        /// construction, still applies the rules chosen here. Build a new validator for each object
+        /// that is checked.
+        /// </summary>
+        public CheckObjectValidator(CheckObject checkObject)
+        {
+            // The comparison is exact and case-sensitive. A DXLB of null, empty, padded with
+            // spaces or holding any other text matches neither branch, so no rules are added and
+            // validation always passes.
+            if (checkObject.DXLB == "单位")
+            {
+                RuleFor(model => model.QYMDMC).NotEmpty().WithMessage("单位（个人）名称是必填项");
+                RuleFor(model => model.YYZZH).NotEmpty().WithMessage("统一社会信用代码是必填项");
+                RuleFor(model => model.FRFZR).NotEmpty().WithMessage("法定代表人（负责人）是必填项");
+                // For "单位" both the credit code (YYZZH) and the ID number (SFZ) are required,
+                // along with the name, legal representative and approval date.
+                RuleFor(model => model.SFZ).NotEmpty().WithMessage("身份证号是必填项");
+                RuleFor(model => model.ApprDate).NotEmpty().WithMessage("核准日期是必填项");
+            }
+            else if (checkObject.DXLB == "个人")
+            {
+                RuleFor(model => model.QYMDMC).NotEmpty().WithMessage("单位（个人）名称是必填项");
+                RuleFor(model => model.SFZ).NotEmpty().WithMessage("身份证号是必填项");
+                // For "个人" the operator (JYZ) and approval date are required only when a credit
+                // code is filled in. The test uses IsNullOrEmpty, so a whitespace-only YYZZH still
+                // turns these rules on, while NotEmpty on the other fields rejects whitespace-only
+                // values.
+                if (!string.IsNullOrEmpty(checkObject.YYZZH))
+                {
+                    RuleFor(model => model.JYZ).NotEmpty().WithMessage("经营者是必填项");
+                    RuleFor(model => model.ApprDate).NotEmpty().WithMessage("核准日期是必填项");
+                }
+            }
+        }
+    }
+    /// <summary>
+    /// Snapshot of the inspected party as attached to a document through DocID, with a subset of
+    /// the CheckObject fields plus a signature image. Unlike CheckObject, ID here can read back as
+    /// null.
+    /// </summary>
+    [DataContractAttribute]
+    public class CheckObjectForDoc
+    {
+        public CheckObjectForDoc()
+        {
+        }
+        #region 属性定义
+        protected string _id;
+        [DataMemberAttribute]
+        public virtual string ID
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        protected string _DocID;
+        [DataMemberAttribute]
+        public virtual string DocID
+        {
+            get { return _DocID; }
+            set { _DocID = value; }
+        }
+        protected string _CheckObjectType;
+        [DataMemberAttribute]
+        public virtual string CheckObjectType
+        {
+            get { return _CheckObjectType; }
+            set { _CheckObjectType = value; }
+        }
+        protected string _QYMDMC;
+        [DataMemberAttribute]
+        public virtual string QYMDMC
+        {
+            get { return _QYMDMC; }
+            set { _QYMDMC = value; }
+        }
+        protected string _FRFZR;
+        [DataMemberAttribute]
+        public virtual string FRFZR
+        {
+            get { return _FRFZR; }
+            set { _FRFZR = value; }
+        }
+        protected string _XB;
+        [DataMemberAttribute]
+        public virtual string XB
+        {
+            get { return _XB; }
+            set { _XB = value; }
+        }
+        protected string _NL;
+        [DataMemberAttribute]
+        public virtual string NL
+        {
+            get { return _NL; }
+            set { _NL = value; }
+        }
+        protected string _SFZ;
+        [DataMemberAttribute]
+        public virtual string SFZ
+        {
+            get { return _SFZ; }
+            set { _SFZ = value; }
+        }
+        protected string _XZ;
+        [DataMemberAttribute]
+        public virtual string XZ
+        {
+            get { return _XZ; }
+            set { _XZ = value; }
+        }
+        protected string _DZ;
+        [DataMemberAttribute]
+        public virtual string DZ
+        {
+            get { return _DZ; }
+            set { _DZ = value; }
+        }
+        protected string _GPS;
+        [DataMemberAttribute]
+        public virtual string GPS
+        {
+            get { return _GPS; }
+            set { _GPS = value; }
+        }
+        protected string _YB;
+        [DataMemberAttribute]
+        public virtual string YB
+        {
+            get { return _YB; }
+            set { _YB = value; }
+        }
+        protected string _LXR;
+        [DataMemberAttribute]
+        public virtual string LXR
+        {
+            get { return _LXR; }
+            set { _LXR = value; }
+        }
+        protected string _DH;
+        [DataMemberAttribute]
+        public virtual string DH
+        {
+            get { return _DH; }
+            set { _DH = value; }
+        }
+        protected string _CZ;
+        [DataMemberAttribute]
+        public virtual string CZ
+        {
+            get { return _CZ; }
+            set { _CZ = value; }
+        }
+        protected DateTime _CreatedDate;
+        [DataMemberAttribute]
+        public virtual DateTime CreatedDate
+        {
+            get { return _CreatedDate; }
+            set { _CreatedDate = value; }
+        }
+        protected string _CreatedBy;
+        [DataMemberAttribute]
+        public virtual string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        protected string _CreatedByName;
+        [DataMemberAttribute]
+        public virtual string CreatedByName
+        {
+            get { return _CreatedByName; }
+            set { _CreatedByName = value; }
+        }
+        protected DateTime _ModifiedDate;
+        [DataMemberAttribute]
+        public virtual DateTime ModifiedDate
+        {
+            get { return _ModifiedDate; }
+            set { _ModifiedDate = value; }
+        }
+        protected string _ModifiedBy;
+        [DataMemberAttribute]
+        public virtual string ModifiedBy
+        {
+            get { return _ModifiedBy; }
+            set { _ModifiedBy = value; }
+        }
+        protected string _ModifiedByName;
+        [DataMemberAttribute]
+        public virtual string ModifiedByName
+        {
+            get { return _ModifiedByName; }
+            set { _ModifiedByName = value; }
+        }
+        protected string _DWID;
+        [DataMemberAttribute]
+        public virtual string DWID
+        {
+            get { return _DWID; }
+            set { _DWID = value; }
+        }
+        protected string _JYZ;
+        [DataMemberAttribute]
+        public virtual string JYZ
+        {
+            get { return _JYZ; }
+            set { _JYZ = value; }
+        }
+        protected string _YYZZH;
+        [DataMemberAttribute]
+        public virtual string YYZZH
+        {
+            get { return _YYZZH; }
+            set { _YYZZH = value; }
+        }
+        protected string _ZZ;
+        [DataMemberAttribute]
+        public virtual string ZZ
+        {
+            get { return _ZZ; }
+            set { _ZZ = value; }
+        }
+        protected string _MZ;
+        [DataMemberAttribute]
+        public virtual string MZ
+        {
+            get { return _MZ; }
+            set { _MZ = value; }
+        }
+        protected int _Version;
+        [DataMemberAttribute]
+        public virtual int Version
+        {
+            get { return _Version; }
+            set { _Version = value; }
+        }
+        /// <summary>
+        /// This Image is a data member, so serializing this contract depends on the concrete Image
+        /// instance being serializable by the serializer in use. Assigning an image here does not
+        /// dispose any image it replaces; the caller owns disposal.
+        /// </summary>
+        protected System.Drawing.Image _Signature;
+        [DataMemberAttribute]
+        public virtual System.Drawing.Image Signature
+        {
+            get { return _Signature; }
+            set { _Signature = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+using DocPrinter.Common;
+using System.Windows.Forms;
+using System.Xml.Xsl;
+
+namespace App.Check.Print
+{
+    public partial class CheckPrinter : DocPrint
+    {
+        /// <summary>
+        /// The record to print, held untyped as object, so callers must cast it.
+        /// </summary>
+        private object printTarget;
+    }
+}

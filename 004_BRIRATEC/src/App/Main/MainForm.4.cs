@@ -1,0 +1,8 @@
+namespace App.Main
+{
+    using DevExpress.XtraEditors;
+
+    internal partial class MainForm : XtraForm
+    {
+    }
+}

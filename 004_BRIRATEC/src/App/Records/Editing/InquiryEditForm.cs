@@ -1,0 +1,249 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using App.Navigation;
+
+namespace App.Records.Editing
+{
+    public partial class InquiryEditForm : DevExpress.XtraEditors.XtraForm
+    {
+        public string BasicInfoId;
+        private System.ComponentModel.IContainer components;
+        private DevExpress.XtraBars.Docking.DockManager dockManager;
+        private DevExpress.XtraBars.Docking.DockPanel dockPanel;
+        private DevExpress.XtraBars.Docking.ControlContainer dockPanelContainer;
+        private DevExpress.XtraTabbedMdi.XtraTabbedMdiManager mdiManager;
+        private DevExpress.XtraBars.BarDockControl topBarDock;
+        private DevExpress.XtraBars.BarDockControl bottomBarDock;
+        private DevExpress.XtraBars.BarDockControl leftBarDock;
+        private DevExpress.XtraBars.BarDockControl rightBarDock;
+        private DevExpress.XtraBars.BarManager barManager;
+        private DevExpress.XtraBars.Bar mainBar;
+        private DevExpress.XtraBars.BarStaticItem statusItem;
+        private System.Windows.Forms.ContextMenuStrip folderContextMenu;
+        private System.Windows.Forms.ToolStripMenuItem contextMenuItem;
+        private System.Windows.Forms.TreeView NodeTree;
+        private System.Windows.Forms.ContextMenuStrip TreeContextMenu;
+        private DevExpress.XtraBars.Bar secondaryBar;
+        private DevExpress.XtraBars.BarButtonItem newItem;
+        private DevExpress.XtraBars.BarButtonItem editItem;
+        private DevExpress.XtraBars.BarButtonItem deleteItem;
+        private DevExpress.XtraBars.BarButtonItem refreshItem;
+        private DevExpress.XtraBars.BarButtonItem saveItem;
+        private System.Windows.Forms.ToolStripMenuItem addMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem renameMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem removeMenuItem;
+        private System.Windows.Forms.ImageList iconList;
+        private DevExpress.XtraBars.BarButtonItem basicInfoItem;
+
+        public InquiryEditForm()
+        {
+            InitializeDockingLayout();
+        }
+
+        public InquiryEditForm(string id)
+        {
+            InitializeDockingLayout();
+            BasicInfoId = id;
+        }
+
+        /// <summary>
+        /// Runs the basic-info toggle first, so with no other basic-info child open the basic-info
+        /// form is shown even when BasicInfoId is empty and no documents load.
+        /// </summary>
+        private void LoadTree(object sender, EventArgs e)
+        {
+            foreach (TreeNode node in NodeTree.Nodes)
+            {
+                ApplyFolderMenu(node);
+            }
+
+            ShowNewUpdateForm(null, null);
+
+            if (string.IsNullOrEmpty(BasicInfoId))
+                return;
+
+            // A document is placed only where its MBLX equals a top-level node's Name and its MBID
+            // equals a child node's Name; a document with no such pair is never shown.
+            IList<NYZFModel.ServiceRecord> l = NHDBHelper.GetAll<NYZFModel.ServiceRecord>("FROM ZFWS WHERE SPBABH = ?", BasicInfoId);
+            if (l == null || l.Count <= 0)
+                return;
+
+            foreach (TreeNode cNode in NodeTree.Nodes)
+            {
+                foreach (TreeNode a in cNode.Nodes)
+                {
+                    foreach (NYZFModel.ServiceRecord ws in l.Where((k) => k.MBLX == cNode.Name && k.MBID == a.Name))
+                    {
+                        TreeNode ps = new TreeNode();
+                        ps.Name = ws.WSBH;
+                        ps.Text = ws.WSMC;
+                        ps.ContextMenuStrip = TreeContextMenu;
+                        ps.ImageIndex = 2;
+                        ps.SelectedImageIndex = 2;
+                        a.Nodes.Add(ps);
+                        // Image index 3 marks a template node that has at least one document under
+                        // it.
+                        a.ImageIndex = 3;
+                        a.SelectedImageIndex = 3;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Acts as a toggle: if any open child already has this title, every such child is closed
+        /// and nothing is created or opened.
+        /// </summary>
+        private void SaveDocument(string title, string kind, string caseId, string templateId, string documentId)
+        {
+            bool closed = false;
+            Form[] forms = this.MdiChildren;
+            for (int i = 0; i < forms.Length; i++)
+            {
+                Form idd = forms[i];
+                if (idd.Text == title)
+                {
+                    idd.Close();
+                    closed = true;
+                }
+            }
+
+            if (closed)
+                return;
+
+            // A template id with no document id creates a new document; a template id together
+            // with a document id does nothing at all.
+            if (!string.IsNullOrEmpty(templateId))
+            {
+                if (!string.IsNullOrEmpty(documentId))
+                    return;
+
+                NYZFModel.Template template = NHDBHelper.FindById<NYZFModel.Template>(templateId);
+                NYZFModel.ServiceRecord wsobj = new NYZFModel.ServiceRecord();
+                wsobj.MBMC = template.MBMC;
+                wsobj.MBID = template.ID;
+
+                Hashtable conditions = new Hashtable();
+                conditions.Add("FROM ZFWS WHERE SPBABH = ?", caseId);
+                conditions.Add("MBID", template.ID);
+                conditions.Add("MBMC", template.MBMC);
+                IList<NYZFModel.ServiceRecord> existing = NHDBHelper.GetAllByProperty<NYZFModel.ServiceRecord>(conditions);
+                // The new name is the template name plus the count of records found, so with two
+                // found the name is the template name followed by "2". Deleting a record can make
+                // the count repeat and so repeat a name.
+                if (existing.Count <= 0)
+                    wsobj.WSMC = template.MBMC;
+                else
+                    wsobj.WSMC = template.MBMC + existing.Count;
+
+                // The dash-free GUID is both the record key and the Name of its tree node, which
+                // later lookups match against.
+                wsobj.WSBH = Guid.NewGuid().ToString().Replace("-", "");
+                wsobj.MBLX = template.MBLX;
+                wsobj.SPBABH = caseId;
+                wsobj.SPW = NYZFModel.UserConfig.GetInstance().User.XM;
+                wsobj.SPWID = NYZFModel.UserConfig.GetInstance().User.ID;
+                wsobj.CJSJ = DateTime.Now;
+                wsobj.XGRID = NYZFModel.UserConfig.GetInstance().User.ID;
+                wsobj.XGR = NYZFModel.UserConfig.GetInstance().User.XM;
+                wsobj.XGSJ = DateTime.Now;
+                wsobj.SBTGZT = 0;
+                // Saved before the tree node and the tab are made, so the node and tab only ever
+                // refer to a stored record.
+                NHDBHelper.SaveOrUpdate<NYZFModel.ServiceRecord>(wsobj);
+
+                foreach (TreeNode cNode in NodeTree.Nodes)
+                {
+                    foreach (TreeNode n in cNode.Nodes)
+                    {
+                        // Adds the node to every child matching the category and template pair;
+                        // with duplicate node names it appears more than once.
+                        if (cNode.Name == wsobj.MBLX && n.Name == wsobj.MBID)
+                        {
+                            TreeNode ps = new TreeNode();
+                            ps.ContextMenuStrip = TreeContextMenu;
+                            ps.Name = wsobj.WSBH;
+                            ps.Text = wsobj.WSMC;
+                            ps.ImageIndex = 2;
+                            ps.SelectedImageIndex = 2;
+                            n.Nodes.Add(ps);
+                            n.ImageIndex = 3;
+                            n.SelectedImageIndex = 3;
+                        }
+                    }
+                }
+
+                ItemTreeForm frm = new ItemTreeForm(kind, caseId, wsobj.WSBH);
+                // Tab text is the document name, and the close-on-same-title check above relies on
+                // that match.
+                frm.Text = wsobj.WSMC;
+                frm.MdiParent = this;
+                frm.Show();
+                return;
+            }
+
+            // With neither a template id nor a document id nothing opens.
+            if (string.IsNullOrEmpty(documentId))
+                return;
+
+            ItemTreeForm form = new ItemTreeForm(kind, caseId, documentId);
+            form.Text = title;
+            form.MdiParent = this;
+            form.Show();
+        }
+
+        private void ApplyFolderMenu(TreeNode node)
+        {
+            foreach (TreeNode n in node.Nodes)
+            {
+                // Image index 1 marks a folder node; only direct children are visited, not deeper
+                // levels.
+                if (n.ImageIndex == 1)
+                    n.ContextMenuStrip = folderContextMenu;
+            }
+        }
+
+        private void ApplyItemMenu(TreeNode node)
+        {
+            foreach (TreeNode n in node.Nodes)
+            {
+                if (n.ImageIndex == 2)
+                    n.ContextMenuStrip = TreeContextMenu;
+            }
+        }
+
+        private void OnTreeNodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            // Selects on any mouse button, so a right click selects the node before its context
+            // menu opens.
+            NodeTree.SelectedNode = e.Node;
+        }
+
+        /// <summary>
+        /// Closes every open BasicInfoForm child if one exists; otherwise opens a new one for
+        /// BasicInfoId.
+        /// </summary>
+        private void ShowNewUpdateForm(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            bool exists = false;
+            Form[] forms = this.MdiChildren;
+            for (int i = 0; i < forms.Length; i++)
+            {
+                Form idd = forms[i];
+                if (idd.GetType() == typeof(BasicInfoForm))
+                {
+                    idd.Close();
+                    exists = true;
+                }
+            }
+            if (exists)
+                return;
+            BasicInfoForm frm = new BasicInfoForm(BasicInfoId);
+            frm.MdiParent = this;
+            frm.Show();
+        }
+    }
+}
