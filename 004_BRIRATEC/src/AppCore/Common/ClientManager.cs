@@ -2,10 +2,11 @@ using System;
 using System.Text;
 using System.Security.Cryptography;
 using System.IO;
+using System.Configuration;
 using System.Windows.Forms;
 using ClientUpdate;
 
-namespace AppCore.Common
+namespace BRIRATEC.Common
 {
     /// <summary>
     /// 客户端管理器
@@ -75,27 +76,27 @@ namespace AppCore.Common
         /// <summary>
         /// web服务地址
         /// </summary>
-        public static string ServiceUrl = @"http://www.galsania.com/web/Service.asmx";
+        public static string ServiceUrl = ConfigurationManager.AppSettings["ServiceUrl"];
         /// <summary>
         /// 未加密文件下载地址
         /// </summary>
-        public static string UpdateFileUrl = @"http://www.galsania.com/BRIRATECALL/";
+        public static string UpdateFileUrl = ConfigurationManager.AppSettings["UpdateFileUrl"];
         /// <summary>
         /// 法律法规未加密更新地址
         /// </summary>
-        public static string UpdateFLFGYWFileUrl = @"http://www.galsania.com/FLFGYW/";
+        public static string UpdateFLFGYWFileUrl = ConfigurationManager.AppSettings["UpdateFLFGYWFileUrl"];
         /// <summary>
         /// 法律法规加密更新地址
         /// </summary>
-        public static string UpdateFLFGYJFileUrl = @"http://www.galsania.com/BRIRATECALL/";
+        public static string UpdateFLFGYJFileUrl = ConfigurationManager.AppSettings["UpdateFLFGYJFileUrl"];
         /// <summary>
         /// 加密文件下载地址
         /// </summary>
-        public static string UpdateDataUrl = @"http://www.galsania.com/data/";
+        public static string UpdateDataUrl = ConfigurationManager.AppSettings["UpdateDataUrl"];
         /// <summary>
         /// WS站点下载地址
         /// </summary>
-        public static string UpdateWSUrl = @"http://www.galsania.com/data/";
+        public static string UpdateWSUrl = ConfigurationManager.AppSettings["UpdateWSUrl"];
         /// <summary>
         /// 检查软件是否付费
         /// </summary>

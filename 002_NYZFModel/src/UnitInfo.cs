@@ -5,7 +5,7 @@ namespace NYZFModel {
     /// Enforcement unit details, including its parent link and sort key.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BDWXX {
+    public class UnitInfo {
         
         protected string _id;
         

@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using ConfigurationManager = System.Configuration.ConfigurationManager;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using NHibernate;
+using NHibernate.Cfg;
+using NHibernate.Criterion;
+using NHibernate.Dialect;
+using NHibernate.Mapping.ByCode;
+using NHibernate.Persister.Entity;
+using NHibernate.Tool.hbm2ddl;
+
+namespace BRIRATEC
+{
+    /// <summary>
+    /// The program's data access: NHibernate on the SQLite file that the settings name. Entities are
+    /// the NYZFModel classes with an ID, mapped by convention; the tables that only raw SQL names come
+    /// from the schema script, run when the file is new.
+    /// </summary>
+    public class NHDBHelper
+    {
+        public static string connectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabaseFile"] ?? "NYZF.db");
+
+        /// <summary>Entities whose table has another name than the class.</summary>
+        private static readonly Dictionary<string, string> tables = new Dictionary<string, string> { { "User", "Users" } };
+
+        private static readonly object factoryLock = new object();
+        private static ISessionFactory factory;
+        private static string factoryConnection;
+
+        protected static ISession OpenSession()
+        {
+            lock (factoryLock)
+            {
+                if (factory == null || factoryConnection != connectionString)
+                {
+                    factory = BuildFactory(connectionString);
+                    factoryConnection = connectionString;
+                }
+                return factory.OpenSession();
+            }
+        }
+
+        private static ISessionFactory BuildFactory(string connection)
+        {
+            Configuration cfg = new Configuration();
+            cfg.DataBaseIntegration(db =>
+            {
+                db.Dialect<SQLiteDialect>();
+                db.Driver<MonoSqliteDriver>();
+                db.ConnectionString = connection;
+            });
+            Type[] entities = typeof(NHDBHelper).Assembly.GetTypes()
+                .Where(t => t.IsClass && t.Namespace == "NYZFModel" && t.GetProperty("ID") != null).ToArray();
+            ConventionModelMapper mapper = new ConventionModelMapper();
+            mapper.IsEntity((t, declared) => entities.Contains(t));
+            mapper.IsRootEntity((t, declared) => entities.Contains(t));
+            mapper.IsPersistentId((m, declared) => m.Name == "ID");
+            mapper.IsPersistentProperty((m, declared) => m is System.Reflection.PropertyInfo && IsColumnType(((System.Reflection.PropertyInfo)m).PropertyType));
+            mapper.BeforeMapClass += (inspector, type, map) =>
+            {
+                map.Lazy(false);
+                map.Id(id => id.Generator(Generators.Assigned));
+                string table;
+                if (tables.TryGetValue(type.Name, out table))
+                {
+                    map.Table(table);
+                }
+            };
+            cfg.AddMapping(mapper.CompileMappingFor(entities));
+            string file = Regex.Match(connection, @"Data Source=([^;]*)", RegexOptions.IgnoreCase).Groups[1].Value;
+            if (!File.Exists(file))
+            {
+                RunSchemaScript(connection);
+            }
+            new SchemaUpdate(cfg).Execute(false, true);
+            return cfg.BuildSessionFactory();
+        }
+
+        /// <summary>Only plain values are stored; the lists and nested records of the sync messages are not.</summary>
+        private static bool IsColumnType(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal) || type == typeof(DateTime) || type == typeof(byte[]);
+        }
+
+        private static void RunSchemaScript(string connection)
+        {
+            string script;
+            using (Stream stream = typeof(NHDBHelper).Assembly.GetManifestResourceStream("BRIRATEC.Schema.sql"))
+            using (StreamReader reader = new StreamReader(stream))
+            {
+                script = reader.ReadToEnd();
+            }
+            using (Mono.Data.Sqlite.SqliteConnection con = new Mono.Data.Sqlite.SqliteConnection(connection))
+            using (IDbCommand cmd = con.CreateCommand())
+            {
+                con.Open();
+                cmd.CommandText = script;
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>The program's SQL is written for SQL Server Compact: "SELECT TOP n ..." becomes "... LIMIT n".</summary>
+        protected static string ToSqlite(string sql)
+        {
+            Match top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s+(\d+)\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            return top.Success ? "SELECT " + top.Groups[2].Value + " LIMIT " + top.Groups[1].Value : sql;
+        }
+
+        public static T FindById<T>(object id)
+        {
+            using (ISession session = OpenSession())
+            {
+                return session.Get<T>(id);
+            }
+        }
+
+        public static T SaveOrUpdate<T>(T o)
+        {
+            using (ISession session = OpenSession())
+            using (ITransaction tx = session.BeginTransaction())
+            {
+                session.SaveOrUpdate(o);
+                tx.Commit();
+                return o;
+            }
+        }
+
+        public static IList<T> GetAll<T>()
+        {
+            using (ISession session = OpenSession())
+            {
+                return session.CreateCriteria(typeof(T)).List<T>();
+            }
+        }
+
+        /// <summary>
+        /// The rows of T that a condition picks, with one value for its parameter. The callers pass a
+        /// property name, an HQL query ("from ..."), an SQL query ("select ...") or a WHERE clause.
+        /// </summary>
+        public static IList<T> GetAll<T>(string condition, object value)
+        {
+            using (ISession session = OpenSession())
+            {
+                string text = condition.Trim();
+                if (Regex.IsMatch(text, @"^\w+$"))
+                {
+                    return session.CreateCriteria(typeof(T)).Add(Restrictions.Eq(text, value)).List<T>();
+                }
+                if (text.StartsWith("from ", StringComparison.OrdinalIgnoreCase))
+                {
+                    return session.CreateQuery(text).SetParameter(0, value).List<T>();
+                }
+                if (!text.StartsWith("select ", StringComparison.OrdinalIgnoreCase))
+                {
+                    string table = ((AbstractEntityPersister)session.SessionFactory.GetClassMetadata(typeof(T))).TableName;
+                    text = "select * from " + table + (text.StartsWith("where ", StringComparison.OrdinalIgnoreCase) ? " " : " where ") + text;
+                }
+                return session.CreateSQLQuery(text).AddEntity(typeof(T)).SetParameter(0, value).List<T>();
+            }
+        }
+
+        public static object ExecuteScalar(string sql)
+        {
+            using (ISession session = OpenSession())
+            using (IDbCommand cmd = session.Connection.CreateCommand())
+            {
+                cmd.CommandText = ToSqlite(sql);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public static int ExecuteNonQuery(string sql)
+        {
+            using (ISession session = OpenSession())
+            using (IDbCommand cmd = session.Connection.CreateCommand())
+            {
+                cmd.CommandText = ToSqlite(sql);
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>NHibernate's driver for Mono's own SQLite provider.</summary>
+        public class MonoSqliteDriver : NHibernate.Driver.ReflectionBasedDriver
+        {
+            public MonoSqliteDriver()
+                : base("Mono.Data.Sqlite", "Mono.Data.Sqlite", "Mono.Data.Sqlite.SqliteConnection", "Mono.Data.Sqlite.SqliteCommand")
+            {
+            }
+
+            public override bool UseNamedPrefixInSql { get { return true; } }
+            public override bool UseNamedPrefixInParameter { get { return true; } }
+            public override string NamedPrefix { get { return "@"; } }
+            public override bool SupportsMultipleOpenReaders { get { return false; } }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using NYZFModel;
+
+namespace BRIRATEC.Public
+{
+    /// <summary>The session's shared state: who is logged in and the unit's own information.</summary>
+    public static class SysPublicObj
+    {
+        public static User CurrentUser;
+
+        public static UnitInfo DWInfo;
+    }
+}
