@@ -1,5 +1,4 @@
 using HLWJGModel;
-using NYZFDB;
 using NYZFModel;
 using System;
 

@@ -35,9 +35,9 @@ namespace HLWJGTS
             }
             // Links this record to the base record, whose recordUniqueIdentity is this same ID.
             item.punishBaseInfoCode = ybcxjbxx.ID; //为1.1的id
-            // Replace works on substrings, so label order matters: "不完全履行" contains "完全履行" and
-            // becomes "不1", not "2". A null JAQK throws here.
-            item.casesClosedExecutionResult = sendRecord.JAQK.Replace("完全履行", "1").Replace("不完全履行", "2").Replace("未履行", "3");
+            // Replace works on substrings, so "不完全履行" is replaced before the "完全履行" it contains. A
+            // null JAQK throws here.
+            item.casesClosedExecutionResult = sendRecord.JAQK.Replace("不完全履行", "2").Replace("完全履行", "1").Replace("未履行", "3");
             item.isAuthorityCase = TS_Tools.YesOrNo(sendRecord.SFSX);
             // Unknown labels pass through unchanged, so any label other than these two reaches the
             // platform as raw text.
@@ -72,7 +72,7 @@ namespace HLWJGTS
                 item.recordUniqueIdentity = id;
             }
             item.punishBaseInfoCode = jycxjbxx.ID; //为1.1的id
-            item.casesClosedExecutionResult = sendRecord.JAQK.Replace("完全履行", "1").Replace("不完全履行", "2").Replace("未履行", "3");
+            item.casesClosedExecutionResult = sendRecord.JAQK.Replace("不完全履行", "2").Replace("完全履行", "1").Replace("未履行", "3");
             item.isAuthorityCase = TS_Tools.YesOrNo(sendRecord.SFSX);
             item.casesClosedExecution = sendRecord.JDLB.Replace("予以处罚", "0").Replace("不予处罚", "1");
             item.caseCloseDate = TS_Tools.DateTimeTypeChange(sendRecord.JARQ);

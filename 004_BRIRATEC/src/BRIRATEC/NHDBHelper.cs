@@ -130,6 +130,15 @@ namespace BRIRATEC
             }
         }
 
+        /// <summary>The first T whose property has the value, or null.</summary>
+        public static T GetObjectByPropertyName<T>(string propertyName, object value)
+        {
+            using (ISession session = OpenSession())
+            {
+                return session.CreateCriteria(typeof(T)).Add(Restrictions.Eq(propertyName, value)).SetMaxResults(1).UniqueResult<T>();
+            }
+        }
+
         public static IList<T> GetAll<T>()
         {
             using (ISession session = OpenSession())

@@ -1,0 +1,23 @@
+namespace NYZFModel
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>
+    /// A regulation of the catalogue: the provision broken (WFFG) and the provision for the penalty (CFYJ).
+    /// </summary>
+    [DataContract()]
+    public class FGYJ
+    {
+        [DataMember()]
+        public virtual string ID { get; set; }
+
+        [DataMember()]
+        public virtual string NO { get; set; }
+
+        [DataMember()]
+        public virtual string WFFG { get; set; }
+
+        [DataMember()]
+        public virtual string CFYJ { get; set; }
+    }
+}
