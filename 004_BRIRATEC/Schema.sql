@@ -1,10 +1,18 @@
 -- Tables that only the program's raw SQL names, created when the database file is new.
 -- Version and licence state (ClientManager): one row each, no activation code stored.
 CREATE TABLE VbGcgcFc3ZXj (fcEPLYg4dXV TEXT);
-INSERT INTO VbGcgcFc3ZXj (fcEPLYg4dXV) VALUES (NULL);
+INSERT INTO VbGcgcFc3ZXj (fcEPLYg4dXV) VALUES ('0.0.0.0');
 CREATE TABLE FLFGYJ (fcEPLYg4dXV TEXT, xgmzjI6 INTEGER);
+INSERT INTO FLFGYJ (fcEPLYg4dXV, xgmzjI6) VALUES ('0.0.0.0', 1);
 CREATE TABLE FLFGYW (fcEPLYg4dXV TEXT, xgmzjI6 INTEGER);
+INSERT INTO FLFGYW (fcEPLYg4dXV, xgmzjI6) VALUES ('0.0.0.0', 1);
 CREATE TABLE ywJNyqAzk7 (fcEPLYg4dXV TEXT);
 INSERT INTO ywJNyqAzk7 (fcEPLYg4dXV) VALUES (NULL);
 CREATE TABLE CVyGbVJBzML1 (UpdateTime TEXT);
 INSERT INTO CVyGbVJBzML1 (UpdateTime) VALUES (NULL);
+-- Business objects the party editor looks up (EditCheckObjectForm).
+CREATE TABLE T_BIZOBJECT (ID TEXT PRIMARY KEY, BFIELDID TEXT);
+-- Codes shown by name in the selection lists (Tools.SetSelectItemValue).
+CREATE TABLE MapInfo (ID TEXT PRIMARY KEY, PN TEXT, Value TEXT);
+-- Law and regulation texts that the data packages reload (UpdateWSDB, DownLoadUI).
+CREATE TABLE T_FLFG_FILE (CONTENT TEXT, FILECONTENT TEXT);

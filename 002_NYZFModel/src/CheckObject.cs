@@ -333,6 +333,118 @@ namespace NYZFModel
             get { return _ApprDate; }
             set { _ApprDate = value; }
         }
+        protected string _DW;
+        [DataMemberAttribute]
+        public virtual string DW
+        {
+            get { return _DW; }
+            set { _DW = value; }
+        }
+        protected string _ZBZQ;
+        [DataMemberAttribute]
+        public virtual string ZBZQ
+        {
+            get { return _ZBZQ; }
+            set { _ZBZQ = value; }
+        }
+        protected string _XJTM;
+        [DataMemberAttribute]
+        public virtual string XJTM
+        {
+            get { return _XJTM; }
+            set { _XJTM = value; }
+        }
+        protected string _MC;
+        [DataMemberAttribute]
+        public virtual string MC
+        {
+            get { return _MC; }
+            set { _MC = value; }
+        }
+        protected string _BH;
+        [DataMemberAttribute]
+        public virtual string BH
+        {
+            get { return _BH; }
+            set { _BH = value; }
+        }
+        protected string _JCID;
+        [DataMemberAttribute]
+        public virtual string JCID
+        {
+            get { return _JCID; }
+            set { _JCID = value; }
+        }
+        protected string _JCNR;
+        [DataMemberAttribute]
+        public virtual string JCNR
+        {
+            get { return _JCNR; }
+            set { _JCNR = value; }
+        }
+        protected string _JCMX;
+        [DataMemberAttribute]
+        public virtual string JCMX
+        {
+            get { return _JCMX; }
+            set { _JCMX = value; }
+        }
+        protected string _FF;
+        [DataMemberAttribute]
+        public virtual string FF
+        {
+            get { return _FF; }
+            set { _FF = value; }
+        }
+        protected string _BZ;
+        [DataMemberAttribute]
+        public virtual string BZ
+        {
+            get { return _BZ; }
+            set { _BZ = value; }
+        }
+        protected string _BG;
+        [DataMemberAttribute]
+        public virtual string BG
+        {
+            get { return _BG; }
+            set { _BG = value; }
+        }
+        protected string _TH;
+        [DataMemberAttribute]
+        public virtual string TH
+        {
+            get { return _TH; }
+            set { _TH = value; }
+        }
+        protected string _ZB;
+        [DataMemberAttribute]
+        public virtual string ZB
+        {
+            get { return _ZB; }
+            set { _ZB = value; }
+        }
+        protected string _BT;
+        [DataMemberAttribute]
+        public virtual string BT
+        {
+            get { return _BT; }
+            set { _BT = value; }
+        }
+        protected string _JLDW;
+        [DataMemberAttribute]
+        public virtual string JLDW
+        {
+            get { return _JLDW; }
+            set { _JLDW = value; }
+        }
+        protected string _PXSX;
+        [DataMemberAttribute]
+        public virtual string PXSX
+        {
+            get { return _PXSX; }
+            set { _PXSX = value; }
+        }
         #endregion
     }
     /// <summary>
@@ -590,6 +702,27 @@ namespace NYZFModel
         {
             get { return _Signature; }
             set { _Signature = value; }
+        }
+        protected string _CheckProductDocID;
+        [DataMemberAttribute]
+        public virtual string CheckProductDocID
+        {
+            get { return _CheckProductDocID; }
+            set { _CheckProductDocID = value; }
+        }
+        protected string _PDocId;
+        [DataMemberAttribute]
+        public virtual string PDocId
+        {
+            get { return _PDocId; }
+            set { _PDocId = value; }
+        }
+        protected string _ADMINCODE;
+        [DataMemberAttribute]
+        public virtual string ADMINCODE
+        {
+            get { return _ADMINCODE; }
+            set { _ADMINCODE = value; }
         }
         #endregion
     }

@@ -19,5 +19,15 @@ namespace NYZFModel
 
         [DataMember()]
         public virtual string CFYJ { get; set; }
+
+        /// <summary>The text of the provision broken, of the penalty provision, and the kinds and ranges of penalty (Tools' lookups by violation code).</summary>
+        [DataMember()]
+        public virtual string WFFGJTWNR { get; set; }
+
+        [DataMember()]
+        public virtual string CFYJJTWNR { get; set; }
+
+        [DataMember()]
+        public virtual string CFZLJFD { get; set; }
     }
 }

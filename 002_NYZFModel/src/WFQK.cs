@@ -16,5 +16,9 @@ namespace NYZFModel
 
         [DataMember()]
         public virtual string FGYJ { get; set; }
+
+        /// <summary>The name of the illegal act (Tools.GetWfxwCodeByWfxw finds the NO by it).</summary>
+        [DataMember()]
+        public virtual string WFXW { get; set; }
     }
 }

@@ -27,5 +27,136 @@ namespace BRIRATEC.Properties
         {
             return new Bitmap(800, 500);
         }
+
+        /// <summary>The main window's item icons.</summary>
+        internal static Image 饲料
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 农产品
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 种子
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 肥料
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 农药
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 兽药
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 现场检查
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 简易程序
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 一般程序
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 违法行为
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 法律法规
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 本单位人员
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 升级为正式版
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 关于
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 套打模板
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 退出
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 皮肤
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image 数据备份
+        {
+            get { return new Bitmap(32, 32); }
+        }
+
+        internal static Image OXj42iLZYie()
+        {
+            return new Bitmap(32, 32);
+        }
+
+        internal static Image AtC42HXnh22()
+        {
+            return new Bitmap(32, 32);
+        }
+
+        internal static Image i494CxNQ9qN()
+        {
+            return new Bitmap(32, 32);
+        }
+
+        internal static Image ioR42zJbUTF()
+        {
+            return new Bitmap(32, 32);
+        }
+
+        internal static Image F87423aExJE()
+        {
+            return new Bitmap(32, 32);
+        }
+
+        internal static Image b8J4CdeYkKw()
+        {
+            return new Bitmap(32, 32);
+        }
+
+        internal static Image DeN42uW4fru()
+        {
+            return new Bitmap(32, 32);
+        }
+
+        internal static Image mOw42oiRB90()
+        {
+            return new Bitmap(32, 32);
+        }
     }
 }

@@ -241,7 +241,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public void Add(object value)
         {
-            Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+            base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
         }
 
         public void AddRange(CheckedListBoxItem[] items)

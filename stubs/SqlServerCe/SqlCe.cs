@@ -48,6 +48,11 @@ namespace System.Data.SqlServerCe
             return new SqlCeCommand(Inner.CreateCommand());
         }
 
+        public SqlCeTransaction BeginTransaction()
+        {
+            return new SqlCeTransaction(Inner.BeginTransaction());
+        }
+
         public void Dispose()
         {
             Inner.Dispose();
@@ -68,6 +73,18 @@ namespace System.Data.SqlServerCe
             get { return Inner.CommandText; }
             set { Inner.CommandText = value; }
         }
+
+        public SqlCeTransaction Transaction
+        {
+            get { return transaction; }
+            set
+            {
+                transaction = value;
+                Inner.Transaction = value == null ? null : value.Inner;
+            }
+        }
+
+        private SqlCeTransaction transaction;
 
         public int ExecuteNonQuery()
         {
@@ -113,6 +130,112 @@ namespace System.Data.SqlServerCe
         public void Dispose()
         {
             inner.Dispose();
+        }
+    }
+
+    public class SqlCeTransaction : IDisposable
+    {
+        internal readonly SqliteTransaction Inner;
+
+        internal SqlCeTransaction(SqliteTransaction inner)
+        {
+            Inner = inner;
+        }
+
+        public void Commit()
+        {
+            Inner.Commit();
+        }
+
+        public void Rollback()
+        {
+            Inner.Rollback();
+        }
+
+        public void Dispose()
+        {
+            Inner.Dispose();
+        }
+    }
+
+    /// <summary>Fills and updates DataTables through the wrapped commands; Fill opens a closed connection itself.</summary>
+    public class SqlCeDataAdapter : IDisposable
+    {
+        internal readonly SqliteDataAdapter Inner = new SqliteDataAdapter();
+        private SqlCeCommand selectCommand;
+        private SqlCeCommand insertCommand;
+        private SqlCeCommand updateCommand;
+        private SqlCeCommand deleteCommand;
+
+        public SqlCeDataAdapter()
+        {
+        }
+
+        public SqlCeDataAdapter(SqlCeCommand selectCommand)
+        {
+            SelectCommand = selectCommand;
+        }
+
+        public SqlCeCommand SelectCommand
+        {
+            get { return selectCommand; }
+            set { selectCommand = value; Inner.SelectCommand = value == null ? null : value.Inner; }
+        }
+
+        public SqlCeCommand InsertCommand
+        {
+            get { return insertCommand; }
+            set { insertCommand = value; Inner.InsertCommand = value == null ? null : value.Inner; }
+        }
+
+        public SqlCeCommand UpdateCommand
+        {
+            get { return updateCommand; }
+            set { updateCommand = value; Inner.UpdateCommand = value == null ? null : value.Inner; }
+        }
+
+        public SqlCeCommand DeleteCommand
+        {
+            get { return deleteCommand; }
+            set { deleteCommand = value; Inner.DeleteCommand = value == null ? null : value.Inner; }
+        }
+
+        public int Fill(DataTable dataTable)
+        {
+            return Inner.Fill(dataTable);
+        }
+
+        public int Update(DataTable dataTable)
+        {
+            return Inner.Update(dataTable);
+        }
+
+        public void Dispose()
+        {
+            Inner.Dispose();
+        }
+    }
+
+    /// <summary>Derives the INSERT for the adapter's SELECT from the columns it reads.</summary>
+    public class SqlCeCommandBuilder : IDisposable
+    {
+        internal readonly SqliteCommandBuilder Inner = new SqliteCommandBuilder();
+        private SqlCeDataAdapter dataAdapter;
+
+        public SqlCeDataAdapter DataAdapter
+        {
+            get { return dataAdapter; }
+            set { dataAdapter = value; Inner.DataAdapter = value == null ? null : value.Inner; }
+        }
+
+        public SqlCeCommand GetInsertCommand()
+        {
+            return new SqlCeCommand(Inner.GetInsertCommand());
+        }
+
+        public void Dispose()
+        {
+            Inner.Dispose();
         }
     }
 }

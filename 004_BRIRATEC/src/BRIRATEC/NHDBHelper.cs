@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using ConfigurationManager = System.Configuration.ConfigurationManager;
 using System.Data;
@@ -25,7 +26,7 @@ namespace BRIRATEC
         public static string connectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabaseFile"] ?? "NYZF.db");
 
         /// <summary>Entities whose table has another name than the class.</summary>
-        private static readonly Dictionary<string, string> tables = new Dictionary<string, string> { { "User", "Users" } };
+        private static readonly Dictionary<string, string> tables = new Dictionary<string, string> { { "User", "Users" }, { "CheckObjectPhoto", "T_CHECKOBJECTPHOTO" } };
 
         private static readonly object factoryLock = new object();
         private static ISessionFactory factory;
@@ -193,6 +194,102 @@ namespace BRIRATEC
             }
         }
 
+        public static void Delete<T>(T o)
+        {
+            using (ISession session = OpenSession())
+            using (ITransaction tx = session.BeginTransaction())
+            {
+                session.Delete(o);
+                tx.Commit();
+            }
+        }
+
+        public static void DeleteById<T>(string id)
+        {
+            using (ISession session = OpenSession())
+            using (ITransaction tx = session.BeginTransaction())
+            {
+                object o = session.Get<T>(id);
+                if (o != null)
+                {
+                    session.Delete(o);
+                }
+                tx.Commit();
+            }
+        }
+
+        public static T GetObjectByProperty<T>(string propertyName, object value)
+        {
+            return GetObjectByPropertyName<T>(propertyName, value);
+        }
+
+        /// <summary>The rows of T created between the two times, both ends included.</summary>
+        public static IList<T> GetAllBetweenDate<T>(DateTime start, DateTime end)
+        {
+            string property = new[] { "CreatedDate", "CreateDate", "CreateTime" }.First(p => typeof(T).GetProperty(p) != null);
+            using (ISession session = OpenSession())
+            {
+                return session.CreateCriteria(typeof(T)).Add(Restrictions.Between(property, start, end)).List<T>();
+            }
+        }
+
+        public static IList<T> GetAllByProperty<T>(Hashtable equal)
+        {
+            return GetAllByProperty<T>(equal, null);
+        }
+
+        /// <summary>The rows of T whose properties equal the first table's values and contain the second table's texts.</summary>
+        public static IList<T> GetAllByProperty<T>(Hashtable equal, Hashtable like)
+        {
+            using (ISession session = OpenSession())
+            {
+                ICriteria criteria = session.CreateCriteria(typeof(T));
+                foreach (DictionaryEntry e in equal ?? new Hashtable())
+                {
+                    criteria.Add(Restrictions.Eq((string)e.Key, e.Value));
+                }
+                foreach (DictionaryEntry e in like ?? new Hashtable())
+                {
+                    criteria.Add(Restrictions.Like((string)e.Key, Convert.ToString(e.Value), MatchMode.Anywhere));
+                }
+                return criteria.List<T>();
+            }
+        }
+
+        public static DataTable ExecuteSelect(string sql)
+        {
+            using (ISession session = OpenSession())
+            using (IDbCommand cmd = session.Connection.CreateCommand())
+            {
+                cmd.CommandText = ToSqlite(sql);
+                DataTable table = new DataTable();
+                using (IDataReader reader = cmd.ExecuteReader())
+                {
+                    table.Load(reader);
+                }
+                return table;
+            }
+        }
+
+        /// <summary>A whole table by its name, or the result of a query.</summary>
+        public static DataTable GetDataTable(string tableOrSql)
+        {
+            return ExecuteSelect(Regex.IsMatch(tableOrSql.Trim(), @"^\w+$") ? "select * from " + tableOrSql : tableOrSql);
+        }
+
+        /// <summary>Whether another row than the one with this id has the value in the column.</summary>
+        public static bool CheckIsExist(string id, string table, string column, string value)
+        {
+            using (ISession session = OpenSession())
+            using (IDbCommand cmd = session.Connection.CreateCommand())
+            {
+                cmd.CommandText = "select count(*) from " + table + " where " + column + " = @value and ID <> @id";
+                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@value", value));
+                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@id", id ?? ""));
+                return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
+            }
+        }
+
         /// <summary>NHibernate's driver for Mono's own SQLite provider.</summary>
         public class MonoSqliteDriver : NHibernate.Driver.ReflectionBasedDriver
         {
@@ -205,6 +302,25 @@ namespace BRIRATEC
             public override bool UseNamedPrefixInParameter { get { return true; } }
             public override string NamedPrefix { get { return "@"; } }
             public override bool SupportsMultipleOpenReaders { get { return false; } }
+        }
+
+        /// <summary>
+        /// Whether a sync request's token comes from a registered device: it must contain one of the
+        /// service numbers in tbl_ServiceNumberSetting (not deleted). The token's layout is a hidden
+        /// string (SyncPublic, 76394), so the service number is the only part compared.
+        /// </summary>
+        public static bool CheckSN(string accessToken)
+        {
+            DataTable numbers = ExecuteSelect("select EquipCode from tbl_ServiceNumberSetting where ifnull(DEL_FG,0)=0");
+            foreach (DataRow row in numbers.Rows)
+            {
+                string sn = Convert.ToString(row[0]);
+                if (sn.Length > 0 && accessToken != null && accessToken.Contains(sn))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
     }
 }

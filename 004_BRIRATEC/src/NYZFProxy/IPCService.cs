@@ -15,5 +15,8 @@ namespace NYZFProxy
 
         [OperationContract(Action = "http://www.service.example/IPCService/GetUpdateInfo", ReplyAction = "http://www.service.example/IPCService/GetUpdateInfoResponse")]
         string[] GetUpdateInfo(string requestCode);
+
+        [OperationContract(Action = "http://www.service.example/IPCService/CheckCompanyService", ReplyAction = "http://www.service.example/IPCService/CheckCompanyServiceResponse")]
+        string[] CheckCompanyService(string requestCode);
     }
 }

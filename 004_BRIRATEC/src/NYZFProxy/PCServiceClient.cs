@@ -33,5 +33,9 @@ namespace NYZFProxy {
         public string[] GetUpdateInfo(string requestCode) {
             return base.Channel.GetUpdateInfo(requestCode);
         }
+        
+        public string[] CheckCompanyService(string requestCode) {
+            return base.Channel.CheckCompanyService(requestCode);
+        }
     }
 }

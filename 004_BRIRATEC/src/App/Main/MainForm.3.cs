@@ -9,8 +9,8 @@ using DevExpress.UserSkins;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Reports.Check.Doc.Other;
-using AppCore.Public;
-using AppCore.Public.Users;
+using BRIRATEC.Public;
+using BRIRATEC.Public.Users;
 
 namespace App.Main
 {

@@ -14,9 +14,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using AppCore.Common;
-using AppCore.Public;
-using TORROVIKProxy;
+using BRIRATEC.Common;
+using BRIRATEC.Public;
+using NYZFProxy;
 
 namespace App.Main
 {
@@ -614,7 +614,7 @@ namespace App.Main
 
         internal static object GetProductImage()
         {
-            return AppCore.Properties.Resources.兽药;
+            return BRIRATEC.Properties.Resources.兽药;
         }
 
         internal static void SetLargeGlyph(object item, object image)

@@ -21,7 +21,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraGrid.Views.Grid;
-using AppCore;
+using BRIRATEC;
 using DevExpress.XtraPrinting;
 
 
@@ -67,11 +67,11 @@ namespace App.Main
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetFeedResource()
-        { return (object)AppCore.Properties.Resources.饲料; }
+        { return (object)BRIRATEC.Properties.Resources.饲料; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetAgriculturalProductResource()
-        { return (object)AppCore.Properties.Resources.农产品; }
+        { return (object)BRIRATEC.Properties.Resources.农产品; }
 
         /// <summary>
         /// Unlike the named getters, this one calls a method on Resources, and whatever it returns
@@ -79,55 +79,55 @@ namespace App.Main
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceOne()
-        { return (object)AppCore.Properties.Resources.OXj42iLZYie(); }
+        { return (object)BRIRATEC.Properties.Resources.OXj42iLZYie(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceTwo()
-        { return (object)AppCore.Properties.Resources.AtC42HXnh22(); }
+        { return (object)BRIRATEC.Properties.Resources.AtC42HXnh22(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetOnSiteInspectionResource()
-        { return (object)AppCore.Properties.Resources.现场检查; }
+        { return (object)BRIRATEC.Properties.Resources.现场检查; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetSimpleProcedureResource()
-        { return (object)AppCore.Properties.Resources.简易程序; }
+        { return (object)BRIRATEC.Properties.Resources.简易程序; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetGeneralProcedureResource()
-        { return (object)AppCore.Properties.Resources.一般程序; }
+        { return (object)BRIRATEC.Properties.Resources.一般程序; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetIllegalActsResource()
-        { return (object)AppCore.Properties.Resources.违法行为; }
+        { return (object)BRIRATEC.Properties.Resources.违法行为; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetLawsAndRegulationsResource()
-        { return (object)AppCore.Properties.Resources.法律法规; }
+        { return (object)BRIRATEC.Properties.Resources.法律法规; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceThree()
-        { return (object)AppCore.Properties.Resources.i494CxNQ9qN(); }
+        { return (object)BRIRATEC.Properties.Resources.i494CxNQ9qN(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetOwnStaffResource()
-        { return (object)AppCore.Properties.Resources.本单位人员; }
+        { return (object)BRIRATEC.Properties.Resources.本单位人员; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceFour()
-        { return (object)AppCore.Properties.Resources.ioR42zJbUTF(); }
+        { return (object)BRIRATEC.Properties.Resources.ioR42zJbUTF(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetUpgradeToFullVersionResource()
-        { return (object)AppCore.Properties.Resources.升级为正式版; }
+        { return (object)BRIRATEC.Properties.Resources.升级为正式版; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetAboutResource()
-        { return (object)AppCore.Properties.Resources.关于; }
+        { return (object)BRIRATEC.Properties.Resources.关于; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetOverprintTemplateResource()
-        { return (object)AppCore.Properties.Resources.套打模板; }
+        { return (object)BRIRATEC.Properties.Resources.套打模板; }
 
         /// <summary>
         /// This returns the persisted links collection typed as object. AddLinkPersistInfos casts
@@ -148,15 +148,15 @@ namespace App.Main
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceFive()
-        { return (object)AppCore.Properties.Resources.F87423aExJE(); }
+        { return (object)BRIRATEC.Properties.Resources.F87423aExJE(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetExitResource()
-        { return (object)AppCore.Properties.Resources.退出; }
+        { return (object)BRIRATEC.Properties.Resources.退出; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetSkinResource()
-        { return (object)AppCore.Properties.Resources.皮肤; }
+        { return (object)BRIRATEC.Properties.Resources.皮肤; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AddBarListItemClickHandler(object target, object value)
@@ -164,19 +164,19 @@ namespace App.Main
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetDataBackupResource()
-        { return (object)AppCore.Properties.Resources.数据备份; }
+        { return (object)BRIRATEC.Properties.Resources.数据备份; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceSix()
-        { return (object)AppCore.Properties.Resources.b8J4CdeYkKw(); }
+        { return (object)BRIRATEC.Properties.Resources.b8J4CdeYkKw(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceSeven()
-        { return (object)AppCore.Properties.Resources.DeN42uW4fru(); }
+        { return (object)BRIRATEC.Properties.Resources.DeN42uW4fru(); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetResourceEight()
-        { return (object)AppCore.Properties.Resources.mOw42oiRB90(); }
+        { return (object)BRIRATEC.Properties.Resources.mOw42oiRB90(); }
 
         /// <summary>
         /// Glyph takes an Image. A null value clears the picture.
@@ -187,15 +187,15 @@ namespace App.Main
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetSeedResource()
-        { return (object)AppCore.Properties.Resources.种子; }
+        { return (object)BRIRATEC.Properties.Resources.种子; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetFertilizerResource()
-        { return (object)AppCore.Properties.Resources.肥料; }
+        { return (object)BRIRATEC.Properties.Resources.肥料; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetPesticideResource()
-        { return (object)AppCore.Properties.Resources.农药; }
+        { return (object)BRIRATEC.Properties.Resources.农药; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetRibbonPageGroups(object target)

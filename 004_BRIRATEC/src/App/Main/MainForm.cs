@@ -141,7 +141,7 @@ namespace App.Main
                         ClientManager.ServiceNumber, ",",
                         ClientManager.localDbVersion, ",",
                         DateTime.Now.Date.ToString() });
-                fromData = Utilities.Encrypt(strReg);
+                fromData = ClientManager.Encrypt(strReg);
                 string[] result = pcService.CheckCompanyService(fromData);
                 if (result.Length == 1)
                 {
@@ -183,7 +183,7 @@ namespace App.Main
                         ClientManager.ServiceNumber, ",",
                         ClientManager.localDbVersion, ",",
                         DateTime.Now.Date.ToString() });
-                fromData = Utilities.Encrypt(strReg);
+                fromData = ClientManager.Encrypt(strReg);
                 string[] result = pcService.CheckCompanyService(fromData);
                 if (result.Length == 1)
                 {

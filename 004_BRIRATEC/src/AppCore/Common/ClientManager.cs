@@ -98,6 +98,26 @@ namespace BRIRATEC.Common
         /// </summary>
         public static string UpdateWSUrl = ConfigurationManager.AppSettings["UpdateWSUrl"];
         /// <summary>
+        /// 标题栏文字所在的文件
+        /// </summary>
+        public static string AppConfigPath = ConfigurationManager.AppSettings["AppConfigPath"];
+        /// <summary>
+        /// 系统数据库名
+        /// </summary>
+        public static string NYZFSYSTEMDATANAME = ConfigurationManager.AppSettings["NYZFSYSTEMDATANAME"];
+        /// <summary>
+        /// 下载临时文件的扩展名
+        /// </summary>
+        public static string TempFileType = "";
+        /// <summary>
+        /// 提示框标题
+        /// </summary>
+        public static string MsgTitle = "提示";
+        /// <summary>
+        /// 是否同步版
+        /// </summary>
+        public static bool IsCalnoRix = false;
+        /// <summary>
         /// 检查软件是否付费
         /// </summary>
         public static bool IsPay
@@ -639,6 +659,53 @@ namespace BRIRATEC.Common
         public static void UpdateLicence(string privateKey)
         {
             NHDBHelper.ExecuteNonQuery(string.Format("UPDATE ywJNyqAzk7 SET fcEPLYg4dXV='{0}'", EscapeSqlValue(privateKey)));
+        }
+
+        /// <summary>
+        /// 保存注册码
+        /// </summary>
+        /// <param name="registerCode"></param>
+        public static void SaveRegisterCode(string registerCode)
+        {
+            UpdateLicence(registerCode);
+        }
+
+        /// <summary>
+        /// 连接web服务，检查网络是否可用
+        /// </summary>
+        /// <returns></returns>
+        public static bool ConnectService()
+        {
+            IsNetWorkCanUse = CanConnect(ServiceUrl);
+            return IsNetWorkCanUse;
+        }
+
+        /// <summary>
+        /// 检查更新服务器是否可用
+        /// </summary>
+        /// <returns></returns>
+        public static bool CheckUpdateS()
+        {
+            return CanConnect(UpdateFileUrl);
+        }
+
+        /// <summary>
+        /// 地址所在的主机端口能否连接
+        /// </summary>
+        private static bool CanConnect(string url)
+        {
+            try
+            {
+                Uri uri = new Uri(url);
+                using (System.Net.Sockets.TcpClient client = new System.Net.Sockets.TcpClient())
+                {
+                    return client.ConnectAsync(uri.Host, uri.Port).Wait(3000) && client.Connected;
+                }
+            }
+            catch
+            {
+                return false;
+            }
         }
 
         /// <summary>

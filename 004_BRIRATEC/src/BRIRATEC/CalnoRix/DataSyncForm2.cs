@@ -175,7 +175,7 @@ namespace BRIRATEC.CalnoRix
                         if (pro == null)
                         {
                             XCJCSyncForm_InvokeEventHandler(GetString(69838));
-                            proxy.UploadProductForYBCX(pr, SyncPublic.GetAccessToken());
+                            proxy.UploadProductForXCJC(pr, SyncPublic.GetAccessToken());
                         }
                         else
                         {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using NYZFModel;
-using NYZFHelper;
 
 using BRIRATEC.CalnoRix.SV;
 using BRIRATEC.Public;

@@ -91,10 +91,11 @@ namespace BRIRATEC.CheckObjectManage
                 // unchanged.
                 pe_Picture.Image.Save(ms, ImageFormat.Jpeg);
                 cm_CheckObjectPhoto.CheckObjectID = checkObjectID;
-                // An empty ID marks a record never saved, so creator details are set only once;
+                // An empty ID marks a record never saved, so its ID and creator details are set only once;
                 // later saves change only the modifier fields.
                 if (string.IsNullOrEmpty(cm_CheckObjectPhoto.ID))
                 {
+                    cm_CheckObjectPhoto.ID = Guid.NewGuid().ToString().Replace("-", "");
                     cm_CheckObjectPhoto.CreatedBy = SysPublicObj.CurrentUser.Code;
                     cm_CheckObjectPhoto.CreatedByName = SysPublicObj.CurrentUser.UserName;
                     cm_CheckObjectPhoto.CreatedDate = DateTime.Now;

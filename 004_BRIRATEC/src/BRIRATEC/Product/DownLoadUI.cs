@@ -248,7 +248,7 @@ namespace BRIRATEC.Product
                 if (this.type == 0)
                 {
                     // 下载临时文件
-                    tempFileName = Application.StartupPath + "/" + downloadFileName + ClientManager.TempFileType;
+                    tempFileName = Application.StartupPath + "/DownLoad/" + downloadFileName + ClientManager.TempFileType;
 
                     string serverDbVersion = (string)ClientManager.CheckUpdataFileVersion(tempFileName);
                     if (new Version(serverDbVersion) <= new Version(ClientManager.localDbVersion))
@@ -266,7 +266,7 @@ namespace BRIRATEC.Product
                 if (this.type == 1)
                 {
                     //T_FLFG_FILE 更新
-                    tempFileName = Application.StartupPath + "/" + downloadFileName;
+                    tempFileName = Application.StartupPath + "/DownLoad/" + downloadFileName;
                     isUpdate = true;
                     if (File.Exists(tempFileName) && File.Exists(tempFileName))
                     {
@@ -295,7 +295,7 @@ namespace BRIRATEC.Product
                 }
                 if (this.type == 2)
                 {
-                    tempFileName = Application.StartupPath + "/" + downloadFileName;
+                    tempFileName = Application.StartupPath + "/DownLoad/" + downloadFileName;
                     isUpdate = true;
                     if (File.Exists(tempFileName))
                     {
@@ -313,7 +313,7 @@ namespace BRIRATEC.Product
                 if (type == 3)
                 {
                     //更新服务器库
-                    tempFileName = Application.StartupPath + "/" + downloadFileName;
+                    tempFileName = Application.StartupPath + "/DownLoad/" + downloadFileName;
                     isUpdate = true;
                     if (File.Exists(tempFileName))
                     {

@@ -25,7 +25,6 @@ using DevExpress.XtraRichEdit;
 using Aspose.Cells;
 using System.Windows;
 using System.Data.OleDb;
-using System.Windows.Interop;
 
 namespace BRIRATEC.Public
 {
@@ -83,9 +82,9 @@ namespace BRIRATEC.Public
         {
             foreach (DataRow Row in NHDBHelper.GetDataTable(SQLStr.GetAll_User).Rows)
             {
-                // Every user row adds its Name. Existing items are not cleared, so calling this
+                // Every user row adds its UserName. Existing items are not cleared, so calling this
                 // twice lists the names twice.
-                chkcbe.Properties.Items.Add(new DevExpress.XtraEditors.Controls.CheckedListBoxItem(Row["Name"]));
+                chkcbe.Properties.Items.Add(new DevExpress.XtraEditors.Controls.CheckedListBoxItem(Row["UserName"]));
             }
         }
         /// <summary>
@@ -96,10 +95,10 @@ namespace BRIRATEC.Public
         public static string GetUserZjh(string userName)
         {
             // An empty or null name returns an empty string without a database lookup. The name is
-            // trimmed before matching the Name property.
+            // trimmed before matching the UserName property.
             User user = null; if (string.IsNullOrEmpty(userName)) { return ""; } else
             {
-                user = NHDBHelper.GetObjectByPropertyName<User>("Name", userName.Trim());
+                user = NHDBHelper.GetObjectByPropertyName<User>("UserName", userName.Trim());
             }
             // A user with no certificate number gives an empty string, the same as a missing user.
             if (user != null && user.ZJH != null) { return user.ZJH.Trim(); } else { return ""; }
@@ -410,9 +409,9 @@ namespace BRIRATEC.Public
             try
             {
                 string zipFile = desFile;
-                string currentPath = System.Windows.Forms.Application.StartupPath + "\\NYZF.sdf";            //当前目录下的数据文件
+                string currentPath = new Mono.Data.Sqlite.SqliteConnectionStringBuilder(NHDBHelper.connectionString).DataSource;            //程序的数据文件
                 // The archive is created, or an existing one is overwritten, before the data file
-                // is checked. So if NYZF.sdf is missing, an empty archive is still written and
+                // is checked. So if the data file is missing, an empty archive is still written and
                 // success is still reported.
                 ZipOutputStream oZipOut = new ZipOutputStream(File.Create(zipFile));
                 oZipOut.SetLevel(6);
@@ -443,8 +442,8 @@ namespace BRIRATEC.Public
 
             try
             {
-                string currentPath = System.Windows.Forms.Application.StartupPath;
-                // Extracts into the startup folder, where BackupData reads NYZF.sdf. This can
+                string currentPath = Path.GetDirectoryName(new Mono.Data.Sqlite.SqliteConnectionStringBuilder(NHDBHelper.connectionString).DataSource);
+                // Extracts into the data file's folder, where BackupData reads it. This can
                 // replace the live data file.
                 ZipHelper.UnZip(zipFile, currentPath, "xxjf448");
                 PublicObj.ShowMsg("数据恢复成功。");

@@ -79,7 +79,7 @@ namespace BRIRATEC.SyncNet
             foreach (KeyValuePair<String, String> jy in dic)
             {
                 //1、根据主键查找检验检测数据
-                NYZFModel.JYCXJBXX jyjbx = Public.NHDBHelper.FindById<NYZFModel.JYCXJBXX>(jy.Key);
+                NYZFModel.InspectionBasicInfo jyjbx = Public.NHDBHelper.FindById<NYZFModel.InspectionBasicInfo>(jy.Key);
                 // jyjbx is dereferenced here before the null check below, so a key with no local
                 // record throws and the catch in DoSync ends the whole sync.
                 setinfo(String.Format("开始同步检验检测数据:[{0}-{1}-{2}-{3}]", jyjbx.XZQHJC, jyjbx.CFJGJC, jyjbx.NF, jyjbx.XH));
@@ -87,7 +87,7 @@ namespace BRIRATEC.SyncNet
                 {
                     setinfo(String.Format("开始检查检验检测数据[{0}-{1}-{2}-{3}]", jyjbx.XZQHJC, jyjbx.CFJGJC, jyjbx.NF, jyjbx.XH));
                     //1.1、对这条检疫数据与WebService检查并下载（如果有新版本的话）-有则更新或上传，没有新版本或没有则返回值为null
-                    NYZFModel.JYCXJBXX newJYJBXX = proxy.CheckAndDownloadJYCXJBXX(jyjbx.ID, jyjbx.Version, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.InspectionBasicInfo newJYJBXX = proxy.CheckAndDownloadJYCXJBXX(jyjbx.ID, jyjbx.Version, Public.SyncPublic.GetAccessToken());
 
                     // A null reply means the server has no newer version, so the local record is
                     // pushed; otherwise the server copy overwrites the local one.
@@ -138,14 +138,14 @@ namespace BRIRATEC.SyncNet
                 }
                 //4、上传与这条检疫数据相关的证书附录(已经更新的要通知对方已经更新,还没有的直接上传)
                 //4.1、先从本地更新符合条件的数据
-                IList<NYZFModel.ZFWS> zfws = Public.NHDBHelper.GetAll<NYZFModel.ZFWS>("from ZFWS zfws where zfws.LinkGUID = ?",jy.Key);
+                IList<NYZFModel.ServiceRecord> zfws = Public.NHDBHelper.GetAll<NYZFModel.ServiceRecord>("from ZFWS zfws where zfws.LinkGUID = ?",jy.Key);
                 //4.2、定义服务器对应健与服务器有同样版本的键的映射
                 List<String> localkey = new List<String>();
                 // Each local attachment is checked against the server first, and its ID is then
                 // recorded so the server listing below skips it.
-                foreach (NYZFModel.ZFWS zfw in zfws)
+                foreach (NYZFModel.ServiceRecord zfw in zfws)
                 {
-                    NYZFModel.ZFWS newzfws = proxy.CheckAndDownloadZFWS(zfw.ID, zfw.Version, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.ServiceRecord newzfws = proxy.CheckAndDownloadZFWS(zfw.ID, zfw.Version, Public.SyncPublic.GetAccessToken());
                     if (newzfws == null)
                     {
                         setinfo("开始上传证书附录"+zfw.WSMC);
@@ -167,7 +167,7 @@ namespace BRIRATEC.SyncNet
                     if (!localkey.Contains(wsfl))
                     {
                         //如果本地没有的话,就下载
-                        NYZFModel.ZFWS wsy = proxy.DownloadZFWS(wsfl, Public.SyncPublic.GetAccessToken());
+                        NYZFModel.ServiceRecord wsy = proxy.DownloadZFWS(wsfl, Public.SyncPublic.GetAccessToken());
                         // Only attachment IDs that exist on the server but not locally reach this
                         // download.
                         Public.NHDBHelper.SaveOrUpdate(wsy);
@@ -184,7 +184,7 @@ namespace BRIRATEC.SyncNet
 
                 List<string> updatainfo = ids.ToList();
                 //5.2、找到所有本地需要更新的数据
-                foreach (NYZFModel.JYCXJBXX jybg in Public.NHDBHelper.GetAllBetweenDate<NYZFModel.JYCXJBXX>(this.dt1, this.dt2))
+                foreach (NYZFModel.InspectionBasicInfo jybg in Public.NHDBHelper.GetAllBetweenDate<NYZFModel.InspectionBasicInfo>(this.dt1, this.dt2))
                 {
                     // Remove does nothing when the ID is absent, so local records the server did
                     // not list are harmless.
@@ -195,7 +195,7 @@ namespace BRIRATEC.SyncNet
                 {
                     //5.4、下载检验检测数据
                     setinfo("正在查找是否有可以下载的检验检测数据");
-                    NYZFModel.JYCXJBXX xzsj1 = proxy.DownloadJYCXJBXX(xzsj, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.InspectionBasicInfo xzsj1 = proxy.DownloadJYCXJBXX(xzsj, Public.SyncPublic.GetAccessToken());
                     if (xzsj1 != null)
                     {
                         setinfo(String.Format("开始下载检验检测数据[{0}-{1}-{2}-{3}]", xzsj1.XZQHJC, xzsj1.CFJGJC, xzsj1.NF, xzsj1.XH));

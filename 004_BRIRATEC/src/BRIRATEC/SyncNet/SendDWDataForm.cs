@@ -81,7 +81,7 @@ namespace BRIRATEC.SyncNet
             LOG log;
             YBCXSVProxy svp = new YBCXSVProxy();
             GetInfoA("开始同步");
-            YBCXJBXX ybcxjbxx = NHDBHelper.FindById<YBCXJBXX>(id);
+            DocumentDraft ybcxjbxx = NHDBHelper.FindById<DocumentDraft>(id);
             IList<ProductForYBCX> SSFYlist = NHDBHelper.GetAll<ProductForYBCX>("from ProductForYBCX t where t.DocID=?", ybcxjbxx.ID);
             // Fetched before line 92 replaces the IDs, so both lookups still use the record's
             // original ID and DSRID.
@@ -152,7 +152,7 @@ namespace BRIRATEC.SyncNet
 
                 // ybcxjbxx now carries the new ID, so the local record is looked up again by the
                 // original id to store the log link.
-                YBCXJBXX jbxx = NHDBHelper.FindById<YBCXJBXX>(id);
+                DocumentDraft jbxx = NHDBHelper.FindById<DocumentDraft>(id);
                 jbxx.LOGID = log.ID;
                 NHDBHelper.SaveOrUpdate(jbxx);
             }

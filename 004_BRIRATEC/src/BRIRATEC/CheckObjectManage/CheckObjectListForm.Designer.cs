@@ -1,6 +1,6 @@
-namespace BRIRATEC.XZJG
+namespace BRIRATEC.CheckObjectManage
 {
-	partial class XZJGListForm
+	partial class CheckObjectListForm
 	{
 		/// <summary> 
 		/// 必需的设计器变量。
@@ -29,7 +29,7 @@ namespace BRIRATEC.XZJG
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(XZJGListForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CheckObjectListForm));
             this.zhikongPannelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.check_status = new DevExpress.XtraEditors.ComboBoxEdit();
             this.shKindEdit = new DevExpress.XtraEditors.ComboBoxEdit();

@@ -6,13 +6,13 @@ namespace NYZFModel
     /// 委托检验协议书(种子委托检验协议书)
     /// </summary>		
     [DataContract]
-    public class ZZWTJYXYS
+    public class CheckDocument5
     {
         /// <summary>
         /// Deserialized instances bypass this constructor, so fields not present in the incoming
         /// data keep their type defaults: null strings, MinValue dates and a Version of 0.
         /// </summary>
-        public ZZWTJYXYS()
+        public CheckDocument5()
         { }
         #region Model
         /// <summary>
@@ -360,6 +360,16 @@ namespace NYZFModel
         {
             set { _DWID = value; }
             get { return _DWID; }
+        }
+        protected string _CheckProductDocID;
+        /// <summary>
+        /// CheckProductDocID
+        /// </summary>
+        [DataMember]
+        public virtual string CheckProductDocID
+        {
+            set { _CheckProductDocID = value; }
+            get { return _CheckProductDocID; }
         }
         #endregion Model
 

@@ -10,14 +10,14 @@ using BRIRATEC.Common;
 using NYZFModel;
 using App.Forms;
 
-namespace BRIRATEC.XZJG
+namespace BRIRATEC.CheckObjectManage
 {
     /// <summary>
     /// 检查对象查询操作界面
     /// </summary>
-    public partial class XZJGListForm : DevExpress.XtraEditors.XtraForm
+    public partial class CheckObjectListForm : DevExpress.XtraEditors.XtraForm
 	{
-		public XZJGListForm()
+		public CheckObjectListForm()
         {
             InitializeComponent();
         }

@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.Serialization;
+namespace NYZFModel
+{
+    /// <summary>
+    /// Pesticide product sampling sheet (农药产品抽样单).
+    /// </summary>
+    [DataContractAttribute]
+    public class CHOUYANGDAN
+    {
+        public CHOUYANGDAN()
+        {
+        }
+        #region 属性定义
+        protected string _id;
+        [DataMemberAttribute]
+        public virtual string ID
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        protected string _CheckProductDocID;
+        [DataMemberAttribute]
+        public virtual string CheckProductDocID
+        {
+            get { return _CheckProductDocID; }
+            set { _CheckProductDocID = value; }
+        }
+        protected int _Version;
+        [DataMemberAttribute]
+        public virtual int Version
+        {
+            get { return _Version; }
+            set { _Version = value; }
+        }
+        #endregion
+    }
+}

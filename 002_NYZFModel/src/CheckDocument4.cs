@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.Serialization;
+namespace NYZFModel
+{
+    /// <summary>
+    /// New product / 酸料 inspection commission sample (新产品/酸料委托检验样).
+    /// </summary>
+    [DataContractAttribute]
+    public class CheckDocument4
+    {
+        public CheckDocument4()
+        {
+        }
+        #region 属性定义
+        protected string _id;
+        [DataMemberAttribute]
+        public virtual string ID
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        protected string _CheckProductDocID;
+        [DataMemberAttribute]
+        public virtual string CheckProductDocID
+        {
+            get { return _CheckProductDocID; }
+            set { _CheckProductDocID = value; }
+        }
+        protected string _PDocId;
+        [DataMemberAttribute]
+        public virtual string PDocId
+        {
+            get { return _PDocId; }
+            set { _PDocId = value; }
+        }
+        protected string _ADMINCODE;
+        [DataMemberAttribute]
+        public virtual string ADMINCODE
+        {
+            get { return _ADMINCODE; }
+            set { _ADMINCODE = value; }
+        }
+        protected int _Version;
+        [DataMemberAttribute]
+        public virtual int Version
+        {
+            get { return _Version; }
+            set { _Version = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,143 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BRIRATEC.Public;
+using BRIRATEC.Public.Users;
+using NYZFModel;
+using Xunit;
+
+namespace BRIRATEC.Tests
+{
+    /// <summary>The jobs the main window opens from its system menu: users, the unit, backup and restore.</summary>
+    public class ToolsJobsTests : TestDatabase
+    {
+        /// <summary>Closes the message boxes the jobs show (a WinForms timer ticks inside their modal loop).</summary>
+        private static Timer CloseDialogs()
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!(f is UsersForm) && !(f is BDWXXForm))
+                    {
+                        f.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        private static void Type(object form, string editor, string text)
+        {
+            ((Control)Field(form, editor)).Text = text;
+        }
+
+        [Fact]
+        public void UsersFormAddsEditsAndDeletesUsers()
+        {
+            SysPublicObj.CurrentUser = new User { ID = "me", Code = "001", UserName = "admin" };
+            using (Timer timer = CloseDialogs())
+            using (UsersForm form = new UsersForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                Type(form, "txt_UserName", "zhang");
+                Type(form, "txt_Password", "pw");
+                Type(form, "txt_Code", "Z1");
+                Click(form, "btn_Save_Click");
+                Click(form, "btn_Cancel_Click");
+                Type(form, "txt_UserName", "zhang");
+                Type(form, "txt_Password", "other");
+                Click(form, "btn_Save_Click"); // the account name is taken: refused
+                Assert.Single(NHDBHelper.GetAll<User>());
+
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)Field(form, "gv_Users");
+                view.FocusedRowHandle = 0;
+                Click(form, "gv_Users_DoubleClick");
+                Assert.Equal("zhang", ((Control)Field(form, "txt_UserName")).Text);
+                Type(form, "txt_DH", "123");
+                Click(form, "btn_Save_Click");
+                User saved = Assert.Single(NHDBHelper.GetAll<User>());
+                Assert.Equal("123", saved.DH);
+                Assert.Equal("Z1", Tools.GetUserZjh("zhang"));
+
+                view.FocusedRowHandle = 0;
+                Click(form, "btnDelete_Click");
+                Assert.Empty(NHDBHelper.GetAll<User>());
+            }
+        }
+
+        [Fact]
+        public void UnitFormStoresTheUnitAndMakesItCurrent()
+        {
+            SysPublicObj.CurrentUser = new User { ID = "me", Code = "001", UserName = "admin" };
+            using (Timer timer = CloseDialogs())
+            {
+                using (BDWXXForm form = new BDWXXForm())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Type(form, "txt_DWMC", "unit one");
+                    Type(form, "txt_CFJGJC", "abbr");
+                    form.ValidateChildren(); // what leaving the editors does: the bindings write back
+                    Click(form, "btn_Save_Click");
+                }
+                UnitInfo unit = Assert.Single(NHDBHelper.GetAll<UnitInfo>());
+                Assert.Equal("unit one", unit.DWMC);
+                Assert.Equal("abbr", unit.CFJGJC);
+                Assert.Equal("unit one", SysPublicObj.DWInfo.DWMC);
+
+                using (BDWXXForm again = new BDWXXForm())
+                {
+                    again.Show();
+                    Application.DoEvents();
+                    Assert.Equal("unit one", ((Control)Field(again, "txt_DWMC")).Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void BackupThenRestoreBringsBackTheDatabase()
+        {
+            string zip = Path.Combine(Path.GetTempPath(), "brir-" + Guid.NewGuid().ToString("N") + ".zip");
+            NHDBHelper.SaveOrUpdate(new User { ID = "u1", UserName = "zhang" });
+            using (Timer timer = CloseDialogs())
+            {
+                Tools.BackupData(zip);
+                NHDBHelper.Delete(NHDBHelper.FindById<User>("u1"));
+                Assert.Empty(NHDBHelper.GetAll<User>());
+                Tools.RestoreData(zip);
+            }
+            Assert.Equal("zhang", Assert.Single(NHDBHelper.GetAll<User>()).UserName);
+            File.Delete(zip);
+        }
+
+        [Fact]
+        public void ViolationCodeGivesItsRegulations()
+        {
+            NHDBHelper.SaveOrUpdate(new WFQK { ID = "w", NO = "A01", FGYJ = "F1", WFXW = "act" });
+            NHDBHelper.SaveOrUpdate(new FGYJ { ID = "f", NO = "F1", WFFG = "art. 3", CFYJ = "art. 9", CFZLJFD = "fine" });
+
+            Assert.Equal("art. 3", Tools.GetWffgByWfxwCode("A01"));
+            Assert.Equal("art. 9", Tools.GetCfyjByWfxwCode("A01"));
+            Assert.Equal("fine", Tools.GetCfzljfdByWfxwCode("A01"));
+            Assert.Equal("A01", Tools.GetWfxwCodeByWfxw("act"));
+            Assert.Equal("", Tools.GetCfyjByWfxwCode("B'02"));
+        }
+    }
+}
