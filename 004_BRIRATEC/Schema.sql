@@ -16,3 +16,5 @@ CREATE TABLE T_BIZOBJECT (ID TEXT PRIMARY KEY, BFIELDID TEXT);
 CREATE TABLE MapInfo (ID TEXT PRIMARY KEY, PN TEXT, Value TEXT);
 -- Law and regulation texts that the data packages reload (UpdateWSDB, DownLoadUI).
 CREATE TABLE T_FLFG_FILE (CONTENT TEXT, FILECONTENT TEXT);
+-- LAN sync servers and the service numbers a sync server accepts (NYZFCalnoRixForm, NHDBHelper.CheckSN).
+CREATE TABLE tbl_ServiceNumberSetting (EquipCode TEXT, LAST_SYNC_DT TEXT, DEL_FG INTEGER);

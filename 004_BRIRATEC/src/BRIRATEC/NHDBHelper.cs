@@ -105,9 +105,11 @@ namespace BRIRATEC
             }
         }
 
-        /// <summary>The program's SQL is written for SQL Server Compact: "SELECT TOP n ..." becomes "... LIMIT n".</summary>
+        /// <summary>The program's SQL is written for SQL Server: "db.[dbo]." goes, isnull is ifnull, "SELECT TOP n ..." becomes "... LIMIT n".</summary>
         protected static string ToSqlite(string sql)
         {
+            sql = Regex.Replace(sql, @"(\w+|\[\w+\])?\.\[dbo\]\.", "");
+            sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             Match top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s+(\d+)\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             return top.Success ? "SELECT " + top.Groups[2].Value + " LIMIT " + top.Groups[1].Value : sql;
         }
