@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using BRIRATEC.Common;
 using UserLogin;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("BRIRATEC.Tests")]
+
 namespace BRIRATEC
 {
     internal static class Program
@@ -24,6 +26,7 @@ namespace BRIRATEC
             {
                 return;
             }
+            Application.Run(new App.Main.MainForm());
         }
     }
 }

@@ -18,3 +18,6 @@ CREATE TABLE MapInfo (ID TEXT PRIMARY KEY, PN TEXT, Value TEXT);
 CREATE TABLE T_FLFG_FILE (CONTENT TEXT, FILECONTENT TEXT);
 -- LAN sync servers and the service numbers a sync server accepts (NYZFCalnoRixForm, NHDBHelper.CheckSN).
 CREATE TABLE tbl_ServiceNumberSetting (EquipCode TEXT, LAST_SYNC_DT TEXT, DEL_FG INTEGER);
+-- The general-procedure case numbers the on-site case list reads (ReportForm), and the on-site documents it exports.
+CREATE VIEW AJBAJBXX AS SELECT * FROM DocumentDraft;
+CREATE VIEW XCJC_ZFWS AS SELECT *, YWID AS JBXXID FROM ZFWS;

@@ -68,6 +68,97 @@ namespace NYZFModel
             get { return _Version; }
             set { _Version = value; }
         }
+        protected string _SrcDocID;
+        [DataMemberAttribute]
+        public virtual string SrcDocID
+        {
+            get { return _SrcDocID; }
+            set { _SrcDocID = value; }
+        }
+        protected string _ZFRY;
+        [DataMemberAttribute]
+        public virtual string ZFRY
+        {
+            get { return _ZFRY; }
+            set { _ZFRY = value; }
+        }
+        protected string _ZFRY1;
+        [DataMemberAttribute]
+        public virtual string ZFRY1
+        {
+            get { return _ZFRY1; }
+            set { _ZFRY1 = value; }
+        }
+        protected string _ZFRYZH1;
+        [DataMemberAttribute]
+        public virtual string ZFRYZH1
+        {
+            get { return _ZFRYZH1; }
+            set { _ZFRYZH1 = value; }
+        }
+        protected string _ZFRY2;
+        [DataMemberAttribute]
+        public virtual string ZFRY2
+        {
+            get { return _ZFRY2; }
+            set { _ZFRY2 = value; }
+        }
+        protected string _ZFRYZH2;
+        [DataMemberAttribute]
+        public virtual string ZFRYZH2
+        {
+            get { return _ZFRYZH2; }
+            set { _ZFRYZH2 = value; }
+        }
+        protected string _WFXWCode;
+        [DataMemberAttribute]
+        public virtual string WFXWCode
+        {
+            get { return _WFXWCode; }
+            set { _WFXWCode = value; }
+        }
+        protected string _WFXW;
+        [DataMemberAttribute]
+        public virtual string WFXW
+        {
+            get { return _WFXW; }
+            set { _WFXW = value; }
+        }
+        protected string _WFFG;
+        [DataMemberAttribute]
+        public virtual string WFFG
+        {
+            get { return _WFFG; }
+            set { _WFFG = value; }
+        }
+        protected string _ZFLB;
+        [DataMemberAttribute]
+        public virtual string ZFLB
+        {
+            get { return _ZFLB; }
+            set { _ZFLB = value; }
+        }
+        protected string _CreatedBy;
+        [DataMemberAttribute]
+        public virtual string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        protected DateTime _ModifiedDate;
+        [DataMemberAttribute]
+        public virtual DateTime ModifiedDate
+        {
+            get { return _ModifiedDate; }
+            set { _ModifiedDate = value; }
+        }
+        protected string _ModifiedBy;
+        [DataMemberAttribute]
+        public virtual string ModifiedBy
+        {
+            get { return _ModifiedBy; }
+            set { _ModifiedBy = value; }
+        }
         #endregion
     }
 }

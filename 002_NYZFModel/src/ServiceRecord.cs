@@ -103,6 +103,216 @@ namespace NYZFModel
             get { return _ADMINCODE; }
             set { _ADMINCODE = value; }
         }
+        protected string _WSBT;
+        [DataMemberAttribute]
+        public virtual string WSBT
+        {
+            get { return _WSBT; }
+            set { _WSBT = value; }
+        }
+        protected string _WJMC;
+        [DataMemberAttribute]
+        public virtual string WJMC
+        {
+            get { return _WJMC; }
+            set { _WJMC = value; }
+        }
+        protected string _WSLXDM;
+        [DataMemberAttribute]
+        public virtual string WSLXDM
+        {
+            get { return _WSLXDM; }
+            set { _WSLXDM = value; }
+        }
+        protected string _MBLX;
+        [DataMemberAttribute]
+        public virtual string MBLX
+        {
+            get { return _MBLX; }
+            set { _MBLX = value; }
+        }
+        protected string _LRRID;
+        [DataMemberAttribute]
+        public virtual string LRRID
+        {
+            get { return _LRRID; }
+            set { _LRRID = value; }
+        }
+        protected string _LRRXM;
+        [DataMemberAttribute]
+        public virtual string LRRXM
+        {
+            get { return _LRRXM; }
+            set { _LRRXM = value; }
+        }
+        protected DateTime _LRSJ;
+        [DataMemberAttribute]
+        public virtual DateTime LRSJ
+        {
+            get { return _LRSJ; }
+            set { _LRSJ = value; }
+        }
+        protected string _XGRID;
+        [DataMemberAttribute]
+        public virtual string XGRID
+        {
+            get { return _XGRID; }
+            set { _XGRID = value; }
+        }
+        protected string _XGRXM;
+        [DataMemberAttribute]
+        public virtual string XGRXM
+        {
+            get { return _XGRXM; }
+            set { _XGRXM = value; }
+        }
+        protected DateTime _XGSJ;
+        [DataMemberAttribute]
+        public virtual DateTime XGSJ
+        {
+            get { return _XGSJ; }
+            set { _XGSJ = value; }
+        }
+        protected byte[] _NR;
+        [DataMemberAttribute]
+        public virtual byte[] NR
+        {
+            get { return _NR; }
+            set { _NR = value; }
+        }
+        protected string _WSFL;
+        [DataMemberAttribute]
+        public virtual string WSFL
+        {
+            get { return _WSFL; }
+            set { _WSFL = value; }
+        }
+        protected string _WSLX;
+        [DataMemberAttribute]
+        public virtual string WSLX
+        {
+            get { return _WSLX; }
+            set { _WSLX = value; }
+        }
+        protected string _NSRDZDAH_ID;
+        [DataMemberAttribute]
+        public virtual string NSRDZDAH_ID
+        {
+            get { return _NSRDZDAH_ID; }
+            set { _NSRDZDAH_ID = value; }
+        }
+        protected string _WSWH;
+        [DataMemberAttribute]
+        public virtual string WSWH
+        {
+            get { return _WSWH; }
+            set { _WSWH = value; }
+        }
+        protected string _GUID;
+        [DataMemberAttribute]
+        public virtual string GUID
+        {
+            get { return _GUID; }
+            set { _GUID = value; }
+        }
+        protected string _CREATE_TIME;
+        [DataMemberAttribute]
+        public virtual string CREATE_TIME
+        {
+            get { return _CREATE_TIME; }
+            set { _CREATE_TIME = value; }
+        }
+        protected string _CREATE_DATE;
+        [DataMemberAttribute]
+        public virtual string CREATE_DATE
+        {
+            get { return _CREATE_DATE; }
+            set { _CREATE_DATE = value; }
+        }
+        protected string _CREATE_BY;
+        [DataMemberAttribute]
+        public virtual string CREATE_BY
+        {
+            get { return _CREATE_BY; }
+            set { _CREATE_BY = value; }
+        }
+        protected string _MODIFY_TIME;
+        [DataMemberAttribute]
+        public virtual string MODIFY_TIME
+        {
+            get { return _MODIFY_TIME; }
+            set { _MODIFY_TIME = value; }
+        }
+        protected string _MODIFY_DATE;
+        [DataMemberAttribute]
+        public virtual string MODIFY_DATE
+        {
+            get { return _MODIFY_DATE; }
+            set { _MODIFY_DATE = value; }
+        }
+        protected string _MODIFY_BY;
+        [DataMemberAttribute]
+        public virtual string MODIFY_BY
+        {
+            get { return _MODIFY_BY; }
+            set { _MODIFY_BY = value; }
+        }
+        protected string _WSNR;
+        [DataMemberAttribute]
+        public virtual string WSNR
+        {
+            get { return _WSNR; }
+            set { _WSNR = value; }
+        }
+        protected string _DWID;
+        [DataMemberAttribute]
+        public virtual string DWID
+        {
+            get { return _DWID; }
+            set { _DWID = value; }
+        }
+        protected string _CreatedBy;
+        [DataMemberAttribute]
+        public virtual string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        protected string _CreatedByName;
+        [DataMemberAttribute]
+        public virtual string CreatedByName
+        {
+            get { return _CreatedByName; }
+            set { _CreatedByName = value; }
+        }
+        protected System.DateTime _CreatedDate;
+        [DataMemberAttribute]
+        public virtual System.DateTime CreatedDate
+        {
+            get { return _CreatedDate; }
+            set { _CreatedDate = value; }
+        }
+        protected string _ModifiedBy;
+        [DataMemberAttribute]
+        public virtual string ModifiedBy
+        {
+            get { return _ModifiedBy; }
+            set { _ModifiedBy = value; }
+        }
+        protected string _ModifiedByName;
+        [DataMemberAttribute]
+        public virtual string ModifiedByName
+        {
+            get { return _ModifiedByName; }
+            set { _ModifiedByName = value; }
+        }
+        protected System.DateTime _ModifiedDate;
+        [DataMemberAttribute]
+        public virtual System.DateTime ModifiedDate
+        {
+            get { return _ModifiedDate; }
+            set { _ModifiedDate = value; }
+        }
         #endregion
     }
 }

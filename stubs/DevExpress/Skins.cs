@@ -1,7 +1,6 @@
 // Stand-in for DevExpress.Skins, DevExpress.LookAndFeel and DevExpress.UserSkins: skin names are only held;
-// the skin manager lists the names that have been set on a look-and-feel.
+// the skin manager lists a few built-in names and the names that have been set on a look-and-feel.
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace DevExpress.Skins
@@ -21,27 +20,30 @@ namespace DevExpress.Skins
         }
     }
 
-    public class SkinContainerCollection : IEnumerable
+    /// <summary>The skins that can be chosen: a few built in, and any name set on a look-and-feel.</summary>
+    public class SkinContainerCollection : CollectionBase
     {
-        private readonly List<SkinContainer> skins = new List<SkinContainer>();
-
-        public int Count
+        internal SkinContainerCollection()
         {
-            get { return skins.Count; }
+            foreach (string name in new[] { "DevExpress Style", "Office 2010 Blue", "Office 2010 Black", "Caramel", "Money Twins" })
+            {
+                Register(name);
+            }
         }
 
         internal void Register(string skinName)
         {
-            if (string.IsNullOrEmpty(skinName) || skins.Exists(s => s.SkinName == skinName))
+            foreach (SkinContainer skin in InnerList)
             {
-                return;
+                if (skin.SkinName == skinName)
+                {
+                    return;
+                }
             }
-            skins.Add(new SkinContainer(skinName));
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return skins.GetEnumerator();
+            if (!string.IsNullOrEmpty(skinName))
+            {
+                InnerList.Add(new SkinContainer(skinName));
+            }
         }
     }
 

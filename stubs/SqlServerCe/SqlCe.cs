@@ -16,7 +16,10 @@ namespace System.Data.SqlServerCe
             Inner = new SqliteConnection(ToSqlite(connectionString));
         }
 
-        /// <summary>"Data Source = x.sdf;" with loose spacing and backslashes, as SQLite takes it.</summary>
+        /// <summary>
+        /// "Data Source = x.sdf;" with loose spacing and backslashes, as SQLite takes it. A SQL CE connection
+        /// takes part in no ambient System.Transactions transaction (Enlist=N).
+        /// </summary>
         internal static string ToSqlite(string connectionString)
         {
             Match m = Regex.Match(connectionString ?? "", @"Data\s+Source\s*=\s*([^;]*)", RegexOptions.IgnoreCase);
@@ -25,7 +28,7 @@ namespace System.Data.SqlServerCe
                 return connectionString;
             }
             string file = m.Groups[1].Value.Trim().Replace('\\', System.IO.Path.DirectorySeparatorChar);
-            return "Data Source=" + file;
+            return "Data Source=" + file + ";Enlist=N";
         }
 
         public ConnectionState State

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using BRIRATEC;
 using Xunit;
 
@@ -14,11 +16,16 @@ namespace BRIRATEC.Tests
 
         protected TestDatabase()
         {
-            NHDBHelper.connectionString = "Data Source=" + file;
+            NHDBHelper.connectionString = "Data Source=" + file + ";Enlist=N";
         }
 
+        /// <summary>Closes the windows a test left open (e.g. a loading window its job never hid).</summary>
         public void Dispose()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                f.Dispose();
+            }
             File.Delete(file);
         }
     }

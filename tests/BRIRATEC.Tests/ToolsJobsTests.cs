@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BRIRATEC.Public;
@@ -10,6 +11,8 @@ using Xunit;
 
 namespace BRIRATEC.Tests
 {
+    using Tools = BRIRATEC.Public.Tools;
+
     /// <summary>The jobs the main window opens from its system menu: users, the unit, backup and restore.</summary>
     public class ToolsJobsTests : TestDatabase
     {
@@ -19,13 +22,9 @@ namespace BRIRATEC.Tests
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms)
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is UsersForm) && !(f is BDWXXForm)).ToList())
                 {
-                    if (!(f is UsersForm) && !(f is BDWXXForm))
-                    {
-                        f.Close();
-                        break;
-                    }
+                    f.Close();
                 }
             };
             timer.Start();

@@ -78,7 +78,7 @@ namespace BRIRATEC.Tests
                 {
                     foreach (Form f in Application.OpenForms)
                     {
-                        if (f != form)
+                        if (f != form && f.Modal)
                         {
                             f.Close();
                             return;

@@ -23,10 +23,14 @@ namespace BRIRATEC
     /// </summary>
     public class NHDBHelper
     {
-        public static string connectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabaseFile"] ?? "NYZF.db");
+        /// <summary>
+        /// The database file. Enlist=N: after a ServiceHost opens, Mono leaves an ambient transaction on the
+        /// thread, and a connection enlisted in it would keep the file locked.
+        /// </summary>
+        public static string connectionString = "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabaseFile"] ?? "NYZF.db") + ";Enlist=N";
 
         /// <summary>Entities whose table has another name than the class.</summary>
-        private static readonly Dictionary<string, string> tables = new Dictionary<string, string> { { "User", "Users" }, { "CheckObjectPhoto", "T_CHECKOBJECTPHOTO" } };
+        private static readonly Dictionary<string, string> tables = new Dictionary<string, string> { { "User", "Users" }, { "CheckObjectPhoto", "T_CHECKOBJECTPHOTO" }, { "ServiceRecord", "ZFWS" } };
 
         private static readonly object factoryLock = new object();
         private static ISessionFactory factory;
@@ -54,6 +58,8 @@ namespace BRIRATEC
                 db.Driver<MonoSqliteDriver>();
                 db.ConnectionString = connection;
             });
+            // Sessions take part in no ambient System.Transactions transaction (see connectionString).
+            cfg.SetProperty(NHibernate.Cfg.Environment.TransactionStrategy, typeof(NHibernate.Transaction.AdoNetTransactionFactory).AssemblyQualifiedName);
             Type[] entities = typeof(NHDBHelper).Assembly.GetTypes()
                 .Where(t => t.IsClass && t.Namespace == "NYZFModel" && t.GetProperty("ID") != null).ToArray();
             ConventionModelMapper mapper = new ConventionModelMapper();
@@ -71,6 +77,7 @@ namespace BRIRATEC
                     map.Table(table);
                 }
             };
+            mapper.Import<NYZFModel.ServiceRecord>("ZFWS");
             cfg.AddMapping(mapper.CompileMappingFor(entities));
             string file = Regex.Match(connection, @"Data Source=([^;]*)", RegexOptions.IgnoreCase).Groups[1].Value;
             if (!File.Exists(file))
@@ -276,6 +283,10 @@ namespace BRIRATEC
         /// <summary>A whole table by its name, or the result of a query.</summary>
         public static DataTable GetDataTable(string tableOrSql)
         {
+            if (tableOrSql.StartsWith("QUERY_BY_"))
+            {
+                return GetEvidence(tableOrSql);
+            }
             return ExecuteSelect(Regex.IsMatch(tableOrSql.Trim(), @"^\w+$") ? "select * from " + tableOrSql : tableOrSql);
         }
 
@@ -323,6 +334,104 @@ namespace BRIRATEC
                 }
             }
             return false;
+        }
+
+        /// <summary>SQL, or the evidence archive's (App.Forms.ConfigurationForm) "DELETE_BY_ID:id", which deletes that InstitutionRecord.</summary>
+        public static int ExecuteSql(string sql)
+        {
+            if (!sql.StartsWith("DELETE_BY_ID:"))
+            {
+                return ExecuteNonQuery(sql);
+            }
+            using (ISession session = OpenSession())
+            using (IDbCommand cmd = session.Connection.CreateCommand())
+            {
+                cmd.CommandText = "delete from InstitutionRecord where ID = @id";
+                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@id", sql.Substring("DELETE_BY_ID:".Length)));
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// The evidence archive's (App.Forms.ConfigurationForm) queries: "QUERY_BY_DATE:from:to" gives the
+        /// InstitutionRecord rows made (CreateTime) from "from" on and before "to"; "QUERY_BY_NODE:category:item:from:to"
+        /// those of one node of its tree. The times are DateTime.ToString() texts, which hold colons themselves.
+        /// </summary>
+        private static DataTable GetEvidence(string command)
+        {
+            bool byNode = command.StartsWith("QUERY_BY_NODE:");
+            string[] parts = command.Split(new[] { ':' }, byNode ? 4 : 2);
+            string times = parts[parts.Length - 1];
+            DateTime from = DateTime.MinValue, to = DateTime.MinValue;
+            int split = times.IndexOf(':');
+            while (split >= 0 && !(DateTime.TryParse(times.Substring(0, split), out from) && DateTime.TryParse(times.Substring(split + 1), out to)))
+            {
+                split = times.IndexOf(':', split + 1);
+            }
+            if (split < 0)
+            {
+                throw new ArgumentException("No time range in " + command);
+            }
+            using (ISession session = OpenSession())
+            using (IDbCommand cmd = session.Connection.CreateCommand())
+            {
+                cmd.CommandText = "select * from InstitutionRecord where CreateTime >= @from and CreateTime < @to"
+                    + (byNode ? " and WSFL = @category and ItemCode = @item" : "") + " order by CreateTime";
+                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@from", from));
+                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@to", to));
+                if (byNode)
+                {
+                    cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@category", parts[1]));
+                    cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@item", parts[2]));
+                }
+                DataTable table = new DataTable();
+                using (IDataReader reader = cmd.ExecuteReader())
+                {
+                    table.Load(reader);
+                }
+                return table;
+            }
+        }
+
+        /// <summary>
+        /// The highest XH of a table (given by its name) or the value of a "select max(XH) ..." query,
+        /// as an int; null while there is none.
+        /// </summary>
+        public static object GetObjectMaxXH(string tableOrSql)
+        {
+            object max = ExecuteScalar(Regex.IsMatch(tableOrSql.Trim(), @"^\w+$") ? "select max(XH) from " + tableOrSql : tableOrSql);
+            return max == null || max is DBNull ? null : (object)Convert.ToInt32(max);
+        }
+
+        /// <summary>Saves or updates each object of the list, in one transaction.</summary>
+        public static void SaveOrUpdateObjs<T>(IList<T> objs)
+        {
+            using (ISession session = OpenSession())
+            using (ITransaction tx = session.BeginTransaction())
+            {
+                foreach (T o in objs)
+                {
+                    session.SaveOrUpdate(o);
+                }
+                tx.Commit();
+            }
+        }
+
+        /// <summary>The rows of T whose two properties have the two values.</summary>
+        public static IList<T> GetAll<T>(string property1, object value1, string property2, object value2)
+        {
+            using (ISession session = OpenSession())
+            {
+                return session.CreateCriteria(typeof(T)).Add(Restrictions.Eq(property1, value1)).Add(Restrictions.Eq(property2, value2)).List<T>();
+            }
+        }
+
+        /// <summary>The result of a query, as the one table of a DataSet.</summary>
+        public static DataSet GetDataSet(string sql)
+        {
+            DataSet set = new DataSet();
+            set.Tables.Add(ExecuteSelect(sql));
+            return set;
         }
     }
 }

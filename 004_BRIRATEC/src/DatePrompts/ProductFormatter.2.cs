@@ -17,7 +17,7 @@ namespace DatePrompts
 			DateTime dateTime = default(DateTime);
 			// Field types are matched by resource text, and only the first matching branch runs; a
 			// type that matches none leaves text empty and ends up as the default.
-			if (TextEquals(c, GetResourceText(3492)))
+			if (AreStringsEqual(c, LookupStringByCode(3492)))
 			{
 				bdwryform = new BRIRATEC.Template.Public.BDWRYForm();
 				// A cancelled or closed dialog leaves text empty, which the checks below turn into
@@ -27,7 +27,7 @@ namespace DatePrompts
 					text = bdwryform.returnStr;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(59986)))
+			else if (AreStringsEqual(c, LookupStringByCode(59986)))
 			{
 				rqform = new BRIRATEC.Template.Public.RQForm();
 				if (rqform.ShowDialog() == DialogResult.OK)
@@ -35,7 +35,7 @@ namespace DatePrompts
 					text = rqform.returnDate;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(60010)))
+			else if (AreStringsEqual(c, LookupStringByCode(60010)))
 			{
 				jeform = new BRIRATEC.Template.Public.JEForm();
 				if (jeform.ShowDialog() == DialogResult.OK)
@@ -43,20 +43,20 @@ namespace DatePrompts
 					text = jeform.returnStr;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(59532)))
+			else if (AreStringsEqual(c, LookupStringByCode(59532)))
 			{
-				dateTime = GetCurrentTime();
-				text = dateTime.ToString((string)GetResourceText(21908));
+				dateTime = GetCurrentDateTime();
+				text = dateTime.ToString((string)LookupStringByCode(21908));
 			}
 			// Null from a dialog's return property and an empty string both collapse to the
 			// default text, so callers always get that default rather than null or empty.
 			if (text == null)
 			{
-				return (string)GetResourceText(35634);
+				return (string)LookupStringByCode(35634);
 			}
-			if (TextEquals(text, string.Empty))
+			if (AreStringsEqual(text, string.Empty))
 			{
-				return (string)GetResourceText(35634);
+				return (string)LookupStringByCode(35634);
 			}
 			return text;
 		}
@@ -72,37 +72,37 @@ namespace DatePrompts
 			// A stored value wins: the pickers and session lookups below run only when the lookup
 			// yields the same text as the default, so a field already filled never reopens a
 			// dialog.
-			text = (string)LookupValue(c, ConvertKey(b));
-			if (TextDiffers(text, GetResourceText(35634)))
+			text = (string)CombineValues(c, GetXzjgDsrid(b));
+			if (AreStringsDifferent(text, LookupStringByCode(35634)))
 			{
 				return text;
 			}
 			// Unlike the other prompt methods, this one also answers info and session field types
 			// without showing any dialog.
-			if (TextEquals(c, GetResourceText(59532)))
+			if (AreStringsEqual(c, LookupStringByCode(59532)))
 			{
-				dateTime = GetCurrentTime();
-				text = dateTime.ToString((string)GetResourceText(21908));
+				dateTime = GetCurrentDateTime();
+				text = dateTime.ToString((string)LookupStringByCode(21908));
 			}
-			else if (TextEquals(c, GetResourceText(59572)))
+			else if (AreStringsEqual(c, LookupStringByCode(59572)))
 			{
 				// The current info is fetched again in each branch, so each read sees the state at
 				// the time the field is filled.
-				text = (string)ReadInfoText(GetCurrentInfo());
+				text = (string)GetBdwxDh(GetPublicWorkInfo());
 			}
-			else if (TextEquals(c, GetResourceText(59556)))
+			else if (AreStringsEqual(c, LookupStringByCode(59556)))
 			{
-				text = (string)ReadInfoCode(GetCurrentInfo());
+				text = (string)GetBdwxDz(GetPublicWorkInfo());
 			}
-			else if (TextEquals(c, GetResourceText(24894)))
+			else if (AreStringsEqual(c, LookupStringByCode(24894)))
 			{
-				text = (string)ReadInfoName(GetCurrentInfo());
+				text = (string)GetBdwxDwmc(GetPublicWorkInfo());
 			}
-			else if (TextEquals(c, GetResourceText(59588)))
+			else if (AreStringsEqual(c, LookupStringByCode(59588)))
 			{
-				text = (string)ReadSessionText(GetSessionInfo());
+				text = (string)GetUserName(GetCurrentUser());
 			}
-			else if (TextEquals(c, GetResourceText(3492)))
+			else if (AreStringsEqual(c, LookupStringByCode(3492)))
 			{
 				bdwryform = new BRIRATEC.Template.Public.BDWRYForm();
 				if (bdwryform.ShowDialog() == DialogResult.OK)
@@ -110,7 +110,7 @@ namespace DatePrompts
 					text = bdwryform.returnStr;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(60010)))
+			else if (AreStringsEqual(c, LookupStringByCode(60010)))
 			{
 				jeform = new BRIRATEC.Template.Public.JEForm();
 				if (jeform.ShowDialog() == DialogResult.OK)
@@ -118,7 +118,7 @@ namespace DatePrompts
 					text = jeform.returnStr;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(59986)))
+			else if (AreStringsEqual(c, LookupStringByCode(59986)))
 			{
 				rqform = new BRIRATEC.Template.Public.RQForm();
 				if (rqform.ShowDialog() == DialogResult.OK)
@@ -128,11 +128,11 @@ namespace DatePrompts
 			}
 			if (text == null)
 			{
-				return (string)GetResourceText(35634);
+				return (string)LookupStringByCode(35634);
 			}
-			if (TextEquals(text, string.Empty))
+			if (AreStringsEqual(text, string.Empty))
 			{
-				return (string)GetResourceText(35634);
+				return (string)LookupStringByCode(35634);
 			}
 			return text;
 		}
@@ -148,7 +148,7 @@ namespace DatePrompts
 			DateTime dateTime = default(DateTime);
 			// Only this method offers the list-choice picker; the other prompt methods send that
 			// field type straight to the default.
-			if (TextEquals(c, GetResourceText(3492)))
+			if (AreStringsEqual(c, LookupStringByCode(3492)))
 			{
 				bdwryform = new BRIRATEC.Template.Public.BDWRYForm();
 				if (bdwryform.ShowDialog() == DialogResult.OK)
@@ -156,7 +156,7 @@ namespace DatePrompts
 					text = bdwryform.returnStr;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(59600)))
+			else if (AreStringsEqual(c, LookupStringByCode(59600)))
 			{
 				listSelectionForm = new BRIRATEC.Template.Public.ListSelectionForm();
 				if (listSelectionForm.ShowDialog() == DialogResult.OK)
@@ -164,7 +164,7 @@ namespace DatePrompts
 					text = listSelectionForm.returnStr;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(59986)))
+			else if (AreStringsEqual(c, LookupStringByCode(59986)))
 			{
 				rqform = new BRIRATEC.Template.Public.RQForm();
 				if (rqform.ShowDialog() == DialogResult.OK)
@@ -172,7 +172,7 @@ namespace DatePrompts
 					text = rqform.returnDate;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(60010)))
+			else if (AreStringsEqual(c, LookupStringByCode(60010)))
 			{
 				jeform = new BRIRATEC.Template.Public.JEForm();
 				if (jeform.ShowDialog() == DialogResult.OK)
@@ -180,46 +180,46 @@ namespace DatePrompts
 					text = jeform.returnStr;
 				}
 			}
-			else if (TextEquals(c, GetResourceText(59532)))
+			else if (AreStringsEqual(c, LookupStringByCode(59532)))
 			{
-				dateTime = GetCurrentTime();
-				text = dateTime.ToString((string)GetResourceText(21908));
+				dateTime = GetCurrentDateTime();
+				text = dateTime.ToString((string)LookupStringByCode(21908));
 			}
 			if (text == null)
 			{
-				return (string)GetResourceText(35634);
+				return (string)LookupStringByCode(35634);
 			}
-			if (TextEquals(text, string.Empty))
+			if (AreStringsEqual(text, string.Empty))
 			{
-				return (string)GetResourceText(35634);
+				return (string)LookupStringByCode(35634);
 			}
 			return text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string FormatDate(DateTime a, object b)
+		public static string EvaluateDateExpression(DateTime a, object b)
 		{
 			// Starts as the default, so an unmatched style returns the default text instead of a
 			// formatted date.
-			string text = (string)GetResourceText(35634);
-			if (TextEquals(b, GetResourceText(59532)))
+			string text = (string)LookupStringByCode(35634);
+			if (AreStringsEqual(b, LookupStringByCode(59532)))
 			{
-				text = a.ToString((string)GetResourceText(21908));
+				text = a.ToString((string)LookupStringByCode(21908));
 			}
-			else if (TextEquals(b, GetResourceText(63212)))
+			else if (AreStringsEqual(b, LookupStringByCode(63212)))
 			{
-				text = a.ToString((string)GetResourceText(66992));
+				text = a.ToString((string)LookupStringByCode(66992));
 			}
-			else if (TextEquals(b, GetResourceText(63170)))
+			else if (AreStringsEqual(b, LookupStringByCode(63170)))
 			{
 				// This style uses the same format resource as the today style above, so both give
 				// the same output for the same date.
-				text = a.ToString((string)GetResourceText(21908));
+				text = a.ToString((string)LookupStringByCode(21908));
 			}
-			else if (TextEquals(b, GetResourceText(63196)))
+			else if (AreStringsEqual(b, LookupStringByCode(63196)))
 			{
 				// This style is built by a conversion routine rather than a format string.
-				text = (string)ConvertDate(a);
+				text = (string)FormatCnDate(a);
 			}
 			return text;
 		}

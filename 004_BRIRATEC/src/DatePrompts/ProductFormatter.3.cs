@@ -1,4 +1,5 @@
 using NHibernate;
+using NYZFModel;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -166,7 +167,7 @@ namespace DatePrompts
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetPublicWorkInfo()
         {
-            return AppCore.Public.SysPublicObj.DWInfo;
+            return BRIRATEC.Public.SysPublicObj.DWInfo;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -188,7 +189,7 @@ namespace DatePrompts
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetCurrentUser()
         {
-            return AppCore.Public.SysPublicObj.CurrentUser;
+            return BRIRATEC.Public.SysPublicObj.CurrentUser;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -234,7 +235,7 @@ namespace DatePrompts
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object LookupZfryByZjh(object a)
         {
-            return AppCore.Public.Tools.GetUserZjhList((string)a);
+            return BRIRATEC.Public.Tools.GetUserZjhList((string)a);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -302,31 +303,31 @@ namespace DatePrompts
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object LookupWffgByWfxwCode(object a)
         {
-            return AppCore.Public.Tools.GetWffgByWfxwCode((string)a);
+            return BRIRATEC.Public.Tools.GetWffgByWfxwCode((string)a);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object LookupWffgjtwnrByWfxwCode(object a)
         {
-            return AppCore.Public.Tools.GetWffgJtwnrByWfxwCode((string)a);
+            return BRIRATEC.Public.Tools.GetWffgJtwnrByWfxwCode((string)a);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object LookupCfyjByWfxwCode(object a)
         {
-            return AppCore.Public.Tools.GetCfyjByWfxwCode((string)a);
+            return BRIRATEC.Public.Tools.GetCfyjByWfxwCode((string)a);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object LookupCfyjjtwnrByWfxwCode(object a)
         {
-            return AppCore.Public.Tools.GetCfyjJtwnrByWfxwCode((string)a);
+            return BRIRATEC.Public.Tools.GetCfyjJtwnrByWfxwCode((string)a);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object LookupCfzljfdByWfxwCode(object a)
         {
-            return AppCore.Public.Tools.GetCfzljfdByWfxwCode((string)a);
+            return BRIRATEC.Public.Tools.GetCfzljfdByWfxwCode((string)a);
         }
 
         /// <summary>
@@ -769,7 +770,7 @@ namespace DatePrompts
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object FormatCnDate(System.DateTime date)
         {
-            return AppCore.Public.Tools.ToCNDateFormat(date);
+            return BRIRATEC.Public.Tools.ToCNDateFormat(date);
         }
     }
 }

@@ -1,15 +1,11 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using BRIRATEC.Code;
 using System.ServiceModel;
-using DWWSIServiceCloud;
 using NHibernate.Cfg;
 using NHibernate;
 using NHibernate.Criterion;
 using NHibernate.Linq;
-using NYZFModel.Entity;
-using NYZFModel.ViewModels;
 using DevExpress.Export;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
@@ -33,7 +29,7 @@ namespace DatePrompts
 			string result = "";
 			// object.Equals compares by value, so c must be a string equal to the decoded key. A
 			// null c matches none of the branches.
-			if (object.Equals(c, DecodeString(3492)))
+			if (object.Equals(c, LookupStringByCode(3492)))
 			{
 				BRIRATEC.Template.Public.BDWRYForm personForm = new BRIRATEC.Template.Public.BDWRYForm();
 				if (personForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -41,7 +37,7 @@ namespace DatePrompts
 					result = personForm.returnStr;
 				}
 			}
-			else if (object.Equals(c, DecodeString(59986)))
+			else if (object.Equals(c, LookupStringByCode(59986)))
 			{
 				BRIRATEC.Template.Public.RQForm dateForm = new BRIRATEC.Template.Public.RQForm();
 				if (dateForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -49,7 +45,7 @@ namespace DatePrompts
 					result = dateForm.returnDate;
 				}
 			}
-			else if (object.Equals(c, DecodeString(60010)))
+			else if (object.Equals(c, LookupStringByCode(60010)))
 			{
 				BRIRATEC.Template.Public.JEForm amountForm = new BRIRATEC.Template.Public.JEForm();
 				if (amountForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -57,18 +53,18 @@ namespace DatePrompts
 					result = amountForm.returnStr;
 				}
 			}
-			else if (object.Equals(c, DecodeString(59532)))
+			else if (object.Equals(c, LookupStringByCode(59532)))
 			{
 				// This branch shows no dialog and always yields a non-empty string, so it never
 				// reaches the fallback.
 				DateTime now = DateTime.Now;
-				result = now.ToString((string)DecodeString(21908));
+				result = now.ToString((string)LookupStringByCode(21908));
 			}
 			// A null result also counts as empty here, for example when a dialog closes with OK
 			// but leaves its return field null.
 			if (string.IsNullOrEmpty(result))
 			{
-				return (string)DecodeString(35634);
+				return (string)LookupStringByCode(35634);
 			}
 			return result;
 		}

@@ -5,14 +5,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using TORROVIKModel;
+using NYZFModel;
 using DevExpress.Utils;
 
 namespace Dialogs
 {
     partial class ItemPickerForm : Form
     {
-        public object ResultText;
+        public string ResultText;
         private CommonItem commonItem;
         private IContainer components;
         private ListBoxControl itemListBox;
@@ -29,7 +29,6 @@ namespace Dialogs
             TriggerRefresh();
             // Reset before loading so a caller reading ResultText never sees null.
             ResultText = "";
-            PrepareForm(this);
             InitializeComponent();
             //添加数据
             commonItem = BRIRATEC.NHDBHelper.FindById<CommonItem>(itemId);

@@ -45,7 +45,7 @@ namespace DocumentEditing
 
             if (groupName == "Text58984")
             {
-                string value = (string)Utilities.GetFieldValue(Editor, currentRecord, key);
+                string value = (string)DatePrompts.ProductFormatter.PromptForString(Editor, currentRecord, key);
                 // A lookup that returns the placeholder string leaves the field unchanged.
                 if (value != "Text35634")
                     inputField.Text = value;
@@ -92,8 +92,8 @@ namespace DocumentEditing
                 return;
 
             // Record fields use the display text here, while a click uses the raw value from
-            // GetFieldValue.
-            InputField.Text = (string)Utilities.GetFieldText(Editor, currentRecord, key);
+            // PromptForString.
+            InputField.Text = (string)DatePrompts.ProductFormatter.PromptForValue(Editor, currentRecord, key);
         }
 
         private void BuildTreeNodes()
@@ -141,17 +141,17 @@ namespace DocumentEditing
         }
 
         /// <summary>
-        /// Each common item's Value is stored in the node's Tag, and HandleTreeNodeEdit later
+        /// Each common item's ID is stored in the node's Tag, and HandleTreeNodeEdit later
         /// passes it to the item picker.
         /// </summary>
         private void LoadCommonItems()
         {
-            foreach (TORROVIKModel.CommonItem item in BRIRATEC.NHDBHelper.GetAll<TORROVIKModel.CommonItem>())
+            foreach (NYZFModel.CommonItem item in BRIRATEC.NHDBHelper.GetAll<NYZFModel.CommonItem>())
             {
                 System.Windows.Forms.TreeNode tn = new System.Windows.Forms.TreeNode();
 
-                tn.Text = item.Name;
-                tn.Tag = item.Value;
+                tn.Text = item.ItemName;
+                tn.Tag = item.ID;
                 treeNodes.Nodes.Add(tn);
             }
         }
@@ -164,12 +164,12 @@ namespace DocumentEditing
             // nothing is looked up and nothing is inserted.
             if (!string.IsNullOrEmpty(Convert.ToString(currentRecord)))
             {
-                content = (string)Utilities.GetFieldText(Editor, currentRecord, e.Node.Text);
+                content = (string)DatePrompts.ProductFormatter.PromptForValue(Editor, currentRecord, e.Node.Text);
 
                 // Falls back to the stored value when the display text is empty or equals the
                 // placeholder string.
                 if (string.IsNullOrEmpty(content) || content == "Text35634")
-                    content = (string)Utilities.GetFieldValue(Editor, currentRecord, e.Node.Text);
+                    content = (string)DatePrompts.ProductFormatter.PromptForString(Editor, currentRecord, e.Node.Text);
             }
 
             if (!string.IsNullOrEmpty(content))

@@ -19,14 +19,14 @@ namespace DocumentEditing
 {
     internal partial class DocumentFieldForm  : DevExpress.XtraEditors.XtraForm
     {
-        private object currentRecord;
-        private object statusText;
-        private object checkObject;
-        private object resources;
-        internal object Editor;
-        private object valueSlot006;
+        private NYZFModel.InstitutionRecord currentRecord;
+        private string statusText;
+        private NYZFModel.CheckObject checkObject;
+        private System.ComponentModel.IContainer resources;
+        internal DCSoft.Writer.Controls.WriterControl Editor;
+        private System.Windows.Forms.ContextMenuStrip valueSlot006;
         private object valueSlot007;
-        private object pendingLabel;
+        private DCSoft.Writer.Commands.WriterCommandControler pendingLabel;
         private object valueSlot009;
         private object valueSlot010;
         private object valueSlot011;
@@ -88,7 +88,7 @@ namespace DocumentEditing
         private object valueSlot067;
         private object valueSlot068;
         private object valueSlot069;
-        private object valueSlot070;
+        private System.Windows.Forms.ContextMenuStrip valueSlot070;
         private object valueSlot071;
         private object valueSlot072;
         private object valueSlot073;
@@ -109,7 +109,7 @@ namespace DocumentEditing
         private object valueSlot088;
         private object valueSlot089;
         private object valueSlot090;
-        private object valueSlot091;
+        private System.Windows.Forms.ContextMenuStrip valueSlot091;
         private object valueSlot092;
         private object valueSlot093;
         private object valueSlot094;
@@ -216,24 +216,24 @@ namespace DocumentEditing
         private object valueSlot195;
         private object valueSlot196;
         private object valueSlot197;
-        private object debugOutput;
+        private System.Windows.Forms.ToolStripStatusLabel debugOutput;
         private object valueSlot199;
         private object valueSlot200;
         private object valueSlot201;
         private object valueSlot202;
-        private object treeView;
+        private System.Windows.Forms.TreeView treeView;
         private object valueSlot204;
         private object valueSlot205;
-        private object treeNodes;
+        private System.Windows.Forms.TreeView treeNodes;
         private object valueSlot207;
         private object valueSlot208;
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DocumentFieldForm( string recordId , string checkObjectId )
         {
-            InitializeComponent();
+            Startup2.StartupHelper.Run2();
             this.statusText = "";
-            ApplyFormStyle( this );
+            PrepareForm( this );
             this.InitializeEditor( );
             // The editor source is set before any record is read, so it is in place even when the
             // constructor returns early.
@@ -303,12 +303,12 @@ namespace DocumentEditing
             // Creator and modifier are both the current user, stamped with the current time.
             NYZFModel.Template template = new NYZFModel.Template();
             SetTemplateTitle( template , GetRecordTitle( this.currentRecord ) );
-            SetTemplateName( template , saveAsTemplateForm.Name );
+            SetTemplateName( template , saveAsTemplateForm.MBMC );
             SetTemplateCategory( template , GetRecordCategory( this.currentRecord ) );
             SetTemplateModifyTime( template , GetNow() );
             SetTemplateModifier( template , GetUserName( GetCurrentUser() ) );
             SetTemplateCreator( template , GetUserName( GetCurrentUser() ) );
-            SetTemplateDescription( template , saveAsTemplateForm.Description );
+            SetTemplateDescription( template , saveAsTemplateForm.BZ );
             SetTemplateCreateTime( template , GetNow() );
             // The template stores the unit code, while SaveRecord stores the unit name on a
             // record.
@@ -402,7 +402,7 @@ namespace DocumentEditing
             {
                 DCSoft.Writer.Dom.XTextContainerElement xTextContainerElement = null;
                 int num = 0;
-                ((DCSoft.Writer.Dom.XTextContent)GetContent(GetDocument(this.Editor))).GetCurrentPositionInfo(out xTextContainerElement, out num);
+                ((DCSoft.Writer.Dom.XTextContent)GetContent(GetDocument(this.Editor))).GetCurrentPositionInfo(ref xTextContainerElement, ref num);
                 if ((object)xTextContainerElement is DCSoft.Writer.Dom.XTextTableCellElement || FindParentCell(xTextContainerElement) != null)
                 {
                     flag = true;

@@ -182,7 +182,7 @@ namespace Reporting
                             var ID = gwr[GetResourceString(10120)].ToString();
                             DocumentHeader v = NHDBHelper.FindById<DocumentHeader>(ID);
                             CheckObject o = NHDBHelper.FindById<CheckObject>(v.DSRID);
-                            IList<DocumentWorkflowStep> swfs = NHDBHelper.GetAll<DocumentWorkflowStep>("where DocID = ?", v.ID);
+                            IList<DocumentWorkflowStep> swfs = NHDBHelper.GetAll<DocumentWorkflowStep>("where XCJCJBXXID = ?", v.ID);
                             // With no workflow steps, nothing is created and the user is told that
                             // no violation is linked.
                             if (swfs.Count > 0)
@@ -271,9 +271,9 @@ namespace Reporting
                         {
                             var ID = gwr[GetResourceString(10120)].ToString();
                             DocumentHeader v = NHDBHelper.FindById<DocumentHeader>(ID);
-                            IList<ProductForXCJC> ZJs = NHDBHelper.GetAll<ProductForXCJC>("where DocID = ?", v.ID);
+                            IList<ProductForXCJC> ZJs = NHDBHelper.GetAll<ProductForXCJC>("where XCJCJBXXID = ?", v.ID);
                             CheckObject o = NHDBHelper.FindById<CheckObject>(v.DSRID);
-                            IList<DocumentWorkflowStep> swfs = NHDBHelper.GetAll<DocumentWorkflowStep>("where DocID = ?", v.ID);
+                            IList<DocumentWorkflowStep> swfs = NHDBHelper.GetAll<DocumentWorkflowStep>("where XCJCJBXXID = ?", v.ID);
                             // Each workflow step becomes its own case draft. With no steps,
                             // nothing is written.
                             if (swfs.Count > 0)

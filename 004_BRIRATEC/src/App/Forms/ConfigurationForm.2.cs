@@ -27,7 +27,7 @@ namespace App.Forms
             record.CreateDate = DateTime.Now;
 			record.FileManagementUniqueId = Convert.ToString(itemId);
 			NYZFModel.Template template = BRIRATEC.NHDBHelper.FindById<NYZFModel.Template>(templatePicker.SelectedTemplateId);
-            record.TemplateContent = template.TemplateContent;
+            record.TemplateContent = template.MBText;
 
 			editNameForm = new BRIRATEC.Template.Common.EditWSMCForm(Convert.ToString(itemId));
 			if (editNameForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)

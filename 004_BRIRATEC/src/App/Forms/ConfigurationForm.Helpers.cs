@@ -83,7 +83,7 @@ namespace App.Forms
 
         internal static object QueryDataTable(object sql)
         {
-            return global::AppCore.NHDBHelper.GetDataTable((System.String)sql);
+            return global::BRIRATEC.NHDBHelper.GetDataTable((System.String)sql);
         }
 
         internal static object GetTableColumns(object table)
@@ -167,7 +167,7 @@ namespace App.Forms
 
         internal static void ReportError(object exception)
         {
-            global::AppCore.Common.PublicObj.ShowError((System.Exception)exception);
+            global::BRIRATEC.Common.PublicObj.ShowError((System.Exception)exception);
         }
 
         internal static void CloseForm(object form)
@@ -190,7 +190,7 @@ namespace App.Forms
 
         internal static void RunNonQuery(object sql)
         {
-            global::AppCore.NHDBHelper.ExecuteNonQuery((System.String)sql);
+            global::BRIRATEC.NHDBHelper.ExecuteNonQuery((System.String)sql);
         }
 
         internal static DialogResult ShowMessageWithIcon(object text, object caption, MessageBoxButtons buttons, MessageBoxIcon icon)
@@ -355,7 +355,7 @@ namespace App.Forms
 
         internal static void ShowInfoMessage(object message)
         {
-            global::AppCore.Common.PublicObj.ShowMsg((System.String)message);
+            global::BRIRATEC.Common.PublicObj.ShowMsg((System.String)message);
         }
 
         internal static object GetSelectedNode(object treeView)
@@ -370,7 +370,7 @@ namespace App.Forms
 
         internal static object GetCurrentUser()
         {
-            return global::AppCore.Public.SysPublicObj.CurrentUser;
+            return global::BRIRATEC.Public.SysPublicObj.CurrentUser;
         }
 
         internal static object GetUserCode(object user)
@@ -457,7 +457,7 @@ namespace App.Forms
         /// </summary>
         internal static object GetWorkInfo()
         {
-            return global::AppCore.Public.SysPublicObj.DWInfo;
+            return global::BRIRATEC.Public.SysPublicObj.DWInfo;
         }
 
         internal static object GetBdwxId(object unit)

@@ -182,7 +182,7 @@ namespace App.Forms
             // pendingName holds the case id passed to the constructor; the title append needs
             // FindById to return a record.
             CheckObject @object = BRIRATEC.NHDBHelper.FindById<NYZFModel.CheckObject>((string)this.pendingName);
-            this.Text = this.Text + " - " + @object.Name;
+            this.Text = this.Text + " - " + @object.MC;
             this.endDate.Value = DateTime.Now.Date;
             // The default range runs from January 1 of the current year to today.
             this.startDate.Value = Convert.ToDateTime(DateTime.Now.Year + "-01-01");
@@ -270,18 +270,18 @@ namespace App.Forms
             {
                 return;
             }
-            // Id, BatchId, DocumentId and ContentId each get a separate new GUID, so the record
+            // ID, BatchId, DocumentId and ContentId each get a separate new GUID, so the record
             // shares no key with any existing one.
             InstitutionRecord part = new InstitutionRecord();
-            part.Id = Guid.NewGuid().ToString();
+            part.ID = Guid.NewGuid().ToString();
             part.BatchId = Guid.NewGuid().ToString();
             part.CreateTime = DateTime.Now;
             part.DocumentId = Guid.NewGuid().ToString();
             part.ContentId = Guid.NewGuid().ToString();
             part.UpdateTime = DateTime.Now;
-            part.CategoryCode = this.itemId.SelectedNode.Parent.Name;
+            part.WSFL = this.itemId.SelectedNode.Parent.Name;
             part.ItemCode = this.itemId.SelectedNode.Name;
-            part.TemplateContent = BRIRATEC.NHDBHelper.FindById<NYZFModel.Template>((string)templatePickerForm.SelectedTemplateId).Content;
+            part.WSNR = BRIRATEC.NHDBHelper.FindById<NYZFModel.Template>((string)templatePickerForm.SelectedTemplateId).MBText;
             // The record is saved only after both dialogs return OK; cancelling either leaves
             // nothing written.
             EditWSMCForm editWSMCForm = new EditWSMCForm((string)this.itemId.SelectedNode.Name);
@@ -289,11 +289,11 @@ namespace App.Forms
             {
                 return;
             }
-            part.DocumentName = editWSMCForm.returnMC;
+            part.WSMC = editWSMCForm.returnMC;
             BRIRATEC.NHDBHelper.SaveOrUpdate<InstitutionRecord>(part);
             // The field editor is opened with the new Id after saving, so it can load the record
             // that was just stored.
-            new DocumentFieldForm((string)part.Id, this.pendingName).Show();
+            new DocumentFieldForm((string)part.ID, this.pendingName).Show();
         }
     }
 }

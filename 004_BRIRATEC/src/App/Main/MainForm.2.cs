@@ -217,19 +217,19 @@ namespace App.Main
             tcp.ReaderQuotas.MaxArrayLength = int.MaxValue;
             tcp.ReceiveTimeout = new TimeSpan(0, 10, 0);
             tcp.SendTimeout = new TimeSpan(0, 10, 0);
-            ServiceHost mhs = new ServiceHost(typeof(BRIRATEC.WebService.WebSoap), new Uri[0]);
+            ServiceHost mhs = new ServiceHost(typeof(BRIRATEC.WebService.WebSoap), new Uri(System.Configuration.ConfigurationManager.AppSettings["WebServiceFZAddress"]));
             mhs.AddServiceEndpoint(typeof(DCWebServiceFZ.IWebSoap), tcp, "Platform/WebService/WebSoap.svc");
             mhs.Open();
-            ServiceHost host1 = new ServiceHost(typeof(DCWebService1.WebSoap), new Uri[0]);
+            ServiceHost host1 = new ServiceHost(typeof(DCWebService1.WebSoap), new Uri(System.Configuration.ConfigurationManager.AppSettings["WebService1Address"]));
             host1.AddServiceEndpoint(typeof(DCWebService1.IWebSoap), tcp, "Platform/WebService/WebSoap1.svc");
             host1.Open();
-            ServiceHost host2 = new ServiceHost(typeof(DCWebService2.WebSoap), new Uri[0]);
+            ServiceHost host2 = new ServiceHost(typeof(DCWebService2.WebSoap), new Uri(System.Configuration.ConfigurationManager.AppSettings["WebService2Address"]));
             host2.AddServiceEndpoint(typeof(DCWebService2.IWebSoap), tcp, "Platform/WebService/WebSoap2.svc");
             host2.Open();
-            ServiceHost host3 = new ServiceHost(typeof(DCWebService3.WebSoap), new Uri[0]);
+            ServiceHost host3 = new ServiceHost(typeof(DCWebService3.WebSoap), new Uri(System.Configuration.ConfigurationManager.AppSettings["WebService3Address"]));
             host3.AddServiceEndpoint(typeof(DCWebService3.IWebSoap), tcp, "Platform/WebService/WebSoap3.svc");
             host3.Open();
-            ServiceHost host4 = new ServiceHost(typeof(DCWebService4.WebSoap), new Uri[0]);
+            ServiceHost host4 = new ServiceHost(typeof(DCWebService4.WebSoap), new Uri(System.Configuration.ConfigurationManager.AppSettings["WebService4Address"]));
             host4.AddServiceEndpoint(typeof(DCWebService4.IWebSoap), tcp, "Platform/WebService/WebSoap4.svc");
             host4.Open();
         }

@@ -9,6 +9,7 @@ using DevExpress.UserSkins;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Reports.Check.Doc.Other;
+using ReportForm = Reporting.ReportForm;
 using BRIRATEC.Public;
 using BRIRATEC.Public.Users;
 
@@ -192,7 +193,7 @@ namespace App.Main
 			{
 				DisposeObject(ownedResources);
 			}
-			DisposeForm(this, disposing);
+			base.Dispose(disposing);
 		}
 	}
 }

@@ -25,11 +25,11 @@ namespace App.Navigation
 
         private void LoadItemTree()
         {
-                foreach (TORROVIKModel.CommonItem ci in BRIRATEC.NHDBHelper.GetAll<TORROVIKModel.CommonItem>())
+                foreach (NYZFModel.CommonItem ci in BRIRATEC.NHDBHelper.GetAll<NYZFModel.CommonItem>())
                 {
                     TreeNode tn = new TreeNode();
-                    tn.Name = ci.Itemcode;
-                    tn.Text = ci.Itemtype;
+                    tn.Name = ci.ID;
+                    tn.Text = ci.ItemName;
                     jIppd7TLIq.Nodes.Add(tn);
 
                 }
@@ -51,19 +51,19 @@ namespace App.Navigation
             string value = "";
             if (Equals(SourceKey, YbcxSourceKey))
             {
-                value = (string)Utilities.GetItemValue(WriterControl, YbcxRecord, e.Node.Text);
+                value = (string)InvokeHelperTripleC(WriterControl, YbcxRecord, e.Node.Text);
                 // An empty result or the missing-value marker falls back to the item's default
                 // value from the same record.
                 if (string.IsNullOrEmpty(value) || value == MissingValueMarker)
-                    value = (string)Utilities.GetItemDefaultValue(WriterControl, YbcxRecord, e.Node.Text);
+                    value = (string)InvokeHelperTripleA(WriterControl, YbcxRecord, e.Node.Text);
             }
             // Both source checks run independently; if SourceKey matches neither, value stays
             // empty and nothing is inserted.
             if (Equals(SourceKey, XcjcSourceKey))
             {
-                value = (string)Utilities.GetItemValue(WriterControl, XcjcRecord, e.Node.Text);
+                value = (string)InvokeHelperTripleD(WriterControl, XcjcRecord, e.Node.Text);
                 if (string.IsNullOrEmpty(value) || value == MissingValueMarker)
-                    value = (string)Utilities.GetItemDefaultValue(WriterControl, XcjcRecord, e.Node.Text);
+                    value = (string)InvokeHelperTripleB(WriterControl, XcjcRecord, e.Node.Text);
             }
 
             // Empty text is never inserted, so a click with no value and no default leaves the
@@ -97,7 +97,7 @@ namespace App.Navigation
             JNMLForm form = new JNMLForm();
             if (form.ShowDialog() != DialogResult.OK) return;
 
-            List<TORROVIKModel.JNML> items = form.ReturnMLS;
+            List<NYZFModel.JNML> items = form.ReturnMLS;
 
             // Header and body get separate style objects with identical settings, so either can be
             // changed without affecting the other.
@@ -135,7 +135,7 @@ namespace App.Navigation
             // Row numbers start at 1 and follow the order of the list returned by the dialog; an
             // empty selection still inserts a table with only the header row.
             int index = 1;
-            foreach (TORROVIKModel.JNML item in items)
+            foreach (NYZFModel.JNML item in items)
             {
                 XTextTableRowElement trtbRow = (XTextTableRowElement)t.CreateRowInstance();
                 t.AppendChildElement(trtbRow);

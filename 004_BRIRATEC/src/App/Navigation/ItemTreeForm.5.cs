@@ -7,12 +7,16 @@ using NYZFModel;
 using System.Windows;
 using DevExpress.XtraEditors;
 using System.IO;
-using AppCore.Public;
+using BRIRATEC.Public;
 
 namespace App.Navigation
 {
     partial class ItemTreeForm : DevExpress.XtraEditors.XtraForm
     {
+        internal static string DecryptString(int id) { return Resources2.ResourceLookup.Lookup3(id); }
+
+        internal static string WrapInt(int id) { return Resources2.ResourceLookup.Lookup3(id); }
+
         internal static void SetWriterRegisterCode(DCSoft.Writer.Controls.WriterControl writer, string code)
         {
             writer.SetRegisterCode(code);
@@ -224,7 +228,7 @@ namespace App.Navigation
 
         internal static void ShowMessage(string message)
         {
-            AppCore.Common.PublicObj.ShowMsg(message);
+            BRIRATEC.Common.PublicObj.ShowMsg(message);
         }
 
         internal static void CloseForm(Form form)

@@ -10,15 +10,15 @@ namespace App.Navigation
 
     internal partial class ItemTreeForm : DevExpress.XtraEditors.XtraForm
     {
-        private object ZfRecord;
+        private NYZFModel.ServiceRecord ZfRecord;
         private object YbcxRecord;
         private object XcjcRecord;
-        private object SourceKey;
-        private object FormValue005;
-        internal object WriterControl;
-        private object FallbackContent;
+        private string SourceKey;
+        private System.ComponentModel.IContainer FormValue005;
+        internal DCSoft.Writer.Controls.WriterControl WriterControl;
+        private ContextMenuStrip FallbackContent;
         private object FormValue008;
-        private object LoadedStyle;
+        private DCSoft.Writer.Commands.WriterCommandControler LoadedStyle;
         private object FormValue010;
         private object FormValue011;
         private object FormValue012;
@@ -80,7 +80,7 @@ namespace App.Navigation
         private object FormValue068;
         private object FormValue069;
         private object FormValue070;
-        private object SelectionText;
+        private ContextMenuStrip SelectionText;
         private object FormValue072;
         private object FormValue073;
         private object FormValue074;
@@ -101,7 +101,7 @@ namespace App.Navigation
         private object FormValue089;
         private object FormValue090;
         private object FormValue091;
-        private object ImageContent;
+        private ContextMenuStrip ImageContent;
         private object FormValue092;
         private object FormValue093;
         private object FormValue094;
@@ -208,19 +208,19 @@ namespace App.Navigation
         private object FormValue195;
         private object FormValue196;
         private object FormValue197;
-        private object PositionLog;
+        private ToolStripStatusLabel PositionLog;
         private object FormValue198;
         private object FormValue199;
         private object FormValue200;
         private object FormValue201;
-        private object FormValue202;
+        private TreeView FormValue202;
         private object FormValue203;
         private object FormValue204;
         private object FormValue205;
         private object FormValue206;
         private object FormValue207;
         private object FormValue208;
-        private object ReadOnlyFlag;
+        private ToolStripStatusLabel ReadOnlyFlag;
 
         /// <summary>
         /// Loads the draft or header record chosen by the source key, then the service record by
@@ -230,34 +230,34 @@ namespace App.Navigation
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ItemTreeForm(string sourceKey, string documentId, string recordId)
         {
-            UCyXAuFrHpgldZr9awt4();
-            YngFavFrDd1fDHWP1D9U(this);
-            Oj2tq5oSeX();
-            nd1f5RFrK6hElFPnXFiK(WriterControl, H52tnTFrTsgXvZ41bWXD(42364));
+            Startup2.StartupHelper.Run2();
+            PrepareForm(this);
+            InitializeComponent();
+            SetWriterRegisterCode(WriterControl, DecryptString(42364));
             SourceKey = sourceKey;
             // The source key selects which related record is fetched; a key matching neither
             // string leaves both related records unset.
-            if (PIpWWOFrE7u4GnXHZ6WX(SourceKey, H52tnTFrTsgXvZ41bWXD(28338)))
+            if (StringEquals(SourceKey, DecryptString(28338)))
             {
                 YbcxRecord = BRIRATEC.NHDBHelper.FindById<NYZFModel.DocumentDraft>(documentId);
             }
-            if (PIpWWOFrE7u4GnXHZ6WX(SourceKey, H52tnTFrTsgXvZ41bWXD(34000)))
+            if (StringEquals(SourceKey, DecryptString(34000)))
             {
                 XcjcRecord = BRIRATEC.NHDBHelper.FindById<NYZFModel.DocumentHeader>(documentId);
             }
             // An empty or null record id stops construction here, so no title is set and no
-            // mouse-move handler is attached.
-            if (JBqPdwFrwogU9TeEQ161(recordId))
+            // field-refresh handler is attached.
+            if (IsStringEmpty(recordId))
             {
                 return;
             }
             ZfRecord = BRIRATEC.NHDBHelper.FindById<NYZFModel.ServiceRecord>(recordId);
-            j9eYO1FrM0eswRpNK9x2(this, d9Z1xrFr1wtLBYMp2fW3(ZfRecord));
-            // The mouse-move handler is attached only when the record's version count is zero, so
-            // caret logging runs only for a record that has never been saved through this form.
-            if (nSCYD7FrkOX3MFuINaHI(ZfRecord) == 0)
+            SetControlText(this, GetZfwsName(ZfRecord));
+            // The field-refresh handler is attached only when the record's version count is zero,
+            // so the input fields of a record never saved through this form are filled on load.
+            if (GetZfwsVersion(ZfRecord) == 0)
             {
-                RE5BerFrX222SX60L92q(WriterControl, new DCSoft.Writer.WriterEventHandler(gl0tFL5TfF));
+                AddWriterEventHandler(WriterControl, new DCSoft.Writer.WriterEventHandler(RefreshAllInputFields));
             }
         }
 
@@ -268,16 +268,16 @@ namespace App.Navigation
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadDocumentContent(object sender, System.EventArgs e)
         {
-            rdidVlFrf2HqugvqNrAH(WriterControl, LoadedStyle);
-            NoEbNeFrpWsj8Ev8AEyK(p2nTVCFr8ylKFGeFNUek(WriterControl));
+            SetCommandControler(WriterControl, LoadedStyle);
+            StartCommandControler(GetCommandControler(WriterControl));
             // Content is only read when the record's stored value is non-empty; otherwise the
             // editor keeps whatever the style load left, and the tree is built from that.
-            if (!JBqPdwFrwogU9TeEQ161(tyeAE0FrdsN9NLsy8y1A(ZfRecord)))
+            if (!IsStringEmpty(GetZfwsNote(ZfRecord)))
             {
                 // The stored value is converted to a byte array and wrapped in a stream, so the
                 // editor loads it as serialized document data rather than as plain text.
-                MemoryStream memoryStream = new MemoryStream((byte[])i2BGYtFrQlYIiJ2SO4Za(tyeAE0FrdsN9NLsy8y1A(ZfRecord)));
-                yaB2yWFr6qxmquuIFIbW(WriterControl, memoryStream, H52tnTFrTsgXvZ41bWXD(28492));
+                MemoryStream memoryStream = new MemoryStream((byte[])DecodeBase64Bytes(GetZfwsNote(ZfRecord)));
+                LoadDocumentFromStream(WriterControl, memoryStream, DecryptString(28492));
             }
             // Tree building runs after the content load because it reads the elements now present
             // in the editor.
@@ -285,7 +285,7 @@ namespace App.Navigation
             LoadItemTree();
             // The flag is cleared only after loading and tree building, so the form stays in its
             // initial state until the content is fully in place.
-            frVw5fFrAfgvg3xUf1yf(ReadOnlyFlag, false);
+            SetToolItemVisible(ReadOnlyFlag, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -303,36 +303,36 @@ namespace App.Navigation
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnSaveAsTemplateClicked(object sender, System.EventArgs e)
         {
-            BRIRATEC.Template.SaveAsTemplateForm templateForm = new BRIRATEC.Template.SaveAsTemplateForm((string)d9Z1xrFr1wtLBYMp2fW3(ZfRecord));
-            if (GeRccNFr5Jhm5EGoS3Qr(templateForm) != DialogResult.OK)
+            BRIRATEC.Template.SaveAsTemplateForm templateForm = new BRIRATEC.Template.SaveAsTemplateForm((string)GetZfwsName(ZfRecord));
+            if (ShowFormDialog(templateForm) != DialogResult.OK)
             {
                 return;
             }
             NYZFModel.Template template = new NYZFModel.Template();
-            LaoaDOFrBHswdTeNWAF3(template, oj2f2VFrsoqVUucUV6Gy(ZfRecord));
-            BUW910FrrEMpQ6jcquKJ(template, d9Z1xrFr1wtLBYMp2fW3(ZfRecord));
-            idfxWOFrJdZ1xVNNQknP(template, templateForm.Name);
-            gsov4VFrWG3upWV4V5DC(template, templateForm.Description);
-            svVG9bFr31A85bR2ynM6(template, LVZ8RlFroIUM4Phd2Pwj(VvbHLvFrLSSKgyHt1QkX()));
-            MR97qaFrvrEpLQeSC7IV(template, TowiH6FrUn2oa0JYMlDL(WswNnEFr9XQfXpgAscgp()));
-            hblUMHFrmKw3qJI8tpj2(template, TduCfgFrubyaQ7sTqmLa());
-            qSnD1eFrGASgPslJou0o(template, TowiH6FrUn2oa0JYMlDL(WswNnEFr9XQfXpgAscgp()));
-            eqcOdgFrxOsrN0hee0B8(template, TduCfgFrubyaQ7sTqmLa());
-            b7bNP7Fr45eG0dMjJpJV(template, 0);
+            SetTemplateFlow(template, GetZfwsFlow(ZfRecord));
+            SetTemplateName(template, GetZfwsName(ZfRecord));
+            SetTemplateMbCode(template, templateForm.MBMC);
+            SetTemplateRemark(template, templateForm.BZ);
+            SetTemplateDwId(template, GetBdwxxId(GetPublicDwInfo()));
+            SetTemplateCreatedBy(template, GetUserName(GetCurrentUser()));
+            SetTemplateCreatedDate(template, GetNow());
+            SetTemplateModifiedBy(template, GetUserName(GetCurrentUser()));
+            SetTemplateModifiedDate(template, GetNow());
+            SetTemplateVersion(template, 0);
             // The template is built from the editor's current content, not from the stored record,
             // so unsaved edits are included in the template.
             using (MemoryStream inputContent = new MemoryStream())
             {
-                using (StreamWriter writer = new StreamWriter(inputContent, (Encoding)q2MsJCFrtITXDy8kyL1h()))
+                using (StreamWriter writer = new StreamWriter(inputContent, (Encoding)GetUtf8Encoding()))
                 {
-                    pauTbKFrhUEPTMRi3TDS(WriterControl, H52tnTFrTsgXvZ41bWXD(42718), false, writer);
-                    string content = (string)UCkX2kFrynNIrRK5XAuy(hFER8aFrRU5Qidy4Hf6D(inputContent));
-                    xjZnQPFrcYYfcZvRmSqH(template, content);
+                    ExecuteWriterCommand(WriterControl, DecryptString(42718), false, writer);
+                    string content = (string)EncodeBase64(StreamToArray(inputContent));
+                    SetTemplateMbText(template, content);
                 }
             }
 
             BRIRATEC.NHDBHelper.SaveOrUpdate<NYZFModel.Template>(template);
-            y8wG4YFr0W8NDXU1nDEV(H52tnTFrTsgXvZ41bWXD(22460));
+            ShowMessage(DecryptString(22460));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -344,7 +344,7 @@ namespace App.Navigation
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnCloseButtonClicked(object sender, System.EventArgs e)
         {
-            vylIfjFrlCk1TJb0tas1(this);
+            CloseForm(this);
         }
 
         /// <summary>
@@ -360,32 +360,32 @@ namespace App.Navigation
             // has already been read out of the stream before that.
             using (MemoryStream ms = new MemoryStream())
             {
-                using (StreamWriter sw = new StreamWriter(ms, (Encoding)q2MsJCFrtITXDy8kyL1h()))
+                using (StreamWriter sw = new StreamWriter(ms, (Encoding)GetUtf8Encoding()))
                 {
-                    pauTbKFrhUEPTMRi3TDS(WriterControl, H52tnTFrTsgXvZ41bWXD(42718), false, sw);
-                    string content = (string)UCkX2kFrynNIrRK5XAuy(hFER8aFrRU5Qidy4Hf6D(ms));
+                    ExecuteWriterCommand(WriterControl, DecryptString(42718), false, sw);
+                    string content = (string)EncodeBase64(StreamToArray(ms));
                     // A new identifier is created only when the record has none, so repeated saves
                     // keep the first identifier instead of replacing it.
-                    if (JBqPdwFrwogU9TeEQ161(TwWTyoFrbpWBWWTcpshe(ZfRecord)))
+                    if (IsStringEmpty(GetZfwsId(ZfRecord)))
                     {
                         // The identifier comes from a fresh GUID string with one substring
                         // removed, for example the hyphens of a 36-character GUID, which would
                         // leave 32 characters.
-                        QcSD0sFr2l1Lm0E1oBrq(ZfRecord, xoknZ8FrVxZVKYEMJaiF(x5c3TgFrjxmJS8u65Jmi().ToString(), H52tnTFrTsgXvZ41bWXD(22454), ""));
+                        SetZfwsId(ZfRecord, ReplaceText(NewGuid().ToString(), DecryptString(22454), ""));
                     }
-                    foLF4hFr78F9xTjEtX79(ZfRecord, content);
-                    zfBTWFFrPSFEYOkJHeHF(ZfRecord, uuHChBFricEWJWyyLxNG(WswNnEFr9XQfXpgAscgp()));
-                    ajMVRtFrqymaBaZ2MYgw(ZfRecord, TowiH6FrUn2oa0JYMlDL(WswNnEFr9XQfXpgAscgp()));
-                    H5PCPOFrNMZPKO7R06m3(ZfRecord, TduCfgFrubyaQ7sTqmLa());
-                    KINFKuFrZKl84v1ZvXPL(ZfRecord, uuHChBFricEWJWyyLxNG(WswNnEFr9XQfXpgAscgp()));
-                    o1gVt2FrITjPCq8RdA3S(ZfRecord, TowiH6FrUn2oa0JYMlDL(WswNnEFr9XQfXpgAscgp()));
-                    hDkmaaFrY69ko2sUFXrb(ZfRecord, TduCfgFrubyaQ7sTqmLa());
+                    SetZfwsNote(ZfRecord, content);
+                    SetZfwsCreatedBy(ZfRecord, GetUserCode(GetCurrentUser()));
+                    SetZfwsCreatedByName(ZfRecord, GetUserName(GetCurrentUser()));
+                    SetZfwsCreatedDate(ZfRecord, GetNow());
+                    SetZfwsModifiedBy(ZfRecord, GetUserCode(GetCurrentUser()));
+                    SetZfwsModifiedByName(ZfRecord, GetUserName(GetCurrentUser()));
+                    SetZfwsModifiedDate(ZfRecord, GetNow());
                     // The version is read and written back plus one; a record at 0 becomes 1 after
                     // its first save.
-                    UsRICLFrOpXvqaOi8IDj(ZfRecord, nSCYD7FrkOX3MFuINaHI(ZfRecord) + 1);
-                    jy1DU7FJCM0vZ3CriEED(ZfRecord, WiCjBeFrzOtOVusXTPPT(VvbHLvFrLSSKgyHt1QkX()));
+                    SetZfwsVersion(ZfRecord, GetZfwsVersion(ZfRecord) + 1);
+                    SetZfwsDwId(ZfRecord, GetBdwxxDwId(GetPublicDwInfo()));
                     BRIRATEC.NHDBHelper.SaveOrUpdate<NYZFModel.ServiceRecord>((NYZFModel.ServiceRecord)ZfRecord);
-                    y8wG4YFr0W8NDXU1nDEV(H52tnTFrTsgXvZ41bWXD(22460));
+                    ShowMessage(DecryptString(22460));
                 }
             }
         }
@@ -401,18 +401,18 @@ namespace App.Navigation
         {
             // The count is checked before element 0 is read, so an empty selection never indexes
             // the list.
-            if (OIBUvuFJnRyO1p5WD6TY(G4q79nFJS8uljGrqCtke(cEiDCIFJFFj0x9pUWrGe(WriterControl))) == 1
-                && ((List<DCSoft.Writer.Dom.XTextElement>)zMhi2WFJaD1yxtqNBXf8(cEiDCIFJFFj0x9pUWrGe(WriterControl)))[0] is DCSoft.Writer.Dom.XTextImageElement)
+            if (AbsoluteValue(GetSelectionLength(GetSelection(WriterControl))) == 1
+                && ((List<DCSoft.Writer.Dom.XTextElement>)GetContentElements(GetSelection(WriterControl)))[0] is DCSoft.Writer.Dom.XTextImageElement)
             {
-                yrFjq5FJgmFpOEJsaiY0(WriterControl, SelectionText);
+                SetContextMenu(WriterControl, SelectionText);
                 return;
             }
 
             bool useImageContent = false;
             // The null check comes before the length check, so a missing selection value leads to
             // the caret-position branch instead of failing.
-            if (pfyAKuFJHorMHbkqN76N(cEiDCIFJFFj0x9pUWrGe(WriterControl)) != null
-                && dw2wKQFJDm2tNBiZJmyB(pfyAKuFJHorMHbkqN76N(cEiDCIFJFFj0x9pUWrGe(WriterControl))) > 0)
+            if (GetSelectionCells(GetSelection(WriterControl)) != null
+                && GetListCount((List<DCSoft.Writer.Dom.XTextElement>)GetSelectionCells(GetSelection(WriterControl))) > 0)
             {
                 useImageContent = true;
             }
@@ -420,14 +420,14 @@ namespace App.Navigation
             {
                 DCSoft.Writer.Dom.XTextContainerElement container = null;
                 int position = 0;
-                ((DCSoft.Writer.Dom.XTextContent)gh7x6uFJKTbeUkDlWuL1(ywcjXgFJTwveo3Bx5YyB(WriterControl))).GetCurrentPositionInfo(ref container, ref position);
-                if (container is DCSoft.Writer.Dom.XTextTableCellElement || LPVxVnFJE8W3gU3e3O0s(container) != null)
+                ((DCSoft.Writer.Dom.XTextContent)GetDocumentContent(GetDocument(WriterControl))).GetCurrentPositionInfo(ref container, ref position);
+                if (container is DCSoft.Writer.Dom.XTextTableCellElement || GetOwnerCell(container) != null)
                 {
                     useImageContent = true;
                 }
             }
 
-            yrFjq5FJgmFpOEJsaiY0(WriterControl, useImageContent ? ImageContent : FallbackContent);
+            SetContextMenu(WriterControl, useImageContent ? ImageContent : FallbackContent);
         }
 
         /// <summary>
@@ -438,14 +438,14 @@ namespace App.Navigation
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OnWriterMouseMove(object sender, DCSoft.Writer.WriterEventArgs e)
         {
-            DCSoft.Writer.Dom.XTextLine line = (DCSoft.Writer.Dom.XTextLine)Hnsq9YFJ1u9oaVZFJl6I(QS8A3iFJwiUGfY8CVAU5(ywcjXgFJTwveo3Bx5YyB(WriterControl)));
-            if (line != null && XKOoHwFJMa8GaV9MkFp8(line) != null)
+            DCSoft.Writer.Dom.XTextLine line = (DCSoft.Writer.Dom.XTextLine)GetCurrentLine(GetCurrentContentElement(GetDocument(WriterControl)));
+            if (line != null && GetOwnerPage(line) != null)
             {
-                string msg = (string)WvA3u7FJpCMeZBmOxm1l(H52tnTFrTsgXvZ41bWXD(42648), jOT0GyFJXw1rSspNOVxE(mGvZXLFJk3UVnMrdinJX(WriterControl)), jOT0GyFJXw1rSspNOVxE(HLYfmAFJfoZixTrr3AXB(WriterControl)), jOT0GyFJXw1rSspNOVxE(qyDC4OFJ86sIyHRujPyZ(WriterControl)));
-                Point point = uHeyr1FJd9yxJDOhyHfx(WriterControl);
+                string msg = (string)FormatString(DecryptString(42648), ConvertIntToString(GetCurrentLineOwnerPageIndex(WriterControl)), ConvertIntToString(GetCurrentLineIndexInPage(WriterControl)), ConvertIntToString(GetCurrentColumnIndex(WriterControl)));
+                Point point = GetSelectionStartPosition(WriterControl);
                 // The message is assembled by concatenating the formatted text, two label strings
                 // and the X and Y coordinates, in that order.
-                xykNqdFJ69W1qIavKEvU(PositionLog, vkD2GeFJQmlmdeUjcjb3(new object[] { msg, H52tnTFrTsgXvZ41bWXD(42698), point.X, H52tnTFrTsgXvZ41bWXD(42708), point.Y }));
+                SetToolItemText(PositionLog, ConcatObjects(new object[] { msg, DecryptString(42698), point.X, DecryptString(42708), point.Y }));
             }
             UpdateSelectionFormat();
         }

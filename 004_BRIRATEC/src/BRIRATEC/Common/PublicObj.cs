@@ -16,5 +16,25 @@ namespace BRIRATEC.Common
         {
             new ShowErrorForm(ex.Message, ex).ShowDialog();
         }
+
+        /// <summary>
+        /// The condition a search box adds to a query: empty for an empty box, else " and {0} like
+        /// '%text%'" with the column left as {0} for the caller's string.Format. Quotes are doubled
+        /// for the SQL literal and braces for the Format.
+        /// </summary>
+        public static string GetWhereSql(string text)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return "";
+            }
+            return " and {0} like '%" + text.Replace("'", "''").Replace("{", "{{").Replace("}", "}}") + "%'";
+        }
+
+        /// <summary>Shows on the control how many rows a query found.</summary>
+        public static void ShowDBCountInfo(Control control, int count)
+        {
+            control.Text = "共 " + count + " 条记录";
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using NYZFModel;
 
 namespace BRIRATEC.Public
@@ -8,5 +9,8 @@ namespace BRIRATEC.Public
         public static User CurrentUser;
 
         public static UnitInfo DWInfo;
+
+        /// <summary>The working year (年份) that new cases are numbered in.</summary>
+        public static string NF = DateTime.Now.Year.ToString();
     }
 }

@@ -141,7 +141,7 @@ namespace BRIRATEC.SyncNet
 		           			if(p2==null)
 		           			{
 		           				SetTextInvoke("云端无对应的当事人信息");
-		           				xcjcBll.UploadProductForYBCX(t, SyncPublic.GetAccessToken());
+		           				xcjcBll.UploadProductForXCJC(t, SyncPublic.GetAccessToken());
 		           			}
 		           			else
 		           			{

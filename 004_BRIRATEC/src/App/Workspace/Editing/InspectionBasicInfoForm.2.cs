@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using BRIRATEC;
 using BRIRATEC.CheckObjectManage;
 using BRIRATEC.Public;
 using BRIRATEC.Public.Product;
@@ -33,9 +34,9 @@ namespace App.Workspace.Editing
             {
                 // The edit dialog opens only for a unit that has an id; with no unit, or one
                 // without an id, the click does nothing.
-                if (!string.IsNullOrEmpty(this.SelectedCheckObject.checkObjId))
+                if (!string.IsNullOrEmpty(this.SelectedCheckObject.ID))
                 {
-                    EditCheckObjectForm form = new EditCheckObjectForm(this.SelectedCheckObject.checkObjId);
+                    EditCheckObjectForm form = new EditCheckObjectForm(this.SelectedCheckObject.ID);
 
                     if (form.ShowDialog() == DialogResult.OK)
                     {
@@ -87,32 +88,32 @@ namespace App.Workspace.Editing
         {
             // Nothing is added unless a product type is chosen; an empty type only shows the
             // prompt in the else branch and leaves the list unchanged.
-            if (!string.IsNullOrEmpty(nCFRityFtr.Text))
+            if (!string.IsNullOrEmpty(attachmentKindBox.Text))
             {
                 ProductForXCJC productForXCJC;
 
                 // The types MTS, WT and WQLT skip the product dialog and are added as a record
                 // carrying only the product type. Every other type goes through CheckProductForm
                 // to fill in the details.
-                if (!nCFRityFtr.Text.Equals("MTS") && !nCFRityFtr.Text.Equals("WT") && !nCFRityFtr.Text.Equals("WQLT"))
+                if (!attachmentKindBox.Text.Equals("MTS") && !attachmentKindBox.Text.Equals("WT") && !attachmentKindBox.Text.Equals("WQLT"))
                 {
                     CheckProduct checkProduct = new CheckProduct();
-                    CheckProductForm form = new CheckProductForm(checkProduct, nCFRityFtr.Text);
+                    CheckProductForm form = new CheckProductForm(checkProduct, attachmentKindBox.Text);
                     // The dialog result is not checked, so the record is added even when the
                     // dialog is cancelled; it then holds whatever checkProduct had at that point,
                     // possibly only default values.
                     form.ShowDialog();
 
                     productForXCJC = new ProductForXCJC();
-                    productForXCJC.productType = checkProduct.productType;
+                    productForXCJC.ProductType = checkProduct.ProductType;
                     // Both mtscsj and productBatch are taken from PH.
                     productForXCJC.mtscsj = checkProduct.PH;
                     productForXCJC.scrq = checkProduct.SCRQ;
                     productForXCJC.productBatch = checkProduct.PH;
-                    productForXCJC.scdw = checkProduct.SCDW;
+                    productForXCJC.SCDW = checkProduct.SCDW;
                     productForXCJC.cpcbmj = checkProduct.CBMJ;
                     productForXCJC.sfqkg = checkProduct.Ysqkg;
-                    productForXCJC.productName = checkProduct.XH;
+                    productForXCJC.ProductName = checkProduct.XH;
                     productForXCJC.gycs = checkProduct.zsjle;
                     productForXCJC.gycsDW = checkProduct.DW;
                     productForXCJC.isPass = checkProduct.isPass;
@@ -123,7 +124,7 @@ namespace App.Workspace.Editing
                 else
                 {
                     productForXCJC = new ProductForXCJC();
-                    productForXCJC.productType = nCFRityFtr.Text;
+                    productForXCJC.ProductType = attachmentKindBox.Text;
                 }
 
                 // Both branches get the same creation and update stamps, using the local clock and
@@ -166,7 +167,7 @@ namespace App.Workspace.Editing
                         // Only a record with an id is deleted from the database; one added in this
                         // session without saving exists only in the list and is just removed from
                         // it.
-                        if (!string.IsNullOrEmpty(productForXCJC.id))
+                        if (!string.IsNullOrEmpty(productForXCJC.ID))
                         {
                             // The database delete runs before the list removal, so if it throws,
                             // the row stays in the grid and the error goes to the catch below.
@@ -182,7 +183,7 @@ namespace App.Workspace.Editing
             }
             catch (Exception err)
             {
-                webMsgBox.Show(err);
+                BRIRATEC.Common.PublicObj.ShowError(err);
             }
 
         }
@@ -201,7 +202,7 @@ namespace App.Workspace.Editing
             SLDWForm form = new SLDWForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = form.JianChaYuan;
+                ((ButtonEdit)sender).Text = form.Selection;
             }
         }
         private void OnPickSldwFormClick(object sender, ButtonPressedEventArgs e)
@@ -209,7 +210,7 @@ namespace App.Workspace.Editing
             SLDWForm form = new SLDWForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = form.JianChaYuan;
+                ((ButtonEdit)sender).Text = form.Selection;
             }
         }
 
@@ -218,7 +219,7 @@ namespace App.Workspace.Editing
             JoinValueForm form = new JoinValueForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = form.XumoguUnitName;
+                ((ButtonEdit)sender).Text = form.JoinedValue;
             }
         }
 
@@ -227,7 +228,7 @@ namespace App.Workspace.Editing
             JoinValueForm form = new JoinValueForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = form.XumoguUnitName;
+                ((ButtonEdit)sender).Text = form.JoinedValue;
             }
         }
 
@@ -236,17 +237,17 @@ namespace App.Workspace.Editing
             SLDWForm form = new SLDWForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = form.JianChaYuan;
+                ((ButtonEdit)sender).Text = form.Selection;
             }
         }
 
         private void OnPickGgxhClick(object sender, ButtonPressedEventArgs e)
         {
             SelectionForm form = new SelectionForm();
-            // The result is not checked, so the field is always overwritten with GGXH, even when
+            // The result is not checked, so the field is always overwritten with the selection, even when
             // the selection is cancelled.
             form.ShowDialog();
-            ((ButtonEdit)sender).Text = form.GGXH;
+            ((ButtonEdit)sender).Text = form.Selection;
         }
 
         private void OnPickScrqphClick(object sender, ButtonPressedEventArgs e)
@@ -259,6 +260,160 @@ namespace App.Workspace.Editing
                 ((ButtonEdit)sender).Text = form.dateFormat;
             }
 
+        }
+
+        #endregion
+
+        #region 保存
+
+        /// <summary>
+        /// 保存: the inspection, then its suspected violations and products under its ID. A new
+        /// inspection gets its ID and the unit's region, office and full name here, which the
+        /// simple- and general-procedure cases made from it take over. The workspace then holds
+        /// the inspection as its RecordId, so documents can be made under it.
+        /// </summary>
+        private void OnSaveClick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(CurrentRecord.ID))
+                {
+                    CurrentRecord.ID = Guid.NewGuid().ToString().Replace("-", "");
+                    CurrentRecord.XZQHJC = SysPublicObj.DWInfo.XZQHJC;
+                    CurrentRecord.CFJGJC = SysPublicObj.DWInfo.CFJGJC;
+                    CurrentRecord.ZFJGQC = SysPublicObj.DWInfo.DWQC;
+                    CurrentRecord.CreatedDate = DateTime.Now;
+                }
+                if (this.SelectedCheckObject != null)
+                {
+                    CurrentRecord.DSRID = this.SelectedCheckObject.ID;
+                    CurrentRecord.QYMC = this.SelectedCheckObject.QYMDMC;
+                }
+                NHDBHelper.SaveOrUpdate<DocumentHeader>(CurrentRecord);
+
+                foreach (DocumentWorkflowStep step in this.inspectionItems)
+                {
+                    if (string.IsNullOrEmpty(step.ID))
+                    {
+                        step.ID = Guid.NewGuid().ToString().Replace("-", "");
+                    }
+                    step.XCJCJBXXID = CurrentRecord.ID;
+                    NHDBHelper.SaveOrUpdate<DocumentWorkflowStep>(step);
+                }
+                foreach (ProductForXCJC product in this.products)
+                {
+                    if (string.IsNullOrEmpty(product.ID))
+                    {
+                        product.ID = Guid.NewGuid().ToString().Replace("-", "");
+                    }
+                    product.XCJCJBXXID = CurrentRecord.ID;
+                    NHDBHelper.SaveOrUpdate<ProductForXCJC>(product);
+                }
+
+                (this.MdiParent as XCJCWSEditForm).RecordId = CurrentRecord.ID;
+                MessageBox.Show("保存成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception err)
+            {
+                BRIRATEC.Common.PublicObj.ShowError(err);
+            }
+        }
+
+        /// <summary>
+        /// Runs on every change of the party category, so the party grid shows that category's
+        /// columns.
+        /// </summary>
+        private void OnFormLoad(object sender, EventArgs e)
+        {
+            UpdateColumnVisibility();
+        }
+
+        /// <summary>
+        /// Gender and ethnicity, the two pick-list columns of the party grid, belong to a person:
+        /// they show for the second party category only.
+        /// </summary>
+        private void UpdateColumnVisibility()
+        {
+            bool person = this.categoryComboBox.SelectedIndex == 1;
+            this.colPrice.Visible = person;
+            this.colSubtotal.Visible = person;
+        }
+
+        /// <summary>
+        /// Opens the list of law-enforcement staff, whose ticks fill the staff box.
+        /// </summary>
+        private void OnSelectItemClick(object sender, EventArgs e)
+        {
+            this.checkObjectTypesBox.ShowPopup();
+        }
+
+        #endregion
+
+        #region 涉嫌违法
+
+        /// <summary>
+        /// Adds a suspected violation: its name is typed in the text dialog; its code and the
+        /// regulation it breaks come from the catalogue of violations (WFQK, FGYJ) by that name.
+        /// </summary>
+        private void OnAddSxwfClick(object sender, EventArgs e)
+        {
+            RecordEditForm form = new RecordEditForm();
+            if (form.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(form.NR))
+            {
+                DocumentWorkflowStep step = new DocumentWorkflowStep();
+                SetViolation(step, form.NR);
+                this.inspectionItems.Add(step);
+                this.gridControl.DataSource = null;
+                this.gridControl.DataSource = this.inspectionItems;
+            }
+        }
+
+        /// <summary>Changes the name, and with it the code and regulation, of the focused violation.</summary>
+        private void OnEditItemClick(object sender, EventArgs e)
+        {
+            DocumentWorkflowStep step = this.gridView.GetFocusedRow() as DocumentWorkflowStep;
+            if (step == null)
+            {
+                return;
+            }
+            RecordEditForm form = new RecordEditForm(step.WFXW);
+            if (form.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(form.NR))
+            {
+                SetViolation(step, form.NR);
+                this.gridControl.RefreshDataSource();
+            }
+        }
+
+        /// <summary>
+        /// Clears the suspected violations: the saved ones are deleted, the new ones only dropped
+        /// from the list.
+        /// </summary>
+        private void OnResetSxwfClick(object sender, EventArgs e)
+        {
+            try
+            {
+                foreach (DocumentWorkflowStep step in this.inspectionItems)
+                {
+                    if (!string.IsNullOrEmpty(step.ID))
+                    {
+                        NHDBHelper.Delete<DocumentWorkflowStep>(step);
+                    }
+                }
+                this.inspectionItems.Clear();
+                this.gridControl.DataSource = null;
+                this.gridControl.DataSource = this.inspectionItems;
+            }
+            catch (Exception err)
+            {
+                BRIRATEC.Common.PublicObj.ShowError(err);
+            }
+        }
+
+        private static void SetViolation(DocumentWorkflowStep step, string wfxw)
+        {
+            step.WFXW = wfxw;
+            step.WFXWCode = Tools.GetWfxwCodeByWfxw(wfxw);
+            step.WFFG = Tools.GetWffgByWfxwCode(step.WFXWCode);
         }
 
         #endregion

@@ -104,7 +104,7 @@ namespace App.Workspace.Editing
         private GridColumn attachmentIdColumn;
         private SimpleButton addAttachmentButton;
         private LabelControl attachmentsLabel;
-        private ComboBoxEdit productBox;
+        private ComboBoxEdit attachmentKindBox;
         private GridColumn productNameColumn;
         private GridColumn productCodeColumn;
         private GridColumn productQuantityColumn;
@@ -118,6 +118,7 @@ namespace App.Workspace.Editing
         private RepositoryItemButtonEdit productSelectButton;
         private RepositoryItemButtonEdit productClearButton;
         private PanelControl footerPanel;
+        private PanelControl attachmentsPanel;
 
         public InspectionBasicInfoForm(string id)
         {
@@ -144,34 +145,34 @@ namespace App.Workspace.Editing
             if (CurrentRecord == null)
             {
                 CurrentRecord = new DocumentHeader();
-                CurrentRecord.INSTITUTIONCODE = SysPublicObj.NF;
-                CurrentRecord.UNITCODE = SysPublicObj.User.UNITCODE;
-                CurrentRecord.UNITNAME = SysPublicObj.User.UNITNAME;
+                CurrentRecord.NF = SysPublicObj.NF;
+                CurrentRecord.UNITCODE = SysPublicObj.CurrentUser.DWID;
+                CurrentRecord.UNITNAME = SysPublicObj.DWInfo.DWMC;
                 DateTime now = DateTime.Now;
                 // The time of day is dropped, so PLANDATE is stored as text in yyyy-MM-dd form and
                 // never carries hours or minutes.
                 now = now.Date;  //只要日期
                 CurrentRecord.PLANDATE = now.ToString("yyyy-MM-dd");
-                CurrentRecord.XZZFRY = SysPublicObj.User.NAME;
+                CurrentRecord.ZFRY = SysPublicObj.CurrentUser.UserName;
                 inspectionItems = new List<DocumentWorkflowStep>();
                 products = new List<NYZFModel.ProductForXCJC>();
             }
             else
             {
-                // An existing record looks up its inspected party through CheckObjectId. The grid
+                // An existing record looks up its inspected party through DSRID. The grid
                 // is then given a one-element list, because it needs a list even for a single
                 // party.
-                SelectedCheckObject = NHDBHelper.FindById<CheckObject>(CurrentRecord.CheckObjectId);
-                // Suspected violations and products belong to the record through the jcjbxxid
-                // column, matched against the record's Id.
-                inspectionItems = NHDBHelper.GetAll<DocumentWorkflowStep>("jcjbxxid=?", CurrentRecord.Id);
-                products = NHDBHelper.GetAll<NYZFModel.ProductForXCJC>("jcjbxxid=?", CurrentRecord.Id);
+                SelectedCheckObject = NHDBHelper.FindById<CheckObject>(CurrentRecord.DSRID);
+                // Suspected violations and products belong to the record through the XCJCJBXXID
+                // column, matched against the record's ID.
+                inspectionItems = NHDBHelper.GetAll<DocumentWorkflowStep>("XCJCJBXXID=?", CurrentRecord.ID);
+                products = NHDBHelper.GetAll<NYZFModel.ProductForXCJC>("XCJCJBXXID=?", CurrentRecord.ID);
                 this.checkObjectGrid.DataSource = new List<CheckObject> { SelectedCheckObject };
                 // The product box shows only the first product's name. With no products, its text
                 // is left as it was.
                 if (products.Count > 0)
                 {
-                    productBox.Text = products[0].NAME;
+                    attachmentKindBox.Text = products[0].ProductName;
                 }
             }
 
@@ -195,9 +196,9 @@ namespace App.Workspace.Editing
             unitBox.DataBindings.Add(tmpBind);
             tmpBind = new Binding("Text", CurrentRecord, "ROLECODE", false, DataSourceUpdateMode.OnPropertyChanged);
             inspectorBox.DataBindings.Add(tmpBind);
-            tmpBind = new Binding("Text", CurrentRecord, "XZZFRY", false, DataSourceUpdateMode.OnPropertyChanged);
+            tmpBind = new Binding("Text", CurrentRecord, "ZFRY", false, DataSourceUpdateMode.OnPropertyChanged);
             checkObjectTypesBox.DataBindings.Add(tmpBind);
-            tmpBind = new Binding("Text", CurrentRecord, "Note", false, DataSourceUpdateMode.OnPropertyChanged);
+            tmpBind = new Binding("Text", CurrentRecord, "WFQK", false, DataSourceUpdateMode.OnPropertyChanged);
             noteMemo.DataBindings.Add(tmpBind);
 
             UpdateColumnVisibility();
@@ -215,8 +216,8 @@ namespace App.Workspace.Editing
             // party chosen before.
             if (chegForm.ShowDialog() == DialogResult.OK)
             {
-                SelectedCheckObject = (NYZFModel.CheckObject)chegForm.GetValue();
-                this.checkObjectGrid.DataSource = new List<CheckObject> { (NYZFModel.CheckObject)chegForm.GetValue() };
+                SelectedCheckObject = (NYZFModel.CheckObject)chegForm.CurrentCheckObject;
+                this.checkObjectGrid.DataSource = new List<CheckObject> { (NYZFModel.CheckObject)chegForm.CurrentCheckObject };
                 this.checkObjectGrid.RefreshDataSource();
             }
         }
@@ -224,7 +225,7 @@ namespace App.Workspace.Editing
         private void OnClearCheckObject(object sender, EventArgs e)
         {
             // Clearing sets the id to an empty string rather than null, and it empties the grid.
-            CurrentRecord.CheckObjectId = "";
+            CurrentRecord.DSRID = "";
             checkObjectGrid.DataSource = null;
         }
     }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using BRIRATEC;
 using BRIRATEC.Security;
 using BRIRATEC.Template.DXAJ;
 using BRIRATEC.Template.Common;
@@ -35,7 +36,7 @@ namespace App.Workspace.Editing
                 if (frm_xseditwswjaj.ShowDialog() == DialogResult.OK)
                 {
                     string dxajid = frm_xseditwswjaj.returnID;
-                    IList<TemplateRecord> dxajws = NHDBHelper.GetAll<TemplateRecord>("CaseFiles_ID", dxajid);
+                    IList<TemplateRecord> dxajws = NHDBHelper.GetAll<TemplateRecord>("DXAJID", dxajid);
                     IList<ServiceRecord> zfwsxx = new List<ServiceRecord>();
                     foreach (TemplateRecord template in dxajws)
                     {
@@ -142,7 +143,7 @@ namespace App.Workspace.Editing
                         foreach (ServiceRecord serviceRecord in zfwsxx)
                         {
                             templateRecord = new TemplateRecord();
-                            templateRecord.DXAJ_ID   = record.ID;
+                            templateRecord.DXAJID = record.ID;
                             templateRecord.NSRDZDAH_ID = serviceRecord.NSRDZDAH_ID;
                             templateRecord.WSLX = serviceRecord.WSLX;
                             templateRecord.WSMC = serviceRecord.WSMC;
@@ -194,7 +195,7 @@ namespace App.Workspace.Editing
                 }
                 // A top-level node's Tag is passed to the picker as a string, so for these nodes
                 // it holds a template key rather than a record GUID.
-                TemplatePickerForm frm_xseditjbnr = new TemplatePickerForm("√", (string)e.Node.Tag);
+                TemplatePickerForm frm_xseditjbnr = new TemplatePickerForm("TEMPLATE_CATEGORY", (string)e.Node.Tag);
                 if (frm_xseditjbnr.ShowDialog() == DialogResult.OK)
                     SaveRecord("", "XCJC_JBXX", RecordId, (string)frm_xseditjbnr.SelectedTemplateId, "");
             }
@@ -252,7 +253,7 @@ namespace App.Workspace.Editing
             }
             // This uses the selected node's Tag the way the level-0 click does, so the menu is
             // expected to run with a top-level node selected.
-            frm_xseditjbnr = new TemplatePickerForm("√", (string)RecordTree.SelectedNode.Tag);
+            frm_xseditjbnr = new TemplatePickerForm("TEMPLATE_CATEGORY", (string)RecordTree.SelectedNode.Tag);
             if (frm_xseditjbnr.ShowDialog() != DialogResult.OK)
                 return;
             SaveRecord("", "XCJC_JBXX", RecordId, (string)frm_xseditjbnr.SelectedTemplateId, "");

@@ -65,7 +65,7 @@ namespace App.Workspace.Editing
                 {
                     // The stored bytes must be in the DCWriter document format, the same format
                     // used for saving.
-                    axDocument.Load(ms, "DCWriter.DCDocument");
+                    axDocument.LoadDocument(ms, "DCWriter.DCDocument");
                 }
                 //执行保存
                 DCSoft.Writer.Commands.FileSaveCommandParameter by = new DCSoft.Writer.Commands.FileSaveCommandParameter();
@@ -74,9 +74,9 @@ namespace App.Workspace.Editing
                 {
                     using (System.IO.StreamWriter sr = new StreamWriter(ms, Encoding.Default))
                     {
-                        by.FilePath = filepath + @"\" + ws.WSMC + ".xml";
+                        by.FileName = filepath + @"\" + ws.WSMC + ".xml";
                         //保存文件
-                        axDocument.ExecCommand(DCSoft.Writer.Commands.FileCommands.SaveToFile, false, by);
+                        axDocument.ExecuteCommand(DCSoft.Writer.Commands.FileCommands.SaveToFile, false, by);
                     }
                 }
 

@@ -116,7 +116,7 @@ namespace App.Workspace.Editing
 
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((DevExpress.XtraEditors.XtraForm)form).Dispose(disposing);
+            ((XCJCWSEditForm)form).Dispose(disposing);
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Docking;
@@ -90,7 +91,7 @@ namespace App.Workspace.Editing
             // Only documents whose case id equals RecordId are loaded. Each is placed under the
             // root node whose Name equals its type code, and documents with no matching root node
             // are not shown.
-            IList<ServiceRecord> sdwslist = NHDBHelper.GetAll<ServiceRecord>("ZFWS.YWID=?", RecordId);
+            IList<ServiceRecord> sdwslist = NHDBHelper.GetAll<ServiceRecord>("YWID=?", RecordId);
             if (sdwslist != null)
             {
                 if (sdwslist.Count > 0)
@@ -101,7 +102,8 @@ namespace App.Workspace.Editing
                         foreach (ServiceRecord sdws in sdwslist.Where(sw => sw.WSLXDM == node.Name))
                         {
                             TreeNode snode = new TreeNode();
-                            snode.Name = sdws.ZFWSID;
+                            snode.Name = sdws.ID;
+                            snode.Tag = sdws.ID;
                             snode.Text = sdws.WSBT;
                             snode.ContextMenuStrip = TreeContextMenu;
                             snode.ImageIndex = 1;
@@ -151,9 +153,9 @@ namespace App.Workspace.Editing
                 entity.WJMC = template.MBMC;
                 entity.WSLXDM = template.WSLXDM;
                 Hashtable conditions = new Hashtable();
-                conditions.Add("ZFWS.YWID=?", recordId);
-                conditions.Add("TEMPLATE_TYPE_KEY", template.WSLXDM);
-                conditions.Add("TEMPLATE_NAME_KEY", template.MBMC);
+                conditions.Add("YWID", recordId);
+                conditions.Add("WSLXDM", template.WSLXDM);
+                conditions.Add("WJMC", template.MBMC);
                 IList<ServiceRecord> existing = NHDBHelper.GetAllByProperty<ServiceRecord>(conditions);
                 if (existing.Count > 0)
                 {
@@ -166,7 +168,7 @@ namespace App.Workspace.Editing
                 {
                     entity.WSBT = template.MBMC;
                 }
-                entity.ZFWSID = Guid.NewGuid().ToString().Replace("GUID_SEPARATOR", "");
+                entity.ID = Guid.NewGuid().ToString().Replace("-", "");
                 entity.MBLX = template.MBLX;
                 entity.YWID = recordId;
                 // The creator and the last editor are both set to the logged-in user with the same
@@ -189,7 +191,8 @@ namespace App.Workspace.Editing
                     {
                         TreeNode snode = new TreeNode();
                         snode.ContextMenuStrip = TreeContextMenu;
-                        snode.Name = entity.ZFWSID;
+                        snode.Name = entity.ID;
+                        snode.Tag = entity.ID;
                         snode.Text = entity.WSBT;
                         snode.ImageIndex = 1;
                         snode.SelectedImageIndex = 1;
@@ -200,7 +203,7 @@ namespace App.Workspace.Editing
                         node.SelectedImageIndex = 2;
                     }
                 }
-                ItemTreeForm form = new ItemTreeForm(category, recordId, entity.ZFWSID);
+                ItemTreeForm form = new ItemTreeForm(category, recordId, entity.ID);
                 form.Text = entity.WSBT;
                 form.MdiParent = this;
                 form.Show();
@@ -304,9 +307,322 @@ namespace App.Workspace.Editing
             {
                 // The title passed in is empty, so the check for an already-open window compares
                 // against an empty title before a new document is created.
-                SaveRecord("", "REPORT_CATEGORY", RecordId, picker.SelectedTemplateId, "");
+                SaveRecord("", "XCJC_JBXX", RecordId, (string)picker.SelectedTemplateId, "");
             }
         }
 
+
+        /// <summary>
+        /// The workspace: a tool bar, a docked tree on the left with one node per document type of
+        /// the on-site inspection templates (Name and Tag hold the type code) and the documents
+        /// under them, a status bar, and the tabbed MDI area where the basic information and the
+        /// documents open. There is no art for the tree or the buttons.
+        /// </summary>
+        private void BuildMainLayout()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dockManager = new DockManager(this.components);
+            this.barManager = new BarManager(this.components);
+            this.toolBar = new Bar();
+            this.addButton = new BarButtonItem();
+            this.editButton = new BarButtonItem();
+            this.deleteButton = new BarButtonItem();
+            this.openButton = new BarButtonItem();
+            this.saveButton = new BarButtonItem();
+            this.printButton = new BarButtonItem();
+            this.refreshButton = new BarButtonItem();
+            this.mainBar = new Bar();
+            this.statusItem = new BarStaticItem();
+            this.dockControlTop = new BarDockControl();
+            this.dockControlBottom = new BarDockControl();
+            this.dockControlLeft = new BarDockControl();
+            this.dockControlRight = new BarDockControl();
+            this.dockPanel = new DockPanel();
+            this.dockPanelContainer = new ControlContainer();
+            this.RecordTree = new TreeView();
+            this.imageList = new ImageList(this.components);
+            this.tabbedMdiManager = new XtraTabbedMdiManager(this.components);
+            this.treeContextMenu = new ContextMenuStrip(this.components);
+            this.contextMenuItem = new ToolStripMenuItem();
+            this.TreeContextMenu = new ContextMenuStrip(this.components);
+            this.addMenuItem = new ToolStripMenuItem();
+            this.editMenuItem = new ToolStripMenuItem();
+            this.deleteMenuItem = new ToolStripMenuItem();
+            ((ISupportInitialize)(this.dockManager)).BeginInit();
+            ((ISupportInitialize)(this.barManager)).BeginInit();
+            this.dockPanel.SuspendLayout();
+            this.dockPanelContainer.SuspendLayout();
+            ((ISupportInitialize)(this.tabbedMdiManager)).BeginInit();
+            this.treeContextMenu.SuspendLayout();
+            this.TreeContextMenu.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dockManager
+            // 
+            this.dockManager.Form = this;
+            this.dockManager.MenuManager = this.barManager;
+            this.dockManager.RootPanels.AddRange(new DockPanel[] {
+            this.dockPanel});
+            // 
+            // barManager
+            // 
+            this.barManager.Bars.AddRange(new Bar[] {
+            this.toolBar,
+            this.mainBar});
+            this.barManager.DockControls.Add(this.dockControlTop);
+            this.barManager.DockControls.Add(this.dockControlBottom);
+            this.barManager.DockControls.Add(this.dockControlLeft);
+            this.barManager.DockControls.Add(this.dockControlRight);
+            this.barManager.DockManager = this.dockManager;
+            this.barManager.Form = this;
+            this.barManager.Items.AddRange(new BarItem[] {
+            this.statusItem,
+            this.addButton,
+            this.editButton,
+            this.deleteButton,
+            this.openButton,
+            this.saveButton,
+            this.printButton,
+            this.refreshButton});
+            this.barManager.MaxItemId = 8;
+            this.barManager.StatusBar = this.mainBar;
+            // 
+            // toolBar
+            // 
+            this.toolBar.BarName = "toolBar";
+            this.toolBar.DockCol = 0;
+            this.toolBar.DockRow = 0;
+            this.toolBar.DockStyle = BarDockStyle.Top;
+            this.toolBar.LinksPersistInfo.AddRange(new LinkPersistInfo[] {
+            new LinkPersistInfo(this.editButton),
+            new LinkPersistInfo(this.addButton),
+            new LinkPersistInfo(this.deleteButton),
+            new LinkPersistInfo(this.openButton),
+            new LinkPersistInfo(this.saveButton),
+            new LinkPersistInfo(this.printButton),
+            new LinkPersistInfo(this.refreshButton)});
+            this.toolBar.OptionsBar.AllowQuickCustomization = false;
+            this.toolBar.OptionsBar.DrawDragBorder = false;
+            this.toolBar.OptionsBar.UseWholeRow = true;
+            this.toolBar.Text = "toolBar";
+            // 
+            // editButton
+            // 
+            this.editButton.Caption = "基本信息";
+            this.editButton.Id = 1;
+            this.editButton.Name = "editButton";
+            this.editButton.ItemClick += new ItemClickEventHandler(this.OpenBasicInfoForm);
+            // 
+            // addButton
+            // 
+            this.addButton.Caption = "新建文书";
+            this.addButton.Id = 2;
+            this.addButton.Name = "addButton";
+            this.addButton.ItemClick += new ItemClickEventHandler(this.AddNewItem);
+            // 
+            // deleteButton
+            // 
+            this.deleteButton.Caption = "删除文书";
+            this.deleteButton.Id = 3;
+            this.deleteButton.Name = "deleteButton";
+            this.deleteButton.ItemClick += new ItemClickEventHandler(this.OnDeleteRecordClick);
+            // 
+            // openButton
+            // 
+            this.openButton.Caption = "选择案卷文书";
+            this.openButton.Id = 4;
+            this.openButton.Name = "openButton";
+            this.openButton.ItemClick += new ItemClickEventHandler(this.OnImportRecordsClick);
+            // 
+            // saveButton
+            // 
+            this.saveButton.Caption = "生成案卷";
+            this.saveButton.Id = 5;
+            this.saveButton.Name = "saveButton";
+            this.saveButton.ItemClick += new ItemClickEventHandler(this.OnGenerateCaseClick);
+            // 
+            // printButton
+            // 
+            this.printButton.Caption = "导出文书";
+            this.printButton.Id = 6;
+            this.printButton.Name = "printButton";
+            this.printButton.ItemClick += new ItemClickEventHandler(this.ExportDocumentsClick);
+            // 
+            // refreshButton
+            // 
+            this.refreshButton.Caption = "关闭";
+            this.refreshButton.Id = 7;
+            this.refreshButton.Name = "refreshButton";
+            this.refreshButton.ItemClick += new ItemClickEventHandler(this.OnCloseClick);
+            // 
+            // mainBar
+            // 
+            this.mainBar.BarName = "mainBar";
+            this.mainBar.CanDockStyle = BarCanDockStyle.Bottom;
+            this.mainBar.DockCol = 0;
+            this.mainBar.DockRow = 0;
+            this.mainBar.DockStyle = BarDockStyle.Bottom;
+            this.mainBar.LinksPersistInfo.AddRange(new LinkPersistInfo[] {
+            new LinkPersistInfo(this.statusItem)});
+            this.mainBar.OptionsBar.AllowQuickCustomization = false;
+            this.mainBar.OptionsBar.DrawDragBorder = false;
+            this.mainBar.OptionsBar.UseWholeRow = true;
+            this.mainBar.Text = "mainBar";
+            // 
+            // statusItem
+            // 
+            this.statusItem.Id = 0;
+            this.statusItem.Name = "statusItem";
+            this.statusItem.TextAlignment = StringAlignment.Near;
+            // 
+            // dockControls
+            // 
+            this.dockControlTop.CausesValidation = false;
+            this.dockControlTop.Dock = DockStyle.Top;
+            this.dockControlTop.Location = new Point(0, 0);
+            this.dockControlTop.Size = new Size(1147, 31);
+            this.dockControlBottom.CausesValidation = false;
+            this.dockControlBottom.Dock = DockStyle.Bottom;
+            this.dockControlBottom.Location = new Point(0, 652);
+            this.dockControlBottom.Size = new Size(1147, 26);
+            this.dockControlLeft.CausesValidation = false;
+            this.dockControlLeft.Dock = DockStyle.Left;
+            this.dockControlLeft.Location = new Point(0, 31);
+            this.dockControlLeft.Size = new Size(0, 621);
+            this.dockControlRight.CausesValidation = false;
+            this.dockControlRight.Dock = DockStyle.Right;
+            this.dockControlRight.Location = new Point(1147, 31);
+            this.dockControlRight.Size = new Size(0, 621);
+            // 
+            // dockPanel
+            // 
+            this.dockPanel.Controls.Add(this.dockPanelContainer);
+            this.dockPanel.Dock = DockingStyle.Left;
+            this.dockPanel.Location = new Point(0, 31);
+            this.dockPanel.Name = "dockPanel";
+            this.dockPanel.Options.AllowDockAsTabbedDocument = false;
+            this.dockPanel.Options.AllowDockBottom = false;
+            this.dockPanel.Options.AllowDockFill = false;
+            this.dockPanel.Options.AllowDockRight = false;
+            this.dockPanel.Options.AllowDockTop = false;
+            this.dockPanel.Options.AllowFloating = false;
+            this.dockPanel.Options.FloatOnDblClick = false;
+            this.dockPanel.Options.ShowCloseButton = false;
+            this.dockPanel.Options.ShowMaximizeButton = false;
+            this.dockPanel.OriginalSize = new Size(238, 200);
+            this.dockPanel.Size = new Size(238, 621);
+            this.dockPanel.Text = "现场检查文书";
+            // 
+            // dockPanelContainer
+            // 
+            this.dockPanelContainer.Controls.Add(this.RecordTree);
+            this.dockPanelContainer.Location = new Point(4, 23);
+            this.dockPanelContainer.Name = "dockPanelContainer";
+            this.dockPanelContainer.Size = new Size(230, 594);
+            this.dockPanelContainer.TabIndex = 0;
+            // 
+            // RecordTree
+            // 
+            this.RecordTree.Dock = DockStyle.Fill;
+            this.RecordTree.ImageIndex = 0;
+            this.RecordTree.ImageList = this.imageList;
+            this.RecordTree.LineColor = Color.Blue;
+            this.RecordTree.Location = new Point(0, 0);
+            this.RecordTree.Name = "RecordTree";
+            this.RecordTree.Nodes.AddRange(CreateTypeNodes());
+            this.RecordTree.SelectedImageIndex = 0;
+            this.RecordTree.Size = new Size(230, 594);
+            this.RecordTree.TabIndex = 1;
+            this.RecordTree.NodeMouseClick += new TreeNodeMouseClickEventHandler(this.OnTreeViewNodeClick);
+            this.RecordTree.NodeMouseDoubleClick += new TreeNodeMouseClickEventHandler(this.OnTreeNodeMouseClick);
+            // 
+            // imageList
+            // 
+            this.imageList.TransparentColor = Color.Transparent;
+            // 
+            // tabbedMdiManager
+            // 
+            this.tabbedMdiManager.AppearancePage.Header.Font = new Font("宋体", 10.5F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
+            this.tabbedMdiManager.AppearancePage.Header.Options.UseFont = true;
+            this.tabbedMdiManager.MdiParent = this;
+            // 
+            // treeContextMenu (document-type nodes)
+            // 
+            this.treeContextMenu.Items.AddRange(new ToolStripItem[] {
+            this.contextMenuItem});
+            this.treeContextMenu.Name = "treeContextMenu";
+            this.treeContextMenu.Size = new Size(153, 26);
+            this.contextMenuItem.Name = "contextMenuItem";
+            this.contextMenuItem.Size = new Size(152, 22);
+            this.contextMenuItem.Text = "新建文书";
+            this.contextMenuItem.Click += new EventHandler(this.OnAddNodeClick);
+            // 
+            // TreeContextMenu (document nodes)
+            // 
+            this.TreeContextMenu.Items.AddRange(new ToolStripItem[] {
+            this.addMenuItem,
+            this.editMenuItem,
+            this.deleteMenuItem});
+            this.TreeContextMenu.Name = "TreeContextMenu";
+            this.TreeContextMenu.Size = new Size(153, 70);
+            this.addMenuItem.Name = "addMenuItem";
+            this.addMenuItem.Size = new Size(152, 22);
+            this.addMenuItem.Text = "打开";
+            this.addMenuItem.Click += new EventHandler(this.OnTreeSelectionChanged);
+            this.editMenuItem.Name = "editMenuItem";
+            this.editMenuItem.Size = new Size(152, 22);
+            this.editMenuItem.Text = "重命名";
+            this.editMenuItem.Click += new EventHandler(this.OnEditNodeClick);
+            this.deleteMenuItem.Name = "deleteMenuItem";
+            this.deleteMenuItem.Size = new Size(152, 22);
+            this.deleteMenuItem.Text = "删除";
+            this.deleteMenuItem.Click += new EventHandler(this.OnDeleteRecordClick);
+            // 
+            // XCJCWSEditForm
+            // 
+            this.AutoScaleDimensions = new SizeF(7F, 14F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(1147, 678);
+            this.Controls.Add(this.dockPanel);
+            this.Controls.Add(this.dockControlLeft);
+            this.Controls.Add(this.dockControlRight);
+            this.Controls.Add(this.dockControlBottom);
+            this.Controls.Add(this.dockControlTop);
+            this.IsMdiContainer = true;
+            this.Name = "XCJCWSEditForm";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "现场检查";
+            this.WindowState = FormWindowState.Maximized;
+            this.Load += new EventHandler(this.LoadTree);
+            ((ISupportInitialize)(this.dockManager)).EndInit();
+            ((ISupportInitialize)(this.barManager)).EndInit();
+            this.dockPanel.ResumeLayout(false);
+            this.dockPanelContainer.ResumeLayout(false);
+            ((ISupportInitialize)(this.tabbedMdiManager)).EndInit();
+            this.treeContextMenu.ResumeLayout(false);
+            this.TreeContextMenu.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// One root node per document type among the on-site inspection templates (MBLX
+        /// "TEMPLATE_CATEGORY", as SaveRecord checks): Name and Tag hold the type code WSLXDM,
+        /// the text its name WSLX.
+        /// </summary>
+        private static TreeNode[] CreateTypeNodes()
+        {
+            List<TreeNode> nodes = new List<TreeNode>();
+            foreach (Template template in NHDBHelper.GetAll<Template>("MBLX", "TEMPLATE_CATEGORY"))
+            {
+                if (!nodes.Any(n => n.Name == template.WSLXDM))
+                {
+                    TreeNode node = new TreeNode(template.WSLX);
+                    node.Name = template.WSLXDM;
+                    node.Tag = template.WSLXDM;
+                    nodes.Add(node);
+                }
+            }
+            return nodes.ToArray();
+        }
     }
 }

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using App.Main;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using Xunit;
+
+namespace BRIRATEC.Tests
+{
+    /// <summary>The main window behind the licence check: its items and the windows they open.</summary>
+    public class MainFormTests : TestDatabase
+    {
+        private static T Field<T>(object form, string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static BarItem Item(MainForm form, string caption)
+        {
+            return Field<RibbonControl>(form, "ribbon").Items.Single(i => i.Caption == caption);
+        }
+
+        /// <summary>Clicks the item and returns the types of the windows it opened; dialogs are closed as they come.</summary>
+        private static List<Type> Click(MainForm form, string caption)
+        {
+            List<Type> opened = new List<Type>();
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal && !f.IsDisposed).ToList())
+                {
+                    opened.Add(f.GetType());
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                Item(form, caption).PerformClick();
+                Application.DoEvents();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            opened.AddRange(Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !f.Modal && !f.IsDisposed).Select(f => f.GetType()));
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && !f.Modal).ToList())
+            {
+                f.Close();
+            }
+            return opened;
+        }
+
+        [Fact]
+        public void MainWindowOpensWithItsItemsAndHostsItsServices()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                RibbonControl ribbon = Field<RibbonControl>(form, "ribbon");
+                Assert.Equal(new[] { "系统", "报表", "基础资料", "业务窗口" }, ribbon.Pages.Select(p => p.Text));
+                Assert.Equal(44, ribbon.Items.Count);
+                Assert.True(form.IsMdiContainer);
+                using (TcpClient client = new TcpClient())
+                {
+                    client.Connect("127.0.0.1", new Uri(System.Configuration.ConfigurationManager.AppSettings["WebService4Address"]).Port);
+                }
+            }
+        }
+
+        [Fact]
+        public void ItemsOpenTheirWindows()
+        {
+            using (MainForm form = new MainForm())
+            {
+                Assert.Equal(new[] { typeof(BRIRATEC.Public.Users.UsersForm) }, Click(form, "用户管理"));
+                Assert.Equal(new[] { typeof(BRIRATEC.Public.BDWXXForm) }, Click(form, "本单位信息"));
+                Assert.Equal(new[] { typeof(BRIRATEC.CalnoRix.NYZFCalnoRixForm) }, Click(form, "数据同步"));
+                Assert.Equal(new[] { typeof(BRIRATEC.AboutForm) }, Click(form, "关于"));
+                // The party list and the on-site case list stop in their Load at hidden SQL (37620, 21176).
+                Assert.Throws<ObjectDisposedException>(() => Click(form, "检查对象"));
+                Assert.Throws<ObjectDisposedException>(() => Click(form, "现场检查"));
+                Assert.Equal(new[] { typeof(Reports.Check.Doc.Other.DateRangeReportForm2) }, Click(form, "日期段报表二"));
+                Assert.Empty(Click(form, "基础资料一"));
+                Assert.IsType<BRIRATEC.Common.MenuItemOneForm>(Assert.Single(form.MdiChildren));
+                Assert.Throws<NotSupportedException>(() => Item(form, "窗口一").PerformClick());
+                Assert.Throws<ArgumentException>(() => Item(form, "数据备份").PerformClick());
+            }
+        }
+
+        [Fact]
+        public void ChosenSkinIsAppliedAndComesBackWithTheNextWindow()
+        {
+            string saved = Application.StartupPath + "\u00AB1520\u00BB"; // the hidden file name, as the placeholder gives it
+            try
+            {
+                using (MainForm form = new MainForm())
+                {
+                    BarListItem skins = Field<BarListItem>(form, "listSource");
+                    Assert.True(skins.Strings.Count > 1);
+                    typeof(MainForm).GetMethod("ExportSelectedItem", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { form, new ListItemClickEventArgs(1) });
+                    Assert.Equal(skins.Strings[1], Field<DevExpress.LookAndFeel.DefaultLookAndFeel>(form, "listControl").LookAndFeel.SkinName);
+                    Assert.Equal(skins.Strings[1], File.ReadAllText(saved));
+                }
+                File.WriteAllText(saved, "Caramel");
+                using (MainForm again = new MainForm())
+                {
+                    Assert.Equal("Caramel", Field<DevExpress.LookAndFeel.DefaultLookAndFeel>(again, "listControl").LookAndFeel.SkinName);
+                }
+            }
+            finally
+            {
+                File.Delete(saved);
+            }
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App.Workspace.Editing;
+using BRIRATEC.Public;
+using NYZFModel;
+using Xunit;
+
+namespace BRIRATEC.Tests
+{
+    /// <summary>The on-site inspection workspace (XCJCWSEditForm) with its basic information and documents.</summary>
+    public class OnSiteInspectionWorkspaceTests : TestDatabase
+    {
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Call(object form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>Closes the message boxes the jobs show.</summary>
+        private static Timer CloseDialogs()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void NewInspectionIsSavedAndItsDocumentsListUnderTheirTypeWhenReopened()
+        {
+            SysPublicObj.CurrentUser = new User { ID = "u1", Code = "001", UserName = "张三" };
+            SysPublicObj.DWInfo = new UnitInfo { ID = "d1", DWMC = "某局", DWQC = "某市农业局", XZQHJC = "渝", CFJGJC = "农" };
+            NHDBHelper.SaveOrUpdate(new NYZFModel.Template { ID = "t1", MBMC = "现场检查笔录", WSLXDM = "XCJCBL", WSLX = "现场检查笔录", MBLX = "TEMPLATE_CATEGORY" });
+            NHDBHelper.SaveOrUpdate(new CheckObject { ID = "co9", QYMDMC = "某农资店" });
+            string id;
+            using (Timer timer = CloseDialogs())
+            {
+                using (XCJCWSEditForm workspace = new XCJCWSEditForm())
+                {
+                    workspace.Show();
+                    Application.DoEvents();
+                    InspectionBasicInfoForm info = workspace.MdiChildren.OfType<InspectionBasicInfoForm>().Single();
+                    ((Control)Field(info, "recordNumberBox")).Text = "JC-001";
+                    ((Control)Field(info, "noteMemo")).Text = "现场发现问题";
+                    typeof(InspectionBasicInfoForm).GetField("SelectedCheckObject", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(info, NHDBHelper.FindById<CheckObject>("co9"));
+                    Call(info, "OnSaveClick", info, EventArgs.Empty);
+                    id = workspace.RecordId;
+
+                    // A document as the template picker makes it (the picker's own query names hidden properties).
+                    Call(workspace, "SaveRecord", "", "XCJC_JBXX", id, "t1", "");
+                    Call(workspace, "SaveRecord", "", "XCJC_JBXX", id, "t1", "");
+                }
+
+                DocumentHeader header = NHDBHelper.FindById<DocumentHeader>(id);
+                Assert.Equal("JC-001", header.PLANNUM);
+                Assert.Equal("现场发现问题", header.WFQK);
+                Assert.Equal("co9", header.DSRID);
+                Assert.Equal("张三", header.ZFRY);
+                Assert.Equal("渝", header.XZQHJC);
+                Assert.Equal(new[] { "现场检查笔录", "现场检查笔录1" }, NHDBHelper.GetAll<ServiceRecord>("YWID", id).Select(d => d.WSBT).OrderBy(t => t).ToArray());
+
+                using (XCJCWSEditForm workspace = new XCJCWSEditForm(id))
+                {
+                    workspace.Show();
+                    Application.DoEvents();
+                    TreeNode type = ((TreeView)Field(workspace, "RecordTree")).Nodes["XCJCBL"];
+                    Assert.Equal(2, type.Nodes.Count);
+                    Assert.Equal("JC-001", ((Control)Field(workspace.MdiChildren.OfType<InspectionBasicInfoForm>().Single(), "recordNumberBox")).Text);
+                }
+            }
+        }
+    }
+}
