@@ -84,6 +84,7 @@ namespace BRIRATEC.Tests
                 Assert.Equal(new[] { typeof(BRIRATEC.Public.BDWXXForm) }, Click(form, "本单位信息"));
                 Assert.Equal(new[] { typeof(BRIRATEC.CalnoRix.NYZFCalnoRixForm) }, Click(form, "数据同步"));
                 Assert.Equal(new[] { typeof(BRIRATEC.AboutForm) }, Click(form, "关于"));
+                Assert.Equal(new[] { typeof(ClientUpdate.UpdateForm) }, Click(form, "升级为正式版"));
                 // The party list and the on-site case list stop in their Load at hidden SQL (37620, 21176).
                 Assert.Throws<ObjectDisposedException>(() => Click(form, "检查对象"));
                 Assert.Throws<ObjectDisposedException>(() => Click(form, "现场检查"));
@@ -92,6 +93,21 @@ namespace BRIRATEC.Tests
                 Assert.IsType<BRIRATEC.Common.MenuItemOneForm>(Assert.Single(form.MdiChildren));
                 Assert.Throws<NotSupportedException>(() => Item(form, "窗口一").PerformClick());
                 Assert.Throws<ArgumentException>(() => Item(form, "数据备份").PerformClick());
+            }
+        }
+
+        [Fact]
+        public void DateRangeReportListsTheNoticesOfThoseDays()
+        {
+            NHDBHelper.SaveOrUpdate(new NYZFModel.CheckProductDoc { ID = "d1", CreateDate = DateTime.Today.AddHours(9) });
+            NHDBHelper.SaveOrUpdate(new NYZFModel.CheckProductDoc { ID = "d2", CreateDate = DateTime.Today.AddDays(-3) });
+            using (Reports.Check.Doc.Other.DateRangeReportForm report = new Reports.Check.Doc.Other.DateRangeReportForm())
+            {
+                BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((DevExpress.XtraEditors.DateEdit)typeof(Reports.Check.Doc.Other.DateRangeReportForm).GetField("dteStart", flags).GetValue(report)).DateTime = DateTime.Today;
+                typeof(Reports.Check.Doc.Other.DateRangeReportForm).GetMethod("btnSearch_Click", flags).Invoke(report, new object[] { report, EventArgs.Empty });
+                System.Collections.IList rows = (System.Collections.IList)((DevExpress.XtraGrid.GridControl)typeof(Reports.Check.Doc.Other.DateRangeReportForm).GetField("gridControl", flags).GetValue(report)).DataSource;
+                Assert.Equal("d1", ((NYZFModel.CheckProductDoc)Assert.Single(rows.Cast<object>())).ID);
             }
         }
 
