@@ -81,5 +81,21 @@ namespace BRIRATEC.Tests
                 }
             }
         }
+
+        [Fact]
+        public void GeneratingTheCaseFileRecordsTheCaseAndItsDocuments()
+        {
+            SysPublicObj.CurrentUser = new User { ID = "u1", Code = "001", UserName = "张三" };
+            NHDBHelper.SaveOrUpdate(new ServiceRecord { ID = "s1", WSMC = "现场检查笔录" });
+            NHDBHelper.SaveOrUpdate(new DocumentHeader { ID = "h1", CASEFILE_ID = "s1", CreatedDate = DateTime.Now });
+            using (Timer timer = CloseDialogs())
+            using (XCJCWSEditForm workspace = new XCJCWSEditForm("h1"))
+            {
+                Call(workspace, "OnGenerateCaseClick", workspace, null);
+            }
+            NYZFModel.Record record = Assert.Single(NHDBHelper.GetAll<NYZFModel.Record>());
+            Assert.Equal(32, record.ID.Length);
+            Assert.Equal("现场检查笔录", Assert.Single(NHDBHelper.GetAll<TemplateRecord>("DXAJID", record.ID)).WSMC);
+        }
     }
 }

@@ -129,14 +129,25 @@ namespace BRIRATEC
             }
         }
 
+        /// <summary>Saves the entity; one that has no ID yet gets a new one, as the program's IDs are made.</summary>
         public static T SaveOrUpdate<T>(T o)
         {
             using (ISession session = OpenSession())
             using (ITransaction tx = session.BeginTransaction())
             {
+                AssignId(o);
                 session.SaveOrUpdate(o);
                 tx.Commit();
                 return o;
+            }
+        }
+
+        private static void AssignId(object o)
+        {
+            System.Reflection.PropertyInfo id = o.GetType().GetProperty("ID");
+            if (id != null && id.PropertyType == typeof(string) && string.IsNullOrEmpty((string)id.GetValue(o, null)))
+            {
+                id.SetValue(o, Guid.NewGuid().ToString().Replace("-", ""), null);
             }
         }
 
@@ -411,6 +422,7 @@ namespace BRIRATEC
             {
                 foreach (T o in objs)
                 {
+                    AssignId(o);
                     session.SaveOrUpdate(o);
                 }
                 tx.Commit();
