@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.Threading;
+using System.Xml;
+using BRIRATEC.CalnoRix.Service;
+using BRIRATEC.CalnoRix.SV;
+
+namespace BRIRATEC.SyncServer
+{
+    /// <summary>
+    /// The LAN sync server: hosts the five sync services (CalnoRix/Service) over BasicHttp at the addresses
+    /// the client proxies build (SVProxyBase: appSettings "SyncServiceAddress" with this machine's address,
+    /// "CentralSyncServer", and the contract's name). Its database is its own file (appSettings "DatabaseFile").
+    /// The hosts open before the database is touched.
+    /// </summary>
+    internal static class Program
+    {
+        private static void Main()
+        {
+            Type[,] services =
+            {
+                { typeof(JYCXModelService), typeof(IJYCXService) },
+                { typeof(NCPCJModelService), typeof(INCPCJService) },
+                { typeof(TRPCJModelService), typeof(INYTRPCJService) },
+                { typeof(XCJCModelService), typeof(IXCJCService) },
+                { typeof(YBCXModelService), typeof(IYBCXService) },
+            };
+            BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferSize = int.MaxValue;
+            binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
+            binding.OpenTimeout = binding.CloseTimeout = binding.SendTimeout = binding.ReceiveTimeout = TimeSpan.FromMinutes(10);
+            List<ServiceHost> hosts = new List<ServiceHost>();
+            for (int i = 0; i < services.GetLength(0); i++)
+            {
+                string address = string.Format(ConfigurationManager.AppSettings["SyncServiceAddress"], ConfigurationManager.AppSettings["CentralSyncServer"], services[i, 1].Name);
+                ServiceHost host = new ServiceHost(services[i, 0]);
+                host.AddServiceEndpoint(services[i, 1], binding, new Uri(address));
+                // The services reject a bad token with FaultException("令牌验证失败"), whose text the sync windows
+                // show; Mono passes a fault's text to the client only with this set.
+                host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
+                host.Open();
+                hosts.Add(host);
+                Console.WriteLine(address);
+            }
+            Console.WriteLine("Database: " + NHDBHelper.connectionString);
+            Console.WriteLine("Press Enter to stop.");
+            if (Console.ReadLine() == null)
+            {
+                // No console input (started in the background): serve until killed.
+                Thread.Sleep(Timeout.Infinite);
+            }
+            foreach (ServiceHost host in hosts)
+            {
+                host.Close();
+            }
+        }
+    }
+}

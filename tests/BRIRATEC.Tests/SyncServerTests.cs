@@ -1,0 +1,52 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.ServiceModel;
+using BRIRATEC.SyncNet;
+using NYZFModel;
+using Xunit;
+
+namespace BRIRATEC.Tests
+{
+    /// <summary>
+    /// The sync server program (004_BRIRATEC/SyncServer) as a second process on its own database: a registered
+    /// service number uploads a sample draft through the client's SyncServiceProxy3 and gets it back; another
+    /// number is refused with the services' fault text (SyncServer is built with the solution).
+    /// </summary>
+    public class SyncServerTests : TestDatabase
+    {
+        [Fact]
+        public void RegisteredDeviceUploadsAndDownloadsThroughTheServer()
+        {
+            string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_BRIRATEC/SyncServer/bin/Debug/net48"));
+            string db = Path.Combine(dir, "NYZFServer.db");
+            File.Delete(db);
+            // The server's database, made by the same data layer, with one registered device.
+            NHDBHelper.connectionString = "Data Source=" + db + ";Enlist=N";
+            NHDBHelper.ExecuteNonQuery("insert into tbl_ServiceNumberSetting (EquipCode, LAST_SYNC_DT, DEL_FG) values ('SN-SRV-1', '127.0.0.1', 0)");
+            Process server = Process.Start(new ProcessStartInfo("mono", "SyncServer.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+            try
+            {
+                Assert.Equal("http://127.0.0.1:8731/IJYCXService", server.StandardOutput.ReadLine());
+                while (server.StandardOutput.ReadLine() != "Press Enter to stop.") { }
+                SyncServiceProxy3 proxy = new SyncServiceProxy3("127.0.0.1");
+                DocumentDraft draft = new DocumentDraft { ID = "D1", DSRID = "P1", AJMC = "sample", CreatedDate = DateTime.Now, Version = 2 };
+
+                Assert.True(proxy.UploadYBCXJBXX(draft, "DW1|SN-SRV-1|U1"));
+                Assert.Equal(new[] { "D1" }, proxy.CheckNewYBCXJBXX(DateTime.Today, DateTime.Today.AddDays(1), "DW1|SN-SRV-1|U1"));
+                Assert.Equal("sample", proxy.DownloadYBCXJBXX("D1", "DW1|SN-SRV-1|U1").AJMC);
+                Assert.Equal(2, proxy.CheckAndDownloadYBCXJBXX("D1", 1, "DW1|SN-SRV-1|U1").Version);
+                Assert.Null(proxy.CheckAndDownloadYBCXJBXX("D1", 2, "DW1|SN-SRV-1|U1"));
+                Assert.Equal("令牌验证失败", Assert.ThrowsAny<FaultException>(() => proxy.DownloadYBCXJBXX("D1", "DW1|SN-OTHER|U1")).Message);
+            }
+            finally
+            {
+                server.StandardInput.WriteLine();
+                if (!server.WaitForExit(10000))
+                {
+                    server.Kill();
+                }
+            }
+        }
+    }
+}
