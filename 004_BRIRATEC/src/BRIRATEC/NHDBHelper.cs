@@ -194,24 +194,40 @@ namespace BRIRATEC
             }
         }
 
-        public static object ExecuteScalar(string sql)
+        /// <summary>Runs the SQL, with its parameters given as name, value, name, value..., on a new session's connection.</summary>
+        private static T Run<T>(string sql, Func<IDbCommand, T> run, params object[] parameters)
         {
             using (ISession session = OpenSession())
             using (IDbCommand cmd = session.Connection.CreateCommand())
             {
                 cmd.CommandText = ToSqlite(sql);
-                return cmd.ExecuteScalar();
+                for (int i = 0; i < parameters.Length; i += 2)
+                {
+                    cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter((string)parameters[i], parameters[i + 1]));
+                }
+                return run(cmd);
             }
         }
 
-        public static int ExecuteNonQuery(string sql)
+        private static DataTable Load(IDbCommand cmd)
         {
-            using (ISession session = OpenSession())
-            using (IDbCommand cmd = session.Connection.CreateCommand())
+            DataTable table = new DataTable();
+            using (IDataReader reader = cmd.ExecuteReader())
             {
-                cmd.CommandText = ToSqlite(sql);
-                return cmd.ExecuteNonQuery();
+                table.Load(reader);
             }
+            return table;
+        }
+
+        public static object ExecuteScalar(string sql)
+        {
+            return Run(sql, cmd => cmd.ExecuteScalar());
+        }
+
+        /// <summary>Runs the SQL; parameters, if any, as name, value, name, value...</summary>
+        public static int ExecuteNonQuery(string sql, params object[] parameters)
+        {
+            return Run(sql, cmd => cmd.ExecuteNonQuery(), parameters);
         }
 
         public static void Delete<T>(T o)
@@ -278,17 +294,7 @@ namespace BRIRATEC
 
         public static DataTable ExecuteSelect(string sql)
         {
-            using (ISession session = OpenSession())
-            using (IDbCommand cmd = session.Connection.CreateCommand())
-            {
-                cmd.CommandText = ToSqlite(sql);
-                DataTable table = new DataTable();
-                using (IDataReader reader = cmd.ExecuteReader())
-                {
-                    table.Load(reader);
-                }
-                return table;
-            }
+            return Run(sql, Load);
         }
 
         /// <summary>A whole table by its name, or the result of a query.</summary>
@@ -304,14 +310,8 @@ namespace BRIRATEC
         /// <summary>Whether another row than the one with this id has the value in the column.</summary>
         public static bool CheckIsExist(string id, string table, string column, string value)
         {
-            using (ISession session = OpenSession())
-            using (IDbCommand cmd = session.Connection.CreateCommand())
-            {
-                cmd.CommandText = "select count(*) from " + table + " where " + column + " = @value and ID <> @id";
-                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@value", value));
-                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@id", id ?? ""));
-                return Convert.ToInt32(cmd.ExecuteScalar()) > 0;
-            }
+            return Convert.ToInt32(Run("select count(*) from " + table + " where " + column + " = @value and ID <> @id",
+                cmd => cmd.ExecuteScalar(), "@value", value, "@id", id ?? "")) > 0;
         }
 
         /// <summary>NHibernate's driver for Mono's own SQLite provider.</summary>
@@ -354,13 +354,7 @@ namespace BRIRATEC
             {
                 return ExecuteNonQuery(sql);
             }
-            using (ISession session = OpenSession())
-            using (IDbCommand cmd = session.Connection.CreateCommand())
-            {
-                cmd.CommandText = "delete from InstitutionRecord where ID = @id";
-                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@id", sql.Substring("DELETE_BY_ID:".Length)));
-                return cmd.ExecuteNonQuery();
-            }
+            return ExecuteNonQuery("delete from InstitutionRecord where ID = @id", "@id", sql.Substring("DELETE_BY_ID:".Length));
         }
 
         /// <summary>
@@ -383,25 +377,9 @@ namespace BRIRATEC
             {
                 throw new ArgumentException("No time range in " + command);
             }
-            using (ISession session = OpenSession())
-            using (IDbCommand cmd = session.Connection.CreateCommand())
-            {
-                cmd.CommandText = "select * from InstitutionRecord where CreateTime >= @from and CreateTime < @to"
-                    + (byNode ? " and WSFL = @category and ItemCode = @item" : "") + " order by CreateTime";
-                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@from", from));
-                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@to", to));
-                if (byNode)
-                {
-                    cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@category", parts[1]));
-                    cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@item", parts[2]));
-                }
-                DataTable table = new DataTable();
-                using (IDataReader reader = cmd.ExecuteReader())
-                {
-                    table.Load(reader);
-                }
-                return table;
-            }
+            string sql = "select * from InstitutionRecord where CreateTime >= @from and CreateTime < @to"
+                + (byNode ? " and WSFL = @category and ItemCode = @item" : "") + " order by CreateTime";
+            return byNode ? Run(sql, Load, "@from", from, "@to", to, "@category", parts[1], "@item", parts[2]) : Run(sql, Load, "@from", from, "@to", to);
         }
 
         /// <summary>

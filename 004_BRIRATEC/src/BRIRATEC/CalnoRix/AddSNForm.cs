@@ -35,14 +35,7 @@ namespace BRIRATEC.CalnoRix
             }
             try
             {
-                using (Mono.Data.Sqlite.SqliteConnection con = new Mono.Data.Sqlite.SqliteConnection(NHDBHelper.connectionString))
-                using (Mono.Data.Sqlite.SqliteCommand cmd = con.CreateCommand())
-                {
-                    con.Open();
-                    cmd.CommandText = "insert into tbl_ServiceNumberSetting (EquipCode, DEL_FG) values (@sn, 0)";
-                    cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@sn", sn));
-                    cmd.ExecuteNonQuery();
-                }
+                NHDBHelper.ExecuteNonQuery("insert into tbl_ServiceNumberSetting (EquipCode, DEL_FG) values (@sn, 0)", "@sn", sn);
                 DataTable dt = grid.DataSource as DataTable;
                 DataRow dr = dt.NewRow();
                 dr[attr.EquipCode] = sn;

@@ -279,14 +279,7 @@ namespace BRIRATEC.CalnoRix
                         string serName = srFocusedRow[attr.EquipCode].ToString();
                         if (XtraMessageBox.Show(string.Format("你确认要清空当前服务器[{0}]的数据吗？", serName), "警告", MessageBoxButtons.OKCancel) == DialogResult.OK)
                         {
-                            using (Mono.Data.Sqlite.SqliteConnection con = new Mono.Data.Sqlite.SqliteConnection(NHDBHelper.connectionString))
-                            using (Mono.Data.Sqlite.SqliteCommand cmd = con.CreateCommand())
-                            {
-                                con.Open();
-                                cmd.CommandText = "delete from tbl_ServiceNumberSetting where EquipCode = @EquipCode";
-                                cmd.Parameters.Add(new Mono.Data.Sqlite.SqliteParameter("@EquipCode", serName));
-                                cmd.ExecuteNonQuery();
-                            }
+                            NHDBHelper.ExecuteNonQuery("delete from tbl_ServiceNumberSetting where EquipCode = @EquipCode", "@EquipCode", serName);
                             DataTable dt = gridControl1.DataSource as DataTable;
                             DataRow selectedRow = null;
                             foreach (DataRow dr in dt.Rows)
