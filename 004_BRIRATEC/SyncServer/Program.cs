@@ -4,15 +4,15 @@ using System.Configuration;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Threading;
-using System.Xml;
 using BRIRATEC.CalnoRix.Service;
 using BRIRATEC.CalnoRix.SV;
+using BRIRATEC.SyncNet.SV;
 
 namespace BRIRATEC.SyncServer
 {
     /// <summary>
     /// The LAN sync server: hosts the five sync services (CalnoRix/Service) over BasicHttp at the addresses
-    /// the client proxies build (SVProxyBase: appSettings "SyncServiceAddress" with this machine's address,
+    /// the client proxies build (SyncBinding: appSettings "SyncServiceAddress" with this machine's address,
     /// "CentralSyncServer", and the contract's name). Its database is its own file (appSettings "DatabaseFile").
     /// The hosts open before the database is touched.
     /// </summary>
@@ -28,15 +28,11 @@ namespace BRIRATEC.SyncServer
                 { typeof(XCJCModelService), typeof(IXCJCService) },
                 { typeof(YBCXModelService), typeof(IYBCXService) },
             };
-            BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
-            binding.MaxReceivedMessageSize = int.MaxValue;
-            binding.MaxBufferSize = int.MaxValue;
-            binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
-            binding.OpenTimeout = binding.CloseTimeout = binding.SendTimeout = binding.ReceiveTimeout = TimeSpan.FromMinutes(10);
+            BasicHttpBinding binding = SyncBinding.Create();
             List<ServiceHost> hosts = new List<ServiceHost>();
             for (int i = 0; i < services.GetLength(0); i++)
             {
-                string address = string.Format(ConfigurationManager.AppSettings["SyncServiceAddress"], ConfigurationManager.AppSettings["CentralSyncServer"], services[i, 1].Name);
+                string address = SyncBinding.Address(ConfigurationManager.AppSettings["CentralSyncServer"], services[i, 1]);
                 ServiceHost host = new ServiceHost(services[i, 0]);
                 host.AddServiceEndpoint(services[i, 1], binding, new Uri(address));
                 // The services reject a bad token with FaultException("令牌验证失败"), whose text the sync windows

@@ -16,13 +16,27 @@ namespace BRIRATEC.SyncNet.SV
 
         protected SVProxyBase(string ip)
         {
+            wcfService = new ChannelFactory<T>(SyncBinding.Create(), new EndpointAddress(SyncBinding.Address(ip, typeof(T)))).CreateChannel();
+        }
+    }
+
+    /// <summary>The binding and addresses the sync clients and the sync server share.</summary>
+    public static class SyncBinding
+    {
+        public static BasicHttpBinding Create()
+        {
             BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.MaxBufferSize = int.MaxValue;
             binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
             binding.OpenTimeout = binding.CloseTimeout = binding.SendTimeout = binding.ReceiveTimeout = TimeSpan.FromMinutes(10);
-            string address = string.Format(ConfigurationManager.AppSettings["SyncServiceAddress"], ip, typeof(T).Name);
-            wcfService = new ChannelFactory<T>(binding, new EndpointAddress(address)).CreateChannel();
+            return binding;
+        }
+
+        /// <summary>appSettings "SyncServiceAddress" with the host's IP and the contract's name.</summary>
+        public static string Address(string ip, Type contract)
+        {
+            return string.Format(ConfigurationManager.AppSettings["SyncServiceAddress"], ip, contract.Name);
         }
     }
 }
