@@ -12,16 +12,6 @@ namespace BRIRATEC.Tests
     /// <summary>The party list (MainForm's 检查对象 item).</summary>
     public class CheckObjectListTests : TestDatabase
     {
-        private static object Member(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        private static void Handler(CheckObjectListForm form, string name)
-        {
-            typeof(CheckObjectListForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         [Fact]
         public void SearchListsEverySavedPartyAndDeleteRemovesTheFocusedOne()
         {
@@ -31,14 +21,14 @@ namespace BRIRATEC.Tests
             using (CheckObjectListForm form = new CheckObjectListForm())
             {
                 // Load fills the kind lists from hidden SQL and stops at the first (37620).
-                Exception load = Assert.ThrowsAny<Exception>(() => Handler(form, "SaleFormListForm1_Load"));
+                Exception load = Assert.ThrowsAny<Exception>(() => Click(form, "SaleFormListForm1_Load"));
                 Assert.Contains("«37620»", load.InnerException.Message);
 
                 // The search button's handler, with every filter left at "不限" and no text.
-                Handler(form, "shSearchButtonEdit_Click");
-                IList rows = (IList)((DevExpress.XtraGrid.GridControl)Member(form, "gridControlSh")).DataSource;
+                Click(form, "shSearchButtonEdit_Click");
+                IList rows = (IList)((DevExpress.XtraGrid.GridControl)Field(form, "gridControlSh")).DataSource;
                 Assert.Equal(2, rows.Count);
-                Assert.Equal("2", ((DevExpress.XtraBars.BarStaticItem)Member(form, "barStaticItemShu")).Caption);
+                Assert.Equal("2", ((DevExpress.XtraBars.BarStaticItem)Field(form, "barStaticItemShu")).Caption);
 
                 // Delete the focused (first) party, answering OK to the question and the notice.
                 Timer timer = new Timer { Interval = 100 };
@@ -50,10 +40,10 @@ namespace BRIRATEC.Tests
                     }
                 };
                 timer.Start();
-                Handler(form, "shBtnDelete_Click");
+                Click(form, "shBtnDelete_Click");
                 timer.Stop();
                 Assert.Single(NHDBHelper.GetAll<CheckObject>());
-                Assert.Equal("1", ((DevExpress.XtraBars.BarStaticItem)Member(form, "barStaticItemShu")).Caption);
+                Assert.Equal("1", ((DevExpress.XtraBars.BarStaticItem)Field(form, "barStaticItemShu")).Caption);
             }
         }
     }

@@ -14,11 +14,6 @@ namespace BRIRATEC.Tests
     /// <summary>A party's evidence archive (App.Forms.ConfigurationForm), opened from the party list.</summary>
     public class EvidenceArchiveTests : TestDatabase
     {
-        private static T Field<T>(object form, string name)
-        {
-            return (T)typeof(ConfigurationForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         private static string[] ListedIds(ConfigurationForm form)
         {
             return ((DataTable)Field<GridControl>(form, "exportGrid").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["ID"]).ToArray();

@@ -15,11 +15,6 @@ namespace BRIRATEC.Tests
     /// <summary>The main window behind the licence check: its items and the windows they open.</summary>
     public class MainFormTests : TestDatabase
     {
-        private static T Field<T>(object form, string name)
-        {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         private static BarItem Item(MainForm form, string caption)
         {
             return Field<RibbonControl>(form, "ribbon").Items.Single(i => i.Caption == caption);

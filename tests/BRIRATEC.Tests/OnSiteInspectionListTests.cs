@@ -18,16 +18,6 @@ namespace BRIRATEC.Tests
     /// </summary>
     public class OnSiteInspectionListTests : TestDatabase
     {
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
         /// <summary>Answers the confirmations with OK and closes the other dialogs.</summary>
         private static Timer AnswerDialogs()
         {

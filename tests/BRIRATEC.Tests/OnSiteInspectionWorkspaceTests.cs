@@ -12,31 +12,6 @@ namespace BRIRATEC.Tests
     /// <summary>The on-site inspection workspace (XCJCWSEditForm) with its basic information and documents.</summary>
     public class OnSiteInspectionWorkspaceTests : TestDatabase
     {
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        /// <summary>Closes the message boxes the jobs show.</summary>
-        private static Timer CloseDialogs()
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    f.Close();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         [Fact]
         public void NewInspectionIsSavedAndItsDocumentsListUnderTheirTypeWhenReopened()
         {

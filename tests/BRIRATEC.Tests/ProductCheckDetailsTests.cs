@@ -9,11 +9,6 @@ namespace BRIRATEC.Tests
     /// <summary>The product-check window (CheckProductForm) that the inspection's product button opens.</summary>
     public class ProductCheckDetailsTests : TestDatabase
     {
-        private static object Field(object form, string name)
-        {
-            return typeof(CheckProductForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void TheProductTypeShowsItsGroupAndAnEntryOpensItsPanel()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BRIRATEC;
 using Xunit;
@@ -17,6 +18,44 @@ namespace BRIRATEC.Tests
         protected TestDatabase()
         {
             NHDBHelper.connectionString = "Data Source=" + file + ";Enlist=N";
+        }
+
+        /// <summary>A private field of a window.</summary>
+        protected static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        protected static object Field(object form, string name)
+        {
+            return Field<object>(form, name);
+        }
+
+        /// <summary>Runs a private method of a window.</summary>
+        protected static void Call(object form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>Runs a private event handler of a window, as its control raises it.</summary>
+        protected static void Click(object form, string handler)
+        {
+            Call(form, handler, form, EventArgs.Empty);
+        }
+
+        /// <summary>Closes the dialogs a job shows (the timer ticks inside their modal loop).</summary>
+        protected static Timer CloseDialogs()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    f.Close();
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         /// <summary>Closes the windows a test left open (e.g. a loading window its job never hid).</summary>

@@ -16,31 +16,6 @@ namespace BRIRATEC.Tests
     /// <summary>The jobs the main window opens from its system menu: users, the unit, backup and restore.</summary>
     public class ToolsJobsTests : TestDatabase
     {
-        /// <summary>Closes the message boxes the jobs show (a WinForms timer ticks inside their modal loop).</summary>
-        private static Timer CloseDialogs()
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is UsersForm) && !(f is BDWXXForm)).ToList())
-                {
-                    f.Close();
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
         private static void Type(object form, string editor, string text)
         {
             ((Control)Field(form, editor)).Text = text;
