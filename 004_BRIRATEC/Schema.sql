@@ -21,3 +21,8 @@ CREATE TABLE tbl_ServiceNumberSetting (EquipCode TEXT, LAST_SYNC_DT TEXT, DEL_FG
 -- The general-procedure case numbers the on-site case list reads (ReportForm), and the on-site documents it exports.
 CREATE VIEW AJBAJBXX AS SELECT * FROM DocumentDraft;
 CREATE VIEW XCJC_ZFWS AS SELECT *, YWID AS JBXXID FROM ZFWS;
+-- The agricultural-input sampling notices the notice list shows (CheckDocListForm); CreatedDate is the notice's CreateDate.
+CREATE VIEW V_CheckProductDoc AS SELECT *, CreateDate AS CreatedDate FROM CheckProductDoc;
+-- Case categories and the violation/penalty basis table the case forms and the basis picker read (BasicInfoForm, RecordPickerForm).
+CREATE TABLE D_BASE_SB_TYPE (DISNAME TEXT);
+CREATE TABLE FLFG_YJ (ID TEXT, 序号 TEXT, 类型 TEXT, 违法条款 TEXT, 违法行为 TEXT, 处罚依据 TEXT, 处罚自由裁量幅度 TEXT, 处罚种类 TEXT, 参考依据 TEXT);

@@ -322,6 +322,251 @@ namespace NYZFModel
             get { return _Version; }
             set { _Version = value; }
         }
+        protected string _CheckType;
+        [DataMemberAttribute]
+        public virtual string CheckType
+        {
+            get { return _CheckType; }
+            set { _CheckType = value; }
+        }
+        protected string _DocNumber;
+        [DataMemberAttribute]
+        public virtual string DocNumber
+        {
+            get { return _DocNumber; }
+            set { _DocNumber = value; }
+        }
+        protected string _SampleDate;
+        [DataMemberAttribute]
+        public virtual string SampleDate
+        {
+            get { return _SampleDate; }
+            set { _SampleDate = value; }
+        }
+        protected string _SampleName;
+        [DataMemberAttribute]
+        public virtual string SampleName
+        {
+            get { return _SampleName; }
+            set { _SampleName = value; }
+        }
+        protected string _SampleNumber;
+        [DataMemberAttribute]
+        public virtual string SampleNumber
+        {
+            get { return _SampleNumber; }
+            set { _SampleNumber = value; }
+        }
+        protected string _SampleType;
+        [DataMemberAttribute]
+        public virtual string SampleType
+        {
+            get { return _SampleType; }
+            set { _SampleType = value; }
+        }
+        protected string _FilterType;
+        [DataMemberAttribute]
+        public virtual string FilterType
+        {
+            get { return _FilterType; }
+            set { _FilterType = value; }
+        }
+        protected string _FilterStatus;
+        [DataMemberAttribute]
+        public virtual string FilterStatus
+        {
+            get { return _FilterStatus; }
+            set { _FilterStatus = value; }
+        }
+        protected string _CheckResult;
+        [DataMemberAttribute]
+        public virtual string CheckResult
+        {
+            get { return _CheckResult; }
+            set { _CheckResult = value; }
+        }
+        protected string _InducementCode;
+        [DataMemberAttribute]
+        public virtual string InducementCode
+        {
+            get { return _InducementCode; }
+            set { _InducementCode = value; }
+        }
+        protected string _Memo;
+        [DataMemberAttribute]
+        public virtual string Memo
+        {
+            get { return _Memo; }
+            set { _Memo = value; }
+        }
+        protected string _Filter;
+        [DataMemberAttribute]
+        public virtual string Filter
+        {
+            get { return _Filter; }
+            set { _Filter = value; }
+        }
+        protected string _Supplier;
+        [DataMemberAttribute]
+        public virtual string Supplier
+        {
+            get { return _Supplier; }
+            set { _Supplier = value; }
+        }
+        protected string _Unit;
+        [DataMemberAttribute]
+        public virtual string Unit
+        {
+            get { return _Unit; }
+            set { _Unit = value; }
+        }
+        protected string _HandleStatus;
+        [DataMemberAttribute]
+        public virtual string HandleStatus
+        {
+            get { return _HandleStatus; }
+            set { _HandleStatus = value; }
+        }
+        protected string _ShiftTeam;
+        [DataMemberAttribute]
+        public virtual string ShiftTeam
+        {
+            get { return _ShiftTeam; }
+            set { _ShiftTeam = value; }
+        }
+        protected string _Shift;
+        [DataMemberAttribute]
+        public virtual string Shift
+        {
+            get { return _Shift; }
+            set { _Shift = value; }
+        }
+        protected string _Sample;
+        [DataMemberAttribute]
+        public virtual string Sample
+        {
+            get { return _Sample; }
+            set { _Sample = value; }
+        }
+        protected string _SampleLevel;
+        [DataMemberAttribute]
+        public virtual string SampleLevel
+        {
+            get { return _SampleLevel; }
+            set { _SampleLevel = value; }
+        }
+        protected string _ResultType;
+        [DataMemberAttribute]
+        public virtual string ResultType
+        {
+            get { return _ResultType; }
+            set { _ResultType = value; }
+        }
+        protected string _WorkOrder;
+        [DataMemberAttribute]
+        public virtual string WorkOrder
+        {
+            get { return _WorkOrder; }
+            set { _WorkOrder = value; }
+        }
+        protected string _BreedName;
+        [DataMemberAttribute]
+        public virtual string BreedName
+        {
+            get { return _BreedName; }
+            set { _BreedName = value; }
+        }
+        protected string _Grade;
+        [DataMemberAttribute]
+        public virtual string Grade
+        {
+            get { return _Grade; }
+            set { _Grade = value; }
+        }
+        protected string _Name;
+        [DataMemberAttribute]
+        public virtual string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        protected string _Address;
+        [DataMemberAttribute]
+        public virtual string Address
+        {
+            get { return _Address; }
+            set { _Address = value; }
+        }
+        protected string _RelatedCheckNum;
+        [DataMemberAttribute]
+        public virtual string RelatedCheckNum
+        {
+            get { return _RelatedCheckNum; }
+            set { _RelatedCheckNum = value; }
+        }
+        protected string _Inspector;
+        [DataMemberAttribute]
+        public virtual string Inspector
+        {
+            get { return _Inspector; }
+            set { _Inspector = value; }
+        }
+        protected string _Location;
+        [DataMemberAttribute]
+        public virtual string Location
+        {
+            get { return _Location; }
+            set { _Location = value; }
+        }
+        protected string _CreateMan;
+        [DataMemberAttribute]
+        public virtual string CreateMan
+        {
+            get { return _CreateMan; }
+            set { _CreateMan = value; }
+        }
+        protected string _Project;
+        [DataMemberAttribute]
+        public virtual string Project
+        {
+            get { return _Project; }
+            set { _Project = value; }
+        }
+        protected string _Vendor;
+        [DataMemberAttribute]
+        public virtual string Vendor
+        {
+            get { return _Vendor; }
+            set { _Vendor = value; }
+        }
+        protected string _BatchNo;
+        [DataMemberAttribute]
+        public virtual string BatchNo
+        {
+            get { return _BatchNo; }
+            set { _BatchNo = value; }
+        }
+        protected string _DisqualifiedItem;
+        [DataMemberAttribute]
+        public virtual string DisqualifiedItem
+        {
+            get { return _DisqualifiedItem; }
+            set { _DisqualifiedItem = value; }
+        }
+        protected string _MethodCheck;
+        [DataMemberAttribute]
+        public virtual string MethodCheck
+        {
+            get { return _MethodCheck; }
+            set { _MethodCheck = value; }
+        }
+        protected string _Equipment;
+        [DataMemberAttribute]
+        public virtual string Equipment
+        {
+            get { return _Equipment; }
+            set { _Equipment = value; }
+        }
         #endregion
     }
 }

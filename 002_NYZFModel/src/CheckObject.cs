@@ -445,6 +445,146 @@ namespace NYZFModel
             get { return _PXSX; }
             set { _PXSX = value; }
         }
+        protected string _Area;
+        [DataMemberAttribute]
+        public virtual string Area
+        {
+            get { return _Area; }
+            set { _Area = value; }
+        }
+        protected string _ContactPhone;
+        [DataMemberAttribute]
+        public virtual string ContactPhone
+        {
+            get { return _ContactPhone; }
+            set { _ContactPhone = value; }
+        }
+        protected string _Descrption;
+        [DataMemberAttribute]
+        public virtual string Descrption
+        {
+            get { return _Descrption; }
+            set { _Descrption = value; }
+        }
+        protected string _IsXCJL;
+        [DataMemberAttribute]
+        public virtual string IsXCJL
+        {
+            get { return _IsXCJL; }
+            set { _IsXCJL = value; }
+        }
+        protected string _ManageUnit;
+        [DataMemberAttribute]
+        public virtual string ManageUnit
+        {
+            get { return _ManageUnit; }
+            set { _ManageUnit = value; }
+        }
+        protected string _ObjClass;
+        [DataMemberAttribute]
+        public virtual string ObjClass
+        {
+            get { return _ObjClass; }
+            set { _ObjClass = value; }
+        }
+        protected string _ObjType;
+        [DataMemberAttribute]
+        public virtual string ObjType
+        {
+            get { return _ObjType; }
+            set { _ObjType = value; }
+        }
+        protected string _PropertyUnit;
+        [DataMemberAttribute]
+        public virtual string PropertyUnit
+        {
+            get { return _PropertyUnit; }
+            set { _PropertyUnit = value; }
+        }
+        protected string _PropertyUnitPhone;
+        [DataMemberAttribute]
+        public virtual string PropertyUnitPhone
+        {
+            get { return _PropertyUnitPhone; }
+            set { _PropertyUnitPhone = value; }
+        }
+        protected string _PropertyUnitUser;
+        [DataMemberAttribute]
+        public virtual string PropertyUnitUser
+        {
+            get { return _PropertyUnitUser; }
+            set { _PropertyUnitUser = value; }
+        }
+        protected string _PropertyUnitUserAddress;
+        [DataMemberAttribute]
+        public virtual string PropertyUnitUserAddress
+        {
+            get { return _PropertyUnitUserAddress; }
+            set { _PropertyUnitUserAddress = value; }
+        }
+        protected string _PropertyUnitUserPhone;
+        [DataMemberAttribute]
+        public virtual string PropertyUnitUserPhone
+        {
+            get { return _PropertyUnitUserPhone; }
+            set { _PropertyUnitUserPhone = value; }
+        }
+        protected string _TestType;
+        [DataMemberAttribute]
+        public virtual string TestType
+        {
+            get { return _TestType; }
+            set { _TestType = value; }
+        }
+        protected string _XCJLCode;
+        [DataMemberAttribute]
+        public virtual string XCJLCode
+        {
+            get { return _XCJLCode; }
+            set { _XCJLCode = value; }
+        }
+        protected string _XCJLName;
+        [DataMemberAttribute]
+        public virtual string XCJLName
+        {
+            get { return _XCJLName; }
+            set { _XCJLName = value; }
+        }
+        protected string _XCJLPlace;
+        [DataMemberAttribute]
+        public virtual string XCJLPlace
+        {
+            get { return _XCJLPlace; }
+            set { _XCJLPlace = value; }
+        }
+        protected string _XCJLPlaceAcceptableSite;
+        [DataMemberAttribute]
+        public virtual string XCJLPlaceAcceptableSite
+        {
+            get { return _XCJLPlaceAcceptableSite; }
+            set { _XCJLPlaceAcceptableSite = value; }
+        }
+        protected string _XCJLPlacePhone;
+        [DataMemberAttribute]
+        public virtual string XCJLPlacePhone
+        {
+            get { return _XCJLPlacePhone; }
+            set { _XCJLPlacePhone = value; }
+        }
+        protected string _XCJLState;
+        [DataMemberAttribute]
+        public virtual string XCJLState
+        {
+            get { return _XCJLState; }
+            set { _XCJLState = value; }
+        }
+        protected string _XCJLType;
+        [DataMemberAttribute]
+        public virtual string XCJLType
+        {
+            get { return _XCJLType; }
+            set { _XCJLType = value; }
+        }
         #endregion
     }
     /// <summary>
@@ -501,6 +641,8 @@ namespace NYZFModel
         public CheckObjectForDoc()
         {
         }
+        /// <summary>The property a party snapshot, product or document record is found by: the ID of its document.</summary>
+        public const string SN = "DocID";
         #region 属性定义
         protected string _id;
         [DataMemberAttribute]
@@ -723,6 +865,265 @@ namespace NYZFModel
         {
             get { return _ADMINCODE; }
             set { _ADMINCODE = value; }
+        }
+        protected string _CheckDate;
+        [DataMemberAttribute]
+        public virtual string CheckDate
+        {
+            get { return _CheckDate; }
+            set { _CheckDate = value; }
+        }
+        protected string _ProductModel;
+        [DataMemberAttribute]
+        public virtual string ProductModel
+        {
+            get { return _ProductModel; }
+            set { _ProductModel = value; }
+        }
+        protected string _ProductName;
+        [DataMemberAttribute]
+        public virtual string ProductName
+        {
+            get { return _ProductName; }
+            set { _ProductName = value; }
+        }
+        protected string _ProductNo;
+        [DataMemberAttribute]
+        public virtual string ProductNo
+        {
+            get { return _ProductNo; }
+            set { _ProductNo = value; }
+        }
+        protected string _NF;
+        [DataMemberAttribute]
+        public virtual string NF
+        {
+            get { return _NF; }
+            set { _NF = value; }
+        }
+        protected string _ImportState;
+        [DataMemberAttribute]
+        public virtual string ImportState
+        {
+            get { return _ImportState; }
+            set { _ImportState = value; }
+        }
+        protected string _Area;
+        [DataMemberAttribute]
+        public virtual string Area
+        {
+            get { return _Area; }
+            set { _Area = value; }
+        }
+        protected string _AreaCode;
+        [DataMemberAttribute]
+        public virtual string AreaCode
+        {
+            get { return _AreaCode; }
+            set { _AreaCode = value; }
+        }
+        protected string _BH;
+        [DataMemberAttribute]
+        public virtual string BH
+        {
+            get { return _BH; }
+            set { _BH = value; }
+        }
+        protected string _BeiZhu;
+        [DataMemberAttribute]
+        public virtual string BeiZhu
+        {
+            get { return _BeiZhu; }
+            set { _BeiZhu = value; }
+        }
+        protected string _CheckObjectId;
+        [DataMemberAttribute]
+        public virtual string CheckObjectId
+        {
+            get { return _CheckObjectId; }
+            set { _CheckObjectId = value; }
+        }
+        protected string _ContactPhone;
+        [DataMemberAttribute]
+        public virtual string ContactPhone
+        {
+            get { return _ContactPhone; }
+            set { _ContactPhone = value; }
+        }
+        protected string _Cun;
+        [DataMemberAttribute]
+        public virtual string Cun
+        {
+            get { return _Cun; }
+            set { _Cun = value; }
+        }
+        protected string _DXLB;
+        [DataMemberAttribute]
+        public virtual string DXLB
+        {
+            get { return _DXLB; }
+            set { _DXLB = value; }
+        }
+        protected string _DataSource;
+        [DataMemberAttribute]
+        public virtual string DataSource
+        {
+            get { return _DataSource; }
+            set { _DataSource = value; }
+        }
+        protected string _JYFW;
+        [DataMemberAttribute]
+        public virtual string JYFW
+        {
+            get { return _JYFW; }
+            set { _JYFW = value; }
+        }
+        protected string _MachineCode;
+        [DataMemberAttribute]
+        public virtual string MachineCode
+        {
+            get { return _MachineCode; }
+            set { _MachineCode = value; }
+        }
+        protected string _YangPinBH;
+        [DataMemberAttribute]
+        public virtual string YangPinBH
+        {
+            get { return _YangPinBH; }
+            set { _YangPinBH = value; }
+        }
+        protected string _YangPinLB;
+        [DataMemberAttribute]
+        public virtual string YangPinLB
+        {
+            get { return _YangPinLB; }
+            set { _YangPinLB = value; }
+        }
+        protected string _Descrption;
+        [DataMemberAttribute]
+        public virtual string Descrption
+        {
+            get { return _Descrption; }
+            set { _Descrption = value; }
+        }
+        protected string _IsXCJL;
+        [DataMemberAttribute]
+        public virtual string IsXCJL
+        {
+            get { return _IsXCJL; }
+            set { _IsXCJL = value; }
+        }
+        protected string _ManageUnit;
+        [DataMemberAttribute]
+        public virtual string ManageUnit
+        {
+            get { return _ManageUnit; }
+            set { _ManageUnit = value; }
+        }
+        protected string _ObjClass;
+        [DataMemberAttribute]
+        public virtual string ObjClass
+        {
+            get { return _ObjClass; }
+            set { _ObjClass = value; }
+        }
+        protected string _ObjType;
+        [DataMemberAttribute]
+        public virtual string ObjType
+        {
+            get { return _ObjType; }
+            set { _ObjType = value; }
+        }
+        protected string _PropertyUnit;
+        [DataMemberAttribute]
+        public virtual string PropertyUnit
+        {
+            get { return _PropertyUnit; }
+            set { _PropertyUnit = value; }
+        }
+        protected string _PropertyUnitPhone;
+        [DataMemberAttribute]
+        public virtual string PropertyUnitPhone
+        {
+            get { return _PropertyUnitPhone; }
+            set { _PropertyUnitPhone = value; }
+        }
+        protected string _PropertyUnitUser;
+        [DataMemberAttribute]
+        public virtual string PropertyUnitUser
+        {
+            get { return _PropertyUnitUser; }
+            set { _PropertyUnitUser = value; }
+        }
+        protected string _PropertyUnitUserAddress;
+        [DataMemberAttribute]
+        public virtual string PropertyUnitUserAddress
+        {
+            get { return _PropertyUnitUserAddress; }
+            set { _PropertyUnitUserAddress = value; }
+        }
+        protected string _PropertyUnitUserPhone;
+        [DataMemberAttribute]
+        public virtual string PropertyUnitUserPhone
+        {
+            get { return _PropertyUnitUserPhone; }
+            set { _PropertyUnitUserPhone = value; }
+        }
+        protected string _TestType;
+        [DataMemberAttribute]
+        public virtual string TestType
+        {
+            get { return _TestType; }
+            set { _TestType = value; }
+        }
+        protected string _XCJLCode;
+        [DataMemberAttribute]
+        public virtual string XCJLCode
+        {
+            get { return _XCJLCode; }
+            set { _XCJLCode = value; }
+        }
+        protected string _XCJLName;
+        [DataMemberAttribute]
+        public virtual string XCJLName
+        {
+            get { return _XCJLName; }
+            set { _XCJLName = value; }
+        }
+        protected string _XCJLPlace;
+        [DataMemberAttribute]
+        public virtual string XCJLPlace
+        {
+            get { return _XCJLPlace; }
+            set { _XCJLPlace = value; }
+        }
+        protected string _XCJLPlaceAcceptableSite;
+        [DataMemberAttribute]
+        public virtual string XCJLPlaceAcceptableSite
+        {
+            get { return _XCJLPlaceAcceptableSite; }
+            set { _XCJLPlaceAcceptableSite = value; }
+        }
+        protected string _XCJLPlacePhone;
+        [DataMemberAttribute]
+        public virtual string XCJLPlacePhone
+        {
+            get { return _XCJLPlacePhone; }
+            set { _XCJLPlacePhone = value; }
+        }
+        protected string _XCJLState;
+        [DataMemberAttribute]
+        public virtual string XCJLState
+        {
+            get { return _XCJLState; }
+            set { _XCJLState = value; }
+        }
+        protected string _XCJLType;
+        [DataMemberAttribute]
+        public virtual string XCJLType
+        {
+            get { return _XCJLType; }
+            set { _XCJLType = value; }
         }
         #endregion
     }

@@ -159,6 +159,76 @@ namespace NYZFModel
             get { return _ModifiedBy; }
             set { _ModifiedBy = value; }
         }
+        protected string _CFRQ;
+        [DataMemberAttribute]
+        public virtual string CFRQ
+        {
+            get { return _CFRQ; }
+            set { _CFRQ = value; }
+        }
+        protected string _WFSS;
+        [DataMemberAttribute]
+        public virtual string WFSS
+        {
+            get { return _WFSS; }
+            set { _WFSS = value; }
+        }
+        protected string _CFYJNR;
+        [DataMemberAttribute]
+        public virtual string CFYJNR
+        {
+            get { return _CFYJNR; }
+            set { _CFYJNR = value; }
+        }
+        protected string _GZSX;
+        [DataMemberAttribute]
+        public virtual string GZSX
+        {
+            get { return _GZSX; }
+            set { _GZSX = value; }
+        }
+        protected string _SFDCZX;
+        [DataMemberAttribute]
+        public virtual string SFDCZX
+        {
+            get { return _SFDCZX; }
+            set { _SFDCZX = value; }
+        }
+        protected string _DocState;
+        [DataMemberAttribute]
+        public virtual string DocState
+        {
+            get { return _DocState; }
+            set { _DocState = value; }
+        }
+        protected string _CreatedByName;
+        [DataMemberAttribute]
+        public virtual string CreatedByName
+        {
+            get { return _CreatedByName; }
+            set { _CreatedByName = value; }
+        }
+        protected string _ModifiedByName;
+        [DataMemberAttribute]
+        public virtual string ModifiedByName
+        {
+            get { return _ModifiedByName; }
+            set { _ModifiedByName = value; }
+        }
+        protected string _DWID;
+        [DataMemberAttribute]
+        public virtual string DWID
+        {
+            get { return _DWID; }
+            set { _DWID = value; }
+        }
+        protected string _CFJE;
+        [DataMemberAttribute]
+        public virtual string CFJE
+        {
+            get { return _CFJE; }
+            set { _CFJE = value; }
+        }
         #endregion
     }
 }

@@ -103,6 +103,90 @@ namespace NYZFModel
             get { return _NUM; }
             set { _NUM = value; }
         }
+        protected string _AY;
+        [DataMemberAttribute]
+        public virtual string AY
+        {
+            get { return _AY; }
+            set { _AY = value; }
+        }
+        protected string _ZFLB;
+        [DataMemberAttribute]
+        public virtual string ZFLB
+        {
+            get { return _ZFLB; }
+            set { _ZFLB = value; }
+        }
+        protected string _BZ;
+        [DataMemberAttribute]
+        public virtual string BZ
+        {
+            get { return _BZ; }
+            set { _BZ = value; }
+        }
+        protected string _FL;
+        [DataMemberAttribute]
+        public virtual string FL
+        {
+            get { return _FL; }
+            set { _FL = value; }
+        }
+        protected string _CreatedBy;
+        [DataMemberAttribute]
+        public virtual string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        protected string _CreatedByName;
+        [DataMemberAttribute]
+        public virtual string CreatedByName
+        {
+            get { return _CreatedByName; }
+            set { _CreatedByName = value; }
+        }
+        protected System.DateTime _CreatedDate;
+        [DataMemberAttribute]
+        public virtual System.DateTime CreatedDate
+        {
+            get { return _CreatedDate; }
+            set { _CreatedDate = value; }
+        }
+        protected string _ModifiedBy;
+        [DataMemberAttribute]
+        public virtual string ModifiedBy
+        {
+            get { return _ModifiedBy; }
+            set { _ModifiedBy = value; }
+        }
+        protected string _ModifiedByName;
+        [DataMemberAttribute]
+        public virtual string ModifiedByName
+        {
+            get { return _ModifiedByName; }
+            set { _ModifiedByName = value; }
+        }
+        protected System.DateTime _ModifiedDate;
+        [DataMemberAttribute]
+        public virtual System.DateTime ModifiedDate
+        {
+            get { return _ModifiedDate; }
+            set { _ModifiedDate = value; }
+        }
+        protected int _Version;
+        [DataMemberAttribute]
+        public virtual int Version
+        {
+            get { return _Version; }
+            set { _Version = value; }
+        }
+        protected string _DWID;
+        [DataMemberAttribute]
+        public virtual string DWID
+        {
+            get { return _DWID; }
+            set { _DWID = value; }
+        }
         #endregion
     }
 }

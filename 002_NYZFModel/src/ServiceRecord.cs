@@ -313,6 +313,20 @@ namespace NYZFModel
             get { return _ModifiedDate; }
             set { _ModifiedDate = value; }
         }
+        protected string _DocID;
+        [DataMemberAttribute]
+        public virtual string DocID
+        {
+            get { return _DocID; }
+            set { _DocID = value; }
+        }
+        protected string _WSSLMC;
+        [DataMemberAttribute]
+        public virtual string WSSLMC
+        {
+            get { return _WSSLMC; }
+            set { _WSSLMC = value; }
+        }
         #endregion
     }
 }

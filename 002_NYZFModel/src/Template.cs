@@ -5,6 +5,7 @@ namespace NYZFModel
     /// <summary>
     /// A document template: its name, the document type it makes (WSLXDM) and the kind of case it serves (MBLX).
     /// </summary>
+    [Serializable]
     [DataContractAttribute]
     public class Template
     {
@@ -82,6 +83,13 @@ namespace NYZFModel
             get { return _CreatedBy; }
             set { _CreatedBy = value; }
         }
+        protected string _CreatedByName;
+        [DataMemberAttribute]
+        public virtual string CreatedByName
+        {
+            get { return _CreatedByName; }
+            set { _CreatedByName = value; }
+        }
         protected DateTime _CreatedDate;
         [DataMemberAttribute]
         public virtual DateTime CreatedDate
@@ -96,6 +104,13 @@ namespace NYZFModel
             get { return _ModifiedBy; }
             set { _ModifiedBy = value; }
         }
+        protected string _ModifiedByName;
+        [DataMemberAttribute]
+        public virtual string ModifiedByName
+        {
+            get { return _ModifiedByName; }
+            set { _ModifiedByName = value; }
+        }
         protected DateTime _ModifiedDate;
         [DataMemberAttribute]
         public virtual DateTime ModifiedDate
@@ -109,6 +124,13 @@ namespace NYZFModel
         {
             get { return _Version; }
             set { _Version = value; }
+        }
+        protected string _HostIP;
+        [DataMemberAttribute]
+        public virtual string HostIP
+        {
+            get { return _HostIP; }
+            set { _HostIP = value; }
         }
         protected string _MBText;
         [DataMemberAttribute]

@@ -103,6 +103,83 @@ namespace NYZFModel
             get { return _NUM; }
             set { _NUM = value; }
         }
+        protected string _WSFL;
+        [DataMemberAttribute]
+        public virtual string WSFL
+        {
+            get { return _WSFL; }
+            set { _WSFL = value; }
+        }
+        protected string _WSSLMC;
+        [DataMemberAttribute]
+        public virtual string WSSLMC
+        {
+            get { return _WSSLMC; }
+            set { _WSSLMC = value; }
+        }
+        protected string _WSNR;
+        [DataMemberAttribute]
+        public virtual string WSNR
+        {
+            get { return _WSNR; }
+            set { _WSNR = value; }
+        }
+        protected string _CreatedBy;
+        [DataMemberAttribute]
+        public virtual string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        protected string _CreatedByName;
+        [DataMemberAttribute]
+        public virtual string CreatedByName
+        {
+            get { return _CreatedByName; }
+            set { _CreatedByName = value; }
+        }
+        protected System.DateTime _CreatedDate;
+        [DataMemberAttribute]
+        public virtual System.DateTime CreatedDate
+        {
+            get { return _CreatedDate; }
+            set { _CreatedDate = value; }
+        }
+        protected string _ModifiedBy;
+        [DataMemberAttribute]
+        public virtual string ModifiedBy
+        {
+            get { return _ModifiedBy; }
+            set { _ModifiedBy = value; }
+        }
+        protected string _ModifiedByName;
+        [DataMemberAttribute]
+        public virtual string ModifiedByName
+        {
+            get { return _ModifiedByName; }
+            set { _ModifiedByName = value; }
+        }
+        protected System.DateTime _ModifiedDate;
+        [DataMemberAttribute]
+        public virtual System.DateTime ModifiedDate
+        {
+            get { return _ModifiedDate; }
+            set { _ModifiedDate = value; }
+        }
+        protected int _Version;
+        [DataMemberAttribute]
+        public virtual int Version
+        {
+            get { return _Version; }
+            set { _Version = value; }
+        }
+        protected string _DWID;
+        [DataMemberAttribute]
+        public virtual string DWID
+        {
+            get { return _DWID; }
+            set { _DWID = value; }
+        }
         #endregion
     }
 }

@@ -398,6 +398,41 @@ namespace NYZFModel
             set { _Version = value; }
             get { return _Version; }
         }
+        protected string _DocNumber;
+        [DataMember]
+        public virtual string DocNumber
+        {
+            set { _DocNumber = value; }
+            get { return _DocNumber; }
+        }
+        protected string _UnitCode;
+        [DataMember]
+        public virtual string UnitCode
+        {
+            set { _UnitCode = value; }
+            get { return _UnitCode; }
+        }
+        protected string _SampleName;
+        [DataMember]
+        public virtual string SampleName
+        {
+            set { _SampleName = value; }
+            get { return _SampleName; }
+        }
+        protected string _CheckItems;
+        [DataMember]
+        public virtual string CheckItems
+        {
+            set { _CheckItems = value; }
+            get { return _CheckItems; }
+        }
+        protected string _RecordType;
+        [DataMember]
+        public virtual string RecordType
+        {
+            set { _RecordType = value; }
+            get { return _RecordType; }
+        }
         #endregion Model
 
     }

@@ -158,5 +158,11 @@ namespace BRIRATEC.Properties
         {
             return new Bitmap(32, 32);
         }
+
+        /// <summary>The background of the approval picker (ZXSLForm).</summary>
+        internal static Image processImage
+        {
+            get { return new Bitmap(655, 466); }
+        }
     }
 }

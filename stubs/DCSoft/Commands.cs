@@ -23,7 +23,7 @@ namespace DCSoft.Writer.Commands
         public string FileName { get; set; }
     }
 
-    public class WriterCommandControler : Component
+    public class WriterCommandControler : Component, ISupportInitialize
     {
         private readonly List<KeyValuePair<Component, string>> bindings = new List<KeyValuePair<Component, string>>();
         private readonly List<Component> started = new List<Component>();
@@ -44,6 +44,15 @@ namespace DCSoft.Writer.Commands
         public void SetCommandName(Component component, string commandName)
         {
             bindings.Add(new KeyValuePair<Component, string>(component, commandName));
+        }
+
+        /// <summary>The designer brackets its settings with these; the bindings need nothing then.</summary>
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         /// <summary>From now on a click on a bound item runs its command in the editor.</summary>

@@ -3,7 +3,7 @@
 //
 // The stand-in's XML: <XTextDocument xml:space="preserve"> with <ContentStyles> (one <Style> per
 // registered content style) and <Body>; inside a container, text is the text itself and elements are
-// <InputField>, <Table>/<Column Width>/<Row>/<Cell StyleIndex> and <Image>. Every other element is
+// <InputField>, <Tag>, <Table>/<Column Width>/<Row>/<Cell StyleIndex> and <Image>. Every other element is
 // kept as it came (name, attributes, children), so a document saved again loses nothing. An element's
 // XML attributes are its attribute list (XTextElement.Attributes), e.g. an input field's ID, Name,
 // type or name.
@@ -37,6 +37,20 @@ namespace DCSoft.Writer.Dom
                 }
             }
             return null;
+        }
+
+        /// <summary>Sets the named attribute, adding it when the element has none by that name.</summary>
+        public void SetValue(string name, string value)
+        {
+            int index = Items.FindIndex(item => item.Key == name);
+            if (index >= 0)
+            {
+                Items[index] = new KeyValuePair<string, string>(name, value);
+            }
+            else
+            {
+                Items.Add(new KeyValuePair<string, string>(name, value));
+            }
         }
     }
 
@@ -73,6 +87,19 @@ namespace DCSoft.Writer.Dom
                 return Parent != null ? Parent.OwnerDocument : this as XTextDocument;
             }
             set { ownerDocument = value; }
+        }
+
+        /// <summary>
+        /// The laid-out line the element is on: the stand-in lays out no lines, so while a control
+        /// shows the document this is a line of its one page, else null.
+        /// </summary>
+        public XTextLine OwnerLine
+        {
+            get
+            {
+                XTextDocument document = OwnerDocument;
+                return document != null && document.Caret != null ? document.Caret.CurrentLine() : null;
+            }
         }
 
         /// <summary>The table cell this element sits in, or null outside tables.</summary>
@@ -318,6 +345,8 @@ namespace DCSoft.Writer.Dom
                     return new XTextTableCellElement();
                 case "Image":
                     return new XTextImageElement();
+                case "Tag":
+                    return new XTextTagElement();
                 default:
                     return new XTextContainerElement(node.Name);
             }
@@ -336,6 +365,21 @@ namespace DCSoft.Writer.Dom
         public string GetAttribute(string name)
         {
             return Attributes.GetValue(name);
+        }
+
+        /// <summary>The field's name (its Name attribute).</summary>
+        public string Name
+        {
+            get { return Attributes.GetValue("Name"); }
+        }
+    }
+
+    /// <summary>A marked piece of text (&lt;Tag&gt; in the XML), found by its attributes such as id.</summary>
+    public class XTextTagElement : XTextContainerElement
+    {
+        public XTextTagElement()
+        {
+            TagName = "Tag";
         }
     }
 
@@ -466,6 +510,18 @@ namespace DCSoft.Writer.Dom
         public XTextContent Content
         {
             get { return content; }
+        }
+
+        /// <summary>The element the caret is in.</summary>
+        public XTextElement CurrentElement
+        {
+            get
+            {
+                XTextContainerElement container = null;
+                int index = 0;
+                content.GetCurrentPositionInfo(ref container, ref index);
+                return container;
+            }
         }
 
         /// <summary>The content part the caret is in: the body, the one part the stand-in edits.</summary>
@@ -821,5 +877,8 @@ namespace DCSoft.Writer.Dom
 
         /// <summary>The table cells the selection touches.</summary>
         public XTextElementList Cells { get; private set; }
+
+        /// <summary>The selected text, as the control shows it.</summary>
+        public string Text { get; internal set; }
     }
 }

@@ -2,10 +2,12 @@
 // editor. It holds the document as the stand-in's element tree (DCSoft.Writer.Dom, saved and loaded
 // as XML), shows its text in a text box where it can be edited (input fields in brackets, table
 // cells separated by tabs), raises the events the program handles and runs the few commands whose
-// names the program gives in plain text. Only the members the program calls are here.
+// names the program gives in plain text (save, print preview, print to a file). Only the members
+// the program calls are here.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -99,7 +101,7 @@ namespace DCSoft.Writer.Controls
                         }
                     }
                 }
-                return new XTextSelection(view.SelectionLength, elements, cells);
+                return new XTextSelection(view.SelectionLength, elements, cells) { Text = view.SelectedText };
             }
         }
 
@@ -107,6 +109,12 @@ namespace DCSoft.Writer.Controls
         public int CurrentLineOwnerPageIndex
         {
             get { return 1; }
+        }
+
+        /// <summary>The page the caret is on, counted from 1 (the stand-in has one page).</summary>
+        public int CurrentPageIndex
+        {
+            get { return CurrentLineOwnerPageIndex; }
         }
 
         /// <summary>The caret's line on its page, counted from 1.</summary>
@@ -135,6 +143,13 @@ namespace DCSoft.Writer.Controls
         public void SetRegisterCode(string code)
         {
             registerCode = code;
+        }
+
+        /// <summary>The editor's licence code, as a property. The stand-in keeps it and checks nothing.</summary>
+        public string RegisterCode
+        {
+            get { return registerCode; }
+            set { registerCode = value; }
         }
 
         /// <summary>The name under which the program adds a DocumentLoad handler.</summary>
@@ -180,7 +195,8 @@ namespace DCSoft.Writer.Controls
         /// Runs a command. The stand-in knows the save commands the program names in plain text,
         /// "FileSave", "SaveFile" and FileCommands.SaveToFile, which write the document as XML to the
         /// parameter (a TextWriter, a Stream, or the file a FileSaveCommandParameter names with the
-        /// format "xml"); any other name is not known to it.
+        /// format "xml"); "FilePrintPreview" shows the print preview and "FilePrint" prints to a
+        /// file (see PrintToFile); any other name is not known to it.
         /// </summary>
         public object ExecuteCommand(string commandName, bool showUI, object parameter)
         {
@@ -214,9 +230,58 @@ namespace DCSoft.Writer.Controls
                         return true;
                     }
                     throw new ArgumentException("The save command writes to a TextWriter, a Stream or a FileSaveCommandParameter.", "parameter");
+                case "FilePrintPreview":
+                    using (PrintPreviewDialog preview = new PrintPreviewDialog())
+                    using (PrintDocument printDocument = CreatePrintDocument())
+                    {
+                        preview.Document = printDocument;
+                        preview.ShowDialog(FindForm());
+                    }
+                    return true;
+                case "FilePrint":
+                    return PrintToFile(parameter as string);
                 default:
                     throw new NotSupportedException("The DCSoft.Writer stand-in knows no command named " + commandName);
             }
+        }
+
+        /// <summary>The document's text as the control shows it, laid out line by line on pages.</summary>
+        private PrintDocument CreatePrintDocument()
+        {
+            string[] lines = shownText.Split('\n');
+            int next = 0;
+            PrintDocument printDocument = new PrintDocument();
+            printDocument.BeginPrint += delegate { next = 0; };
+            printDocument.PrintPage += delegate(object sender, PrintPageEventArgs e)
+            {
+                float y = e.MarginBounds.Top;
+                float height = Font.GetHeight(e.Graphics);
+                while (next < lines.Length && y + height <= e.MarginBounds.Bottom)
+                {
+                    e.Graphics.DrawString(lines[next], Font, Brushes.Black, e.MarginBounds.Left, y);
+                    y += height;
+                    next++;
+                }
+                e.HasMorePages = next < lines.Length;
+            };
+            return printDocument;
+        }
+
+        /// <summary>
+        /// A printer is a device: the stand-in prints the document's text, as the control shows it,
+        /// to a file, the one the parameter names or else a new one in the DCWriterPrint folder of
+        /// the temp folder. Gives the file's name.
+        /// </summary>
+        private string PrintToFile(string fileName)
+        {
+            if (string.IsNullOrEmpty(fileName))
+            {
+                string folder = Path.Combine(Path.GetTempPath(), "DCWriterPrint");
+                Directory.CreateDirectory(folder);
+                fileName = Path.Combine(folder, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".txt");
+            }
+            File.WriteAllText(fileName, shownText.Replace("\n", Environment.NewLine), new UTF8Encoding(false));
+            return fileName;
         }
 
         private void SaveXml(TextWriter writer)

@@ -244,6 +244,12 @@ namespace DevExpress.XtraEditors
             get { return (ListBoxItemCollection)base.Items; }
         }
 
+        /// <summary>Without a data source the selected item itself, as in the library.</summary>
+        public new object SelectedValue
+        {
+            get { return DataSource == null ? SelectedItem : base.SelectedValue; }
+        }
+
         protected override ObjectCollection CreateItemCollection()
         {
             return new ListBoxItemCollection(this);

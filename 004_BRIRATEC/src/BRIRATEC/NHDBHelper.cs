@@ -423,5 +423,86 @@ namespace BRIRATEC
             set.Tables.Add(ExecuteSelect(sql));
             return set;
         }
+
+        /// <summary>
+        /// Ties a control to the property of the entity (of the named type) that has the control's
+        /// name: the property takes the control's text, else keeps its own value, else the default,
+        /// and from then on follows the control's text.
+        /// </summary>
+        public static void setValueByControlName(System.Windows.Forms.Control control, string typeName, object entity, string defaultValue)
+        {
+            System.Reflection.PropertyInfo property = entity.GetType().GetProperty(control.Name);
+            if (property == null || entity.GetType().Name != typeName)
+            {
+                return;
+            }
+            string value = control.Text;
+            if (string.IsNullOrEmpty(value))
+            {
+                value = property.GetValue(entity, null) as string;
+            }
+            if (string.IsNullOrEmpty(value))
+            {
+                value = defaultValue;
+            }
+            property.SetValue(entity, value, null);
+            control.DataBindings.Add("Text", entity, control.Name);
+        }
+
+        /// <summary>
+        /// Whether a T has every property of the table at its value. The "ID" entry names the object
+        /// being saved, which does not count; an empty one names none.
+        /// </summary>
+        public static bool CheckObjectIsExist<T>(Hashtable conditions)
+        {
+            using (ISession session = OpenSession())
+            {
+                ICriteria criteria = session.CreateCriteria(typeof(T));
+                foreach (DictionaryEntry condition in conditions)
+                {
+                    string property = (string)condition.Key;
+                    if (property == "ID")
+                    {
+                        if (!string.IsNullOrEmpty(condition.Value as string))
+                        {
+                            criteria.Add(Restrictions.Not(Restrictions.Eq(property, condition.Value)));
+                        }
+                    }
+                    else
+                    {
+                        criteria.Add(condition.Value == null ? Restrictions.IsNull(property) : Restrictions.Eq(property, condition.Value));
+                    }
+                }
+                return criteria.SetProjection(Projections.RowCount()).UniqueResult<int>() > 0;
+            }
+        }
+
+        /// <summary>The first T whose properties equal the table's values, or null.</summary>
+        public static T GetOneByProperty<T>(Hashtable equal)
+        {
+            return GetAllByProperty<T>(equal).FirstOrDefault();
+        }
+
+        /// <summary>The first T whose two properties have the two values, or null.</summary>
+        public static T GetObjectByPropertyName<T>(string propertyName1, object value1, string propertyName2, object value2)
+        {
+            return GetAll<T>(propertyName1, value1, propertyName2, value2).FirstOrDefault();
+        }
+
+        /// <summary>Sets one property of the T with this ID to the value and saves it; no such T, nothing happens.</summary>
+        public static void DirtyAndUpdate<T>(string id, string propertyName, object value)
+        {
+            using (ISession session = OpenSession())
+            using (ITransaction tx = session.BeginTransaction())
+            {
+                T o = session.Get<T>(id);
+                if (o != null)
+                {
+                    typeof(T).GetProperty(propertyName).SetValue(o, value, null);
+                    session.Update(o);
+                }
+                tx.Commit();
+            }
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace TemplateEditing
     internal partial class TemplateEditorForm : XtraForm
     {
         private System.ComponentModel.IContainer components = null;
-        private TORROVIKModel.Template _Name;
+        private NYZFModel.Template _Name;
         internal DCSoft.Writer.Controls.WriterControl WriterControl;
         private System.Windows.Forms.ContextMenuStrip defaultContextMenu;
         private DCSoft.Writer.Commands.WriterCommandControler commandControler;
@@ -30,8 +30,8 @@ namespace TemplateEditing
         {
             InitializeComponent();
             WriterControl.RegisterCode = "YOUR_WRITER_REGISTER_CODE";
-            _Name = NHDBHelper.FindById<TORROVIKModel.Template>(ZID);
-            this.Text = this.Text + " - " + this._Name.ZMC + "-" + this._Name.ZLBText + "-" + this._Name.ZBZ;
+            _Name = NHDBHelper.FindById<NYZFModel.Template>(ZID);
+            this.Text = this.Text + " - " + this._Name.WSFL + "-" + this._Name.WSMC + "-" + this._Name.MBMC;
         }
 
         private void TemplateEditorForm_Load(object sender, EventArgs e)
@@ -40,12 +40,12 @@ namespace TemplateEditing
             // editor commands such as FileSave are available.
             WriterControl.CommandControler = commandControler;
             WriterControl.CommandControler.Start();
-            if (!string.IsNullOrEmpty(this._Name.ZRTF))
+            if (!string.IsNullOrEmpty(this._Name.MBText))
             {
-                // ZRTF stores the RTF bytes as Base64, the same form SaveTemplate writes, so a
+                // MBText stores the RTF bytes as Base64, the same form SaveTemplate writes, so a
                 // template saved here reloads here. An empty or null value leaves the editor with
                 // a blank document.
-                MemoryStream stream = new MemoryStream(Convert.FromBase64String(this._Name.ZRTF));
+                MemoryStream stream = new MemoryStream(Convert.FromBase64String(this._Name.MBText));
                 WriterControl.LoadDocument(stream, "rtf");
             }
             btnReload.Enabled = false;
@@ -108,7 +108,7 @@ namespace TemplateEditing
             {
                 XTextInputFieldElement field = e.Element as XTextInputFieldElement;
                 // Double-clicking an existing input field opens the field dialog on that field.
-                new BRIRATEC.Template.InsertTextField(this._Name.ZMC, this._Name.ZLBText, WriterControl, field).ShowDialog();
+                new BRIRATEC.Template.InsertTextField(this._Name.WSFL, this._Name.WSMC, WriterControl, field).ShowDialog();
             }
         }
 
@@ -124,7 +124,7 @@ namespace TemplateEditing
 
         /// <summary>
         /// Serialises the current document through the FileSave command into memory, stores it
-        /// Base64-encoded in ZRTF, stamps user, date, time and host, and persists the template.
+        /// Base64-encoded in MBText, stamps user, date, time and host, and persists the template.
         /// </summary>
         private void SaveTemplate()
         {
@@ -135,17 +135,15 @@ namespace TemplateEditing
                 {
                     WriterControl.ExecuteCommand("FileSave", false, writer);
                     rtf = Convert.ToBase64String(stream.ToArray());
-                    this._Name.ZRTF = rtf;
-                    this._Name.CreateUser = AppCore.UserName;
-                    this._Name.CreateDate = DateTime.Now.ToShortDateString();
-                    this._Name.CreateTime = DateTime.Now.ToLongTimeString();
-                    this._Name.ModifyDate = DateTime.Now.ToShortDateString();
-                    this._Name.ModifyTime = DateTime.Now.ToLongTimeString();
-                    this._Name.ModifyUser = AppCore.UserName;
+                    this._Name.MBText = rtf;
+                    this._Name.CreatedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+                    this._Name.CreatedDate = DateTime.Now;
+                    this._Name.ModifiedDate = DateTime.Now;
+                    this._Name.ModifiedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
                     this._Name.HostIP = Utilities.GetLocalIP().ToString();
                     // Version goes up by one on every save, so 3 becomes 4 after one more save.
                     this._Name.Version++;
-                    NHDBHelper.SaveOrUpdate<TORROVIKModel.Template>(this._Name);
+                    NHDBHelper.SaveOrUpdate<NYZFModel.Template>(this._Name);
                     XtraMessageBox.Show("保存成功");
                 }
             }
@@ -160,17 +158,17 @@ namespace TemplateEditing
         {
             // 0, 1 and 2 are passed unchanged to the field dialog and choose what it inserts at
             // the caret.
-            new BRIRATEC.Template.InsertTextField(this._Name.ZMC, this._Name.ZLBText, WriterControl, 0).ShowDialog();
+            new BRIRATEC.Template.InsertTextField(this._Name.WSFL, this._Name.WSMC, WriterControl, 0).ShowDialog();
         }
 
         private void btnInsertField2_Click(object sender, EventArgs e)
         {
-            new BRIRATEC.Template.InsertTextField(this._Name.ZMC, this._Name.ZLBText, WriterControl, 1).ShowDialog();
+            new BRIRATEC.Template.InsertTextField(this._Name.WSFL, this._Name.WSMC, WriterControl, 1).ShowDialog();
         }
 
         private void btnInsertField3_Click(object sender, EventArgs e)
         {
-            new BRIRATEC.Template.InsertTextField(this._Name.ZMC, this._Name.ZLBText, WriterControl, 2).ShowDialog();
+            new BRIRATEC.Template.InsertTextField(this._Name.WSFL, this._Name.WSMC, WriterControl, 2).ShowDialog();
         }
 
         protected override void Dispose(bool disposing)

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 
 using BRIRATEC.CheckObjectManage;
+using BRIRATEC.Public;
 using BRIRATEC.Template.SubTemplate;
 using BRIRATEC.Template.SubTemplate.Event.JYCX;
 
@@ -27,18 +28,18 @@ namespace App.CheckQuery
             var dlg = new CheckObjectForm(MonthCombo.Text);
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                currentTarget = dlg.checkObject;
+                currentTarget = dlg.CurrentCheckObject;
                 // The grid always shows just the single chosen object, replacing whatever it
                 // showed before.
-                CheckGrid.DataSource = new List<CheckObject>{dlg.checkObject};
+                CheckGrid.DataSource = new List<CheckObject>{dlg.CurrentCheckObject};
                 CheckGrid.RefreshDataSource();
             }
         }
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            // Clears the file number and empties the grid. currentTarget keeps its previous value.
-            CommonUtilServices.SetFileNo(Record, "");
+            // Clears the party link and empties the grid. currentTarget keeps its previous value.
+            Record.DSRID = "";
             CheckGrid.DataSource = null;
         }
 
@@ -53,9 +54,9 @@ namespace App.CheckQuery
         /// </summary>
         private void SetColumnState()
         {
-            if (MonthCombo.Text == JYLX.观察)
+            if (MonthCombo.Text == (string)MonthCombo.Properties.Items[0])
             {
-                pTSDFaPhut.Caption = "办理状态：";
+                ColumnName.Caption = "办理状态：";
                 ColumnResult.Visible = true;
                 ColumnOrder.Visible = false;
                 ColumnSelected.Visible = false;
@@ -63,9 +64,9 @@ namespace App.CheckQuery
                 ColumnCode.Visible = true;
                 ColumnDate.Visible = false;
             }
-            if (MonthCombo.Text == JYLX.定向)
+            if (MonthCombo.Text == (string)MonthCombo.Properties.Items[1])
             {
-                pTSDFaPhut.Caption = "检查状态：";
+                ColumnName.Caption = "检查状态：";
                 ColumnResult.Visible = true;
                 ColumnOrder.Visible = true;
                 ColumnSelected.Visible = true;
@@ -83,7 +84,7 @@ namespace App.CheckQuery
             {
                 FlowCode = "FLOW_CODE",
                 MenuCode = "MENU_CODE",
-                FieldName = "GZSX_FIELD",
+                FieldName = "GZSX",
                 docObj = Record
             }).ShowDialog();
         }
@@ -94,7 +95,7 @@ namespace App.CheckQuery
             {
                 FlowCode = "FLOW_CODE",
                 MenuCode = "MENU_CODE",
-                FieldName = "CFYJJNR_FIELD",
+                FieldName = "CFYJNR",
                 docObj = Record
             }).ShowDialog();
         }
@@ -105,7 +106,7 @@ namespace App.CheckQuery
             {
                 FlowCode = "FLOW_CODE",
                 MenuCode = "MENU_CODE",
-                FieldName = "WFSS_FIELD",
+                FieldName = "WFSS",
                 docObj = Record
             }).ShowDialog();
         }
@@ -139,7 +140,7 @@ namespace App.CheckQuery
             g.PageUnit = GraphicsUnit.Millimeter;
             float left = 60f;
 
-            string title = CommonUtilServices.GetCurrentDept().DEPTNAME;
+            string title = SysPublicObj.DWInfo.DWMC;
             int titleX = 0;
             if (!string.IsNullOrEmpty(title))
             {
@@ -154,7 +155,7 @@ namespace App.CheckQuery
             var font = new Font("宋体", 14f);
             var textFont = new Font("宋体", 12f);
 
-            string fileNo = Record.DWJC + Record.SX + "〔" + Record.YEAR + "〕" + Record.XH + "号";
+            string fileNo = Record.XZQHJC + Record.CFJGJC + "〔" + Record.NF + "〕" + Record.XH + "号";
             int fileNoX = 0;
             if (!string.IsNullOrEmpty(fileNo))
             {
@@ -167,7 +168,7 @@ namespace App.CheckQuery
             RectangleF rect;
             // The two inspection kinds fill different boxes on the same form. Boxes that do not
             // apply to the current kind get the "/" mark so they are not left empty.
-            if (currentTarget.LX == JYLX.观察)
+            if (currentTarget.DXLB == (string)MonthCombo.Properties.Items[0])
             {
                 g.DrawString(BlankMark, font, Brushes.Black, 80f, 50f, new StringFormat());
                 g.DrawString(BlankMark, font, Brushes.Black, 145f, 50f, new StringFormat());
@@ -176,22 +177,22 @@ namespace App.CheckQuery
                 g.DrawString(BlankMark, font, Brushes.Black, 132f, 64f, new StringFormat());
                 g.DrawString(BlankMark, font, Brushes.Black, 62f, 77f, new StringFormat());
                 rect = new RectangleF(left, 88f, 55f, 15f);
-                g.DrawString(OrBlank(currentTarget.MC), font, Brushes.Black, rect, new StringFormat());
-                g.DrawString(OrBlank(currentTarget.FDDBR), font, Brushes.Black, 142f, 93f, new StringFormat());
+                g.DrawString(OrBlank(currentTarget.QYMDMC), font, Brushes.Black, rect, new StringFormat());
+                g.DrawString(OrBlank(currentTarget.FRFZR), font, Brushes.Black, 142f, 93f, new StringFormat());
                 rect = new RectangleF(60f, 104f, 65f, 15f);
                 g.DrawString(OrBlank(currentTarget.DZ), font, Brushes.Black, rect, new StringFormat());
                 rect = new RectangleF(142f, 107f, 40f, 15f);
-                g.DrawString(OrBlank(currentTarget.LXDH), font, Brushes.Black, rect, new StringFormat());
+                g.DrawString(OrBlank(currentTarget.DH), font, Brushes.Black, rect, new StringFormat());
             }
             else
             {
                 rect = new RectangleF(left, 48f, 65f, 15f);
-                g.DrawString(currentTarget.MC, font, Brushes.Black, rect, new StringFormat());
+                g.DrawString(currentTarget.QYMDMC, font, Brushes.Black, rect, new StringFormat());
                 rect = new RectangleF(142f, 50f, 40f, 15f);
-                g.DrawString(OrBlank(currentTarget.LXDH), font, Brushes.Black, rect, new StringFormat());
+                g.DrawString(OrBlank(currentTarget.DH), font, Brushes.Black, rect, new StringFormat());
                 g.DrawString(OrBlank(currentTarget.XB), font, Brushes.Black, 62f, 64f, new StringFormat());
                 g.DrawString(OrBlank(currentTarget.NL) + "岁", font, Brushes.Black, 90f, 64f, new StringFormat());
-                g.DrawString(OrBlank(currentTarget.ZW), font, Brushes.Black, 130f, 64f, new StringFormat());
+                g.DrawString(OrBlank(currentTarget.SFZ), font, Brushes.Black, 130f, 64f, new StringFormat());
                 rect = new RectangleF(60f, 74f, 123f, 15f);
                 g.DrawString(OrBlank(currentTarget.DZ), font, Brushes.Black, rect, new StringFormat());
                 g.DrawString(BlankMark, font, Brushes.Black, left, 91f, new StringFormat());
@@ -201,11 +202,11 @@ namespace App.CheckQuery
             }
 
             rect = new RectangleF(36f, 120f, 148f, 40f);
-            g.DrawString(Record.JYLY, textFont, Brushes.Black, rect, new StringFormat());
+            g.DrawString(Record.WFSS, textFont, Brushes.Black, rect, new StringFormat());
             rect = new RectangleF(36f, 170f, 148f, 30f);
-            g.DrawString(Record.JYNR, textFont, Brushes.Black, rect, new StringFormat());
+            g.DrawString(Record.CFYJNR, textFont, Brushes.Black, rect, new StringFormat());
             rect = new RectangleF(36f, 198f, 148f, 45f);
-            g.DrawString(Record.JYYJ, textFont, Brushes.Black, rect, new StringFormat());
+            g.DrawString(Record.GZSX, textFont, Brushes.Black, rect, new StringFormat());
 
             if (!string.IsNullOrEmpty(Record.ZFRY))
             {
@@ -222,10 +223,10 @@ namespace App.CheckQuery
                 }
             }
 
-            g.DrawString(Record.CJZ, font, Brushes.Black, 145f, 254f, new StringFormat());
+            g.DrawString(Record.SFDCZX, font, Brushes.Black, 145f, 254f, new StringFormat());
             // The year, month and day go into three separate boxes on the form, so the date is
             // split here rather than formatted as one string.
-            var date = Convert.ToDateTime(Record.CHECKSTARTTIME);
+            var date = Convert.ToDateTime(Record.CFRQ);
             g.DrawString(date.Year.ToString(), font, Brushes.Black, 145f, 244f, new StringFormat());
             g.DrawString(date.Month.ToString(), font, Brushes.Black, 161f, 244f, new StringFormat());
             g.DrawString(date.Day.ToString(), font, Brushes.Black, 171f, 244f, new StringFormat());

@@ -7,9 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using AppCore.Public;
-using AppCore.Common;
-using AppCore.CheckObjectManage;
+using BRIRATEC.Public;
+using BRIRATEC.Common;
+using BRIRATEC.CheckObjectManage;
 using NYZFModel;
 
 namespace App.CheckQuery

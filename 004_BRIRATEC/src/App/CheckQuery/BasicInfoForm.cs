@@ -12,6 +12,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using NYZFModel;
+using BRIRATEC;
+using BRIRATEC.Common;
 using BRIRATEC.Public;
 using App.Notices;
 
@@ -27,7 +29,6 @@ namespace App.CheckQuery
         // 声明立案检查对象
         private CheckObject currentTarget;
 
-        private IContainer components;
         private LabelControl LabelTitle;
         private XtraScrollableControl ScrollPanel;
         private ComboBoxEdit CategoryCombo;
@@ -88,10 +89,10 @@ namespace App.CheckQuery
             InitializeComponent();
             ItemsCombo.Refresh();
             Record = new InspectionBasicInfo();
-            Record.UnitCode = SysPublicObj.CurrentUnit.Code;
-            Record.UnitName = SysPublicObj.CurrentUnit.Name;
-            Record.LRSJ = DateTime.Now.Date.ToString("yyyy-MM-dd");
-            Record.LRY = SysPublicObj.NF;
+            Record.XZQHJC = SysPublicObj.DWInfo.XZQHJC;
+            Record.CFJGJC = SysPublicObj.DWInfo.CFJGJC;
+            Record.CFRQ = DateTime.Now.Date.ToString("yyyy-MM-dd");
+            Record.NF = SysPublicObj.NF;
         }
 
         public BasicInfoForm(string id)
@@ -99,10 +100,10 @@ namespace App.CheckQuery
             InitializeComponent();
             if (!string.IsNullOrEmpty(id))
             {
-                // FindById is expected to find the record; Record.StoreObject_ID is read on the
+                // FindById is expected to find the record; Record.DSRID is read on the
                 // very next line before the null fallback below runs.
                 Record = NHDBHelper.FindById<InspectionBasicInfo>(id);
-                currentTarget = NHDBHelper.FindById<CheckObject>(Record.StoreObject_ID);
+                currentTarget = NHDBHelper.FindById<CheckObject>(Record.DSRID);
                 CheckGrid.DataSource = new List<CheckObject>() { currentTarget };
             }
             ItemsCombo.Refresh();
@@ -118,20 +119,20 @@ namespace App.CheckQuery
         {
             // Bindings are added on each call of this handler; calling it twice on the same
             // controls would add duplicate bindings for the same property.
-            TextName.DataBindings.Add("Text", this.Record, "ZGCS");
-            ContactCombo.DataBindings.Add("Text", this.Record, "FDDBR");
-            StatusCombo.DataBindings.Add("Text", this.Record, "WFXW");
-            YearCombo.DataBindings.Add("Text", this.Record, "DJXH");
-            // OnPropertyChanged pushes GSMC into the record as the text changes, not only when the
+            TextName.DataBindings.Add("Text", this.Record, "XZQHJC");
+            ContactCombo.DataBindings.Add("Text", this.Record, "CFJGJC");
+            StatusCombo.DataBindings.Add("Text", this.Record, "NF");
+            YearCombo.DataBindings.Add("Text", this.Record, "XH");
+            // OnPropertyChanged pushes WFFG into the record as the text changes, not only when the
             // editor loses focus.
-            ObjectButtonEdit.DataBindings.Add("Text", this.Record, "GSMC", false, DataSourceUpdateMode.OnPropertyChanged);
-            CategoryCombo.DataBindings.Add("Text", this.Record, "GSLX");
-            InspectionDate.DataBindings.Add("Text", this.Record, "CLRQ");
-            RemarkMemo.DataBindings.Add("Text", this.Record, "DSR");
-            TypeCombo.DataBindings.Add("Text", this.Record, "JYCS");
-            ItemsCombo.DataBindings.Add("Text", this.Record, "DZDJRYMCJ");
-            TextCode.DataBindings.Add("Text", this.Record, "RQBH");
-            LoadComboItems();
+            ObjectButtonEdit.DataBindings.Add("Text", this.Record, "WFFG", false, DataSourceUpdateMode.OnPropertyChanged);
+            CategoryCombo.DataBindings.Add("Text", this.Record, "ZFLB");
+            InspectionDate.DataBindings.Add("Text", this.Record, "CFRQ");
+            RemarkMemo.DataBindings.Add("Text", this.Record, "WFSS");
+            TypeCombo.DataBindings.Add("Text", this.Record, "SFDCZX");
+            ItemsCombo.DataBindings.Add("Text", this.Record, "ZFRY");
+            TextCode.DataBindings.Add("Text", this.Record, "WFXW");
+            BindZfryCheckBox(ItemsCombo);
             this.ButtonSave.Enabled = true;
         }
 
@@ -149,7 +150,7 @@ namespace App.CheckQuery
             // overwritten, replacing whatever the status box held.
             ObjectButtonEdit.Text = _mod.ViolatedRegulation;
             Record.WFFG = _mod.ViolatedRegulation;
-            Record.NO = _mod.RecordNo;
+            Record.WFXWCode = _mod.RecordNo;
             Record.WFXW = _mod.ViolationAct;
         }
 
@@ -162,25 +163,25 @@ namespace App.CheckQuery
         {
             try
             {
-                // Save stops unless ZGCS, FDDBR and WFXW are all non-empty; the message shown
+                // Save stops unless XZQHJC, CFJGJC and NF are all non-empty; the message shown
                 // names only one of them, so a maintainer changing these fields should keep the
                 // prompt in mind.
-                if (string.IsNullOrEmpty(Record.ZGCS) || string.IsNullOrEmpty(Record.FDDBR) || string.IsNullOrEmpty(Record.WFXW))
+                if (string.IsNullOrEmpty(Record.XZQHJC) || string.IsNullOrEmpty(Record.CFJGJC) || string.IsNullOrEmpty(Record.NF))
                 {
-                    MessageBoxEx.Show("请选择经办人！");
+                    PublicObj.ShowMsg("请选择经办人！");
                     return;
                 }
-                // Duplicate check keys on ZGCS, FDDBR, WFXW and DJXH, and passes ID so the helper
+                // Duplicate check keys on XZQHJC, CFJGJC, NF and XH, and passes ID so the helper
                 // can tell an existing record apart from itself when editing.
                 Hashtable tb = new Hashtable();
-                tb.Add("ZGCS", Record.ZGCS);
-                tb.Add("FDDBR", Record.FDDBR);
-                tb.Add("WFXW", Record.WFXW);
-                tb.Add("DJXH", Record.DJXH);
+                tb.Add("XZQHJC", Record.XZQHJC);
+                tb.Add("CFJGJC", Record.CFJGJC);
+                tb.Add("NF", Record.NF);
+                tb.Add("XH", Record.XH);
                 tb.Add("ID", Record.ID);
                 if (NHDBHelper.CheckObjectIsExist<InspectionBasicInfo>(tb))
                 {
-                    MessageBoxEx.Show("该登记号本系统已经存在，请核查后登记");
+                    PublicObj.ShowMsg("该登记号本系统已经存在，请核查后登记");
                     return;
                 }
                 // An empty ID marks a record that has never been saved; the ID is set here, so a
@@ -189,65 +190,65 @@ namespace App.CheckQuery
                 {
                     // A new GUID with dashes removed gives a 32-character hex string.
                     Record.ID = Guid.NewGuid().ToString().Replace("-", "");
-                    Record.CreateDate = DateTime.Now.Date;
-                    Record.CreatorId = SysPublicObj.CurrentUser.ID;
-                    Record.CreatorName = SysPublicObj.CurrentUser.Name;
-                    Record.ModifyDate = DateTime.Now.Date;
-                    Record.ModifierId = SysPublicObj.CurrentUser.ID;
-                    Record.Operator = SysPublicObj.CurrentUser.RealName;
-                    // AJCS counts saves: 0 on creation, then one more on each update here and on
+                    Record.CreatedDate = DateTime.Now.Date;
+                    Record.CreatedBy = SysPublicObj.CurrentUser.Code;
+                    Record.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                    Record.ModifiedDate = DateTime.Now.Date;
+                    Record.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                    Record.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                    // Version counts saves: 0 on creation, then one more on each update here and on
                     // each document open, so a record saved once and edited twice holds 2.
-                    Record.AJCS = 0;
+                    Record.Version = 0;
                 }
                 else
                 {
-                    Record.ModifyDate = DateTime.Now.Date;
-                    Record.ModifierId = SysPublicObj.CurrentUser.ID;
-                    Record.Operator = SysPublicObj.CurrentUser.Name;
-                    Record.AJCS = Record.AJCS + 1;
+                    Record.ModifiedDate = DateTime.Now.Date;
+                    Record.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                    Record.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                    Record.Version = Record.Version + 1;
                 }
-                // The area code is filled only when empty, so a value already on the record is
+                // The unit is filled only when empty, so a value already on the record is
                 // kept on update.
-                if (string.IsNullOrEmpty(Record.AreaCode))
+                if (string.IsNullOrEmpty(Record.DWID))
                 {
-                    Record.AreaCode = SysPublicObj.CurrentUnit.AreaCode;
+                    Record.DWID = SysPublicObj.DWInfo.DWID;
                 }
-                // JBR holds comma-separated names; the first goes to JBR1 and JBRYDM, the second
-                // (if present) to JBR2 and JBRYBM, and any further entries are dropped. "A, B"
-                // gives JBR1 "A", JBR2 " B", JBRYBM "B".
-                if (!string.IsNullOrEmpty(Record.JBR))
+                // ZFRY holds comma-separated names; the first goes to ZFRY1 and its certificate
+                // number to ZFRYZH1, the second (if present) to ZFRY2 and ZFRYZH2, and any further
+                // entries are dropped. "A, B" gives ZFRY1 "A", ZFRY2 " B".
+                if (!string.IsNullOrEmpty(Record.ZFRY))
                 {
-                    string[] substr = Record.JBR.Split(',');
+                    string[] substr = Record.ZFRY.Split(',');
                     // Split on a non-empty string always returns at least one element, so
                     // substr[0] is reachable whenever this block runs.
                     if (!(substr.Length == 0))
                     {
-                        Record.JBR1 = substr[0];
-                        Record.JBRYDM = (substr[0].Trim() == "" ? "" : substr[0].Trim());
+                        Record.ZFRY1 = substr[0];
+                        Record.ZFRYZH1 = (substr[0].Trim() == "" ? "" : Tools.GetUserZjh(substr[0].Trim()));
                         if (substr.Length >= 2)
                         {
-                            Record.JBR2 = substr[1];
-                            Record.JBRYBM = (substr[1].Trim() == "" ? "" : substr[1].Trim());
+                            Record.ZFRY2 = substr[1];
+                            Record.ZFRYZH2 = (substr[1].Trim() == "" ? "" : Tools.GetUserZjh(substr[1].Trim()));
                         }
                     }
                 }
-                // CheckValue is copied only when a check object was loaded by the id constructor
-                // and its StringValue is non-empty; otherwise the stored value is left as it was.
+                // DSRID is copied only when a party is chosen and has an ID; otherwise the stored
+                // value is left as it was.
                 if (currentTarget != null)
                 {
-                    if (!string.IsNullOrEmpty(currentTarget.StringValue))
+                    if (!string.IsNullOrEmpty(currentTarget.ID))
                     {
-                        Record.CheckValue = currentTarget.StringValue;
+                        Record.DSRID = currentTarget.ID;
                     }
                 }
                 // Every exception, including one from the save, is handed to ExceptionManager
                 // instead of reaching the form's caller.
                 NHDBHelper.SaveOrUpdate(Record);
-                MessageBoxEx.Show("添加成功");
+                PublicObj.ShowMsg("添加成功");
             }
             catch (Exception ex)
             {
-                ExceptionManager.ThrowException(ex);
+                PublicObj.ShowError(ex);
             }
         }
 
@@ -258,7 +259,7 @@ namespace App.CheckQuery
         /// <param name="b"></param>
         private void OnConfirmClicked(object a, System.EventArgs b)
         {
-            Record.CASEBEIZHU = "当事人信息查询";
+            Record.DocState = "当事人信息查询";
             NHDBHelper.SaveOrUpdate(Record);
         }
 
@@ -273,15 +274,15 @@ namespace App.CheckQuery
             // yet.
             if ((object)Record == null || string.IsNullOrEmpty(Record.ID))
             {
-                MessageBoxEx.Show("请先保存");
+                PublicObj.ShowMsg("请先保存");
                 return;
             }
             // Opening the document counts as a modification and is saved first, so the editor
             // receives the stored state.
-            Record.ModifyDate = DateTime.Now.Date;
-            Record.ModifierId = SysPublicObj.CurrentUser.ID;
-            Record.Operator = SysPublicObj.CurrentUser.Name;
-            Record.AJCS = Record.AJCS + 1;
+            Record.ModifiedDate = DateTime.Now.Date;
+            Record.ModifiedBy = SysPublicObj.CurrentUser.Code;
+            Record.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+            Record.Version = Record.Version + 1;
             NHDBHelper.SaveOrUpdate(Record);
             new DocumentEditorForm("", "", Record).ShowDialog();
         }

@@ -37,6 +37,8 @@ namespace App.Main
         private BarButtonItem itemDateRangeReport;
         private BarButtonItem itemDateRangeReport2;
         private BarButtonItem itemDateRangeExport;
+        private BarButtonItem itemGeneralCases;
+        private BarButtonItem itemSimpleCase;
         private BarStaticItem itemVersionCaption;
         private BarButtonItem[] menuItems;
         private BarButtonItem[] folderItems;
@@ -72,6 +74,8 @@ namespace App.Main
             this.itemDateRangeReport = NewItem("日期段报表", GetResourceSeven(), this.OpenNyjywtxyDocForm);
             this.itemDateRangeReport2 = NewItem("日期段报表二", GetResourceEight(), this.OpenSlcjhzbDocForm);
             this.itemDateRangeExport = NewItem("日期段导出", GetOverprintTemplateResource(), this.OpenSycjhzbDocForm);
+            this.itemGeneralCases = NewItem("一般程序案件", GetGeneralProcedureResource(), (s, e) => ShowControl(new RecordQuery.RecordQueryForm()));
+            this.itemSimpleCase = NewItem("简易程序案件", GetSimpleProcedureResource(), (s, e) => ShowControl(new App.CheckQuery.BasicInfoForm()));
             SetBarItemCaption(this.listSource, "皮肤");
             SetBarItemGlyph(this.listSource, GetSkinResource());
             AddBarListItemClickHandler(this.listSource, new ListItemClickEventHandler(this.ExportSelectedItem));
@@ -103,8 +107,8 @@ namespace App.Main
             };
             this.noticeItems = new BarButtonItem[]
             {
-                NewItem("窗口一", GetSimpleProcedureResource(), this.ShowLocalizedNoticeA),
-                NewItem("窗口二", GetGeneralProcedureResource(), this.ShowLocalizedNoticeB),
+                NewItem("窗口一", null, this.ShowLocalizedNoticeA),
+                NewItem("窗口二", null, this.ShowLocalizedNoticeB),
                 NewItem("窗口三", null, this.ShowLocalizedNoticeC),
                 NewItem("窗口四", null, this.ShowLocalizedNoticeD),
                 NewItem("窗口五", null, this.ShowLocalizedNoticeE),
@@ -119,7 +123,7 @@ namespace App.Main
             {
                 this.itemUsers, this.itemBdwxx, this.itemCheckObject, this.itemSync, this.itemBackup, this.itemRestore,
                 this.listSource, this.itemUpdate, this.itemAbout, this.itemExit, this.itemCrystalReport,
-                this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport
+                this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport, this.itemGeneralCases, this.itemSimpleCase
             });
             AddBarItems(GetRibbonItems(this.ribbon), this.menuItems);
             AddBarItems(GetRibbonItems(this.ribbon), this.folderItems);
@@ -202,7 +206,7 @@ namespace App.Main
                     NewGroup("界面", this.listSource, this.itemUpdate, this.itemAbout, this.itemExit)),
                 NewPage("报表", NewGroup("报表", this.itemCrystalReport, this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport)),
                 NewPage("基础资料", NewGroup("基础资料", this.menuItems), NewGroup("资源目录", this.folderItems)),
-                NewPage("业务窗口", NewGroup("业务窗口", this.noticeItems))
+                NewPage("业务窗口", NewGroup("案件", this.itemGeneralCases, this.itemSimpleCase), NewGroup("业务窗口", this.noticeItems))
             });
             ApplySkinContainers();
             try

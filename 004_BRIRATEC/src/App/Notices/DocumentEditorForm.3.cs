@@ -106,6 +106,11 @@ namespace App.Notices
 	    /// decoded name that takes a single input field. Otherwise InvokeMember throws at the first
 	    /// field.
 	    /// </summary>
+	    private static object DecodeString(int id)
+	    {
+	        return BoxInt(id);
+	    }
+
 	    private void ApplyToInputFields(object printer)
 	    {
 	        string methodName = (string)DecodeString(61782);

@@ -5,6 +5,9 @@ namespace App.Notices
 {
 	internal partial class DocumentEditorForm : XtraForm
 	{
+		/// <summary>The attribute naming a field's record property; its name is not in the tree (the method below has no caller).</summary>
+		private string BindingPropertyAttributeName;
+
 		/// <summary>
 		/// Fills one template field from the record property named by the field's binding
 		/// attribute.

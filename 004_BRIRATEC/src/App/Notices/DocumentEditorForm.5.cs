@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using TORROVIKModel;
 
 
 
@@ -101,62 +100,62 @@ namespace App.Notices
 
         internal static void SetDocumentId(object document, object id)
         {
-            ((TORROVIKModel.ServiceRecord)document).ID = ((string)id);
+            ((NYZFModel.ServiceRecord)document).ID = ((string)id);
         }
 
         internal static object GetOtherTemplateWsfl(object template)
         {
-            return ((TORROVIKModel.OtherTemplate)template).WSFL;
+            return ((NYZFModel.OtherTemplate)template).WSFL;
         }
 
         internal static void SetDocumentWsfl(object document, object value)
         {
-            ((TORROVIKModel.ServiceRecord)document).WSFL = ((string)value);
+            ((NYZFModel.ServiceRecord)document).WSFL = ((string)value);
         }
 
         internal static object GetOtherTemplateWsmc(object template)
         {
-            return ((TORROVIKModel.OtherTemplate)template).WSMC;
+            return ((NYZFModel.OtherTemplate)template).WSMC;
         }
 
         internal static void SetDocumentWsmc(object document, object value)
         {
-            ((TORROVIKModel.ServiceRecord)document).WSMC = ((string)value);
+            ((NYZFModel.ServiceRecord)document).WSMC = ((string)value);
         }
 
         internal static void SetDocumentWssLmc(object document, object value)
         {
-            ((TORROVIKModel.ServiceRecord)document).WSSLMC = ((string)value);
+            ((NYZFModel.ServiceRecord)document).WSSLMC = ((string)value);
         }
 
         internal static object GetOtherTemplateMbText(object template)
         {
-            return ((TORROVIKModel.OtherTemplate)template).MBText;
+            return ((NYZFModel.OtherTemplate)template).MBText;
         }
 
         internal static void SetDocumentWsnr(object document, object value)
         {
-            ((TORROVIKModel.ServiceRecord)document).WSNR = ((string)value);
+            ((NYZFModel.ServiceRecord)document).WSNR = ((string)value);
         }
 
         internal static void SetDocumentDocId(object document, object value)
         {
-            ((TORROVIKModel.ServiceRecord)document).DocID = ((string)value);
+            ((NYZFModel.ServiceRecord)document).DocID = ((string)value);
         }
 
         internal static object GetCurrentUser()
         {
-            return AppCore.Public.SysPublicObj.CurrentUser;
+            return BRIRATEC.Public.SysPublicObj.CurrentUser;
         }
 
         internal static object GetUserName(object user)
         {
-            return ((TORROVIKModel.User)user).UserName;
+            return ((NYZFModel.User)user).UserName;
         }
 
         internal static void SetDocumentModifiedBy(object document, object value)
         {
-            ((TORROVIKModel.ServiceRecord)document).ModifiedBy = ((string)value);
+            ((NYZFModel.ServiceRecord)document).ModifiedBy = ((string)value);
         }
 
         /// <summary>
@@ -170,17 +169,17 @@ namespace App.Notices
 
         internal static void SetDocumentModifiedDate(object document, System.DateTime date)
         {
-            ((TORROVIKModel.ServiceRecord)document).ModifiedDate = date;
+            ((NYZFModel.ServiceRecord)document).ModifiedDate = date;
         }
 
         internal static void SetDocumentCreatedBy(object document, object value)
         {
-            ((TORROVIKModel.ServiceRecord)document).CreatedBy = ((string)value);
+            ((NYZFModel.ServiceRecord)document).CreatedBy = ((string)value);
         }
 
         internal static void SetDocumentCreatedDate(object document, System.DateTime date)
         {
-            ((TORROVIKModel.ServiceRecord)document).CreatedDate = date;
+            ((NYZFModel.ServiceRecord)document).CreatedDate = date;
         }
 
         /// <summary>
@@ -188,7 +187,7 @@ namespace App.Notices
         /// </summary>
         internal static void SetDocumentVersion(object document, int version)
         {
-            ((TORROVIKModel.ServiceRecord)document).Version = version;
+            ((NYZFModel.ServiceRecord)document).Version = version;
         }
 
         internal static void AttachWriterEventHandler(object writer, object handler)
@@ -198,7 +197,7 @@ namespace App.Notices
 
         internal static object GetDocumentWsmc(object document)
         {
-            return ((TORROVIKModel.ServiceRecord)document).WSMC;
+            return ((NYZFModel.ServiceRecord)document).WSMC;
         }
 
         internal static void SetControlText(object control, object text)
@@ -233,7 +232,7 @@ namespace App.Notices
 
         internal static object GetDocumentWsnr(object document)
         {
-            return ((TORROVIKModel.ServiceRecord)document).WSNR;
+            return ((NYZFModel.ServiceRecord)document).WSNR;
         }
 
         /// <summary>
@@ -270,62 +269,62 @@ namespace App.Notices
 
         internal static object GetDocumentWsfl(object document)
         {
-            return ((TORROVIKModel.ServiceRecord)document).WSFL;
+            return ((NYZFModel.ServiceRecord)document).WSFL;
         }
 
         internal static void SetTemplateWsfl(object template, object value)
         {
-            ((TORROVIKModel.Template)template).WSFL = ((string)value);
+            ((NYZFModel.Template)template).WSFL = ((string)value);
         }
 
         internal static void SetTemplateWsmc(object template, object value)
         {
-            ((TORROVIKModel.Template)template).WSMC = ((string)value);
+            ((NYZFModel.Template)template).WSMC = ((string)value);
         }
 
         internal static void SetTemplateMbmc(object template, object value)
         {
-            ((TORROVIKModel.Template)template).MBMC = ((string)value);
+            ((NYZFModel.Template)template).MBMC = ((string)value);
         }
 
         internal static void SetTemplateBz(object template, object value)
         {
-            ((TORROVIKModel.Template)template).BZ = ((string)value);
+            ((NYZFModel.Template)template).BZ = ((string)value);
         }
 
         internal static object GetDwInfo()
         {
-            return AppCore.Public.SysPublicObj.DWInfo;
+            return BRIRATEC.Public.SysPublicObj.DWInfo;
         }
 
         internal static object GetBdwxxId(object unit)
         {
-            return ((TORROVIKModel.UnitInfo)unit).ID;
+            return ((NYZFModel.UnitInfo)unit).ID;
         }
 
         internal static void SetTemplateDwid(object template, object value)
         {
-            ((TORROVIKModel.Template)template).DWID = ((string)value);
+            ((NYZFModel.Template)template).DWID = ((string)value);
         }
 
         internal static void SetTemplateCreatedBy(object template, object value)
         {
-            ((TORROVIKModel.Template)template).CreatedBy = ((string)value);
+            ((NYZFModel.Template)template).CreatedBy = ((string)value);
         }
 
         internal static void SetTemplateCreatedDate(object template, System.DateTime date)
         {
-            ((TORROVIKModel.Template)template).CreatedDate = date;
+            ((NYZFModel.Template)template).CreatedDate = date;
         }
 
         internal static void SetTemplateModifiedBy(object template, object value)
         {
-            ((TORROVIKModel.Template)template).ModifiedBy = ((string)value);
+            ((NYZFModel.Template)template).ModifiedBy = ((string)value);
         }
 
         internal static void SetTemplateModifiedDate(object template, System.DateTime date)
         {
-            ((TORROVIKModel.Template)template).ModifiedDate = date;
+            ((NYZFModel.Template)template).ModifiedDate = date;
         }
 
         /// <summary>
@@ -333,7 +332,7 @@ namespace App.Notices
         /// </summary>
         internal static void SetTemplateVersion(object template, int version)
         {
-            ((TORROVIKModel.Template)template).Version = version;
+            ((NYZFModel.Template)template).Version = version;
         }
 
         /// <summary>
@@ -371,7 +370,7 @@ namespace App.Notices
 
         internal static void SetTemplateMbText(object template, object value)
         {
-            ((TORROVIKModel.Template)template).MBText = ((string)value);
+            ((NYZFModel.Template)template).MBText = ((string)value);
         }
 
         /// <summary>
@@ -385,7 +384,7 @@ namespace App.Notices
 
         internal static void ShowMessage(object message)
         {
-            AppCore.Common.PublicObj.ShowMsg(((string)message));
+            BRIRATEC.Common.PublicObj.ShowMsg(((string)message));
         }
 
         /// <summary>
@@ -398,17 +397,17 @@ namespace App.Notices
 
         internal static object GetBdwxxDwid(object unit)
         {
-            return ((TORROVIKModel.UnitInfo)unit).DWID;
+            return ((NYZFModel.UnitInfo)unit).DWID;
         }
 
         internal static void SetDocumentDwid(object document, object value)
         {
-            ((TORROVIKModel.ServiceRecord)document).DWID = ((string)value);
+            ((NYZFModel.ServiceRecord)document).DWID = ((string)value);
         }
 
         internal static int GetDocumentVersion(object document)
         {
-            return ((TORROVIKModel.ServiceRecord)document).Version;
+            return ((NYZFModel.ServiceRecord)document).Version;
         }
 
         internal static object GetSelection(object writer)

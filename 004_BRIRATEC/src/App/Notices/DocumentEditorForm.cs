@@ -19,7 +19,7 @@ namespace App.Notices
         private string pathText;
         private System.ComponentModel.IContainer components = null;
         internal DCSoft.Writer.Controls.WriterControl writerControl;
-        private object defaultStyle;
+        private System.Windows.Forms.ContextMenuStrip defaultStyle;
         private object stateSlot009;
         private DCSoft.Writer.Commands.WriterCommandControler contentSource;
         private object stateSlot011;
@@ -80,7 +80,7 @@ namespace App.Notices
         private object stateSlot068;
         private object stateSlot070;
         private object stateSlot071;
-        private object stateSlot072;
+        private System.Windows.Forms.ContextMenuStrip stateSlot072;
         private object stateSlot073;
         private object stateSlot074;
         private object stateSlot076;
@@ -99,7 +99,7 @@ namespace App.Notices
         private object stateSlot089;
         private object stateSlot091;
         private object stateSlot092;
-        private object paragraphStyle;
+        private System.Windows.Forms.ContextMenuStrip paragraphStyle;
         private object stateSlot094;
         private object stateSlot095;
         private object stateSlot096;
@@ -200,7 +200,7 @@ namespace App.Notices
         private object stateSlot196;
         private object stateSlot197;
         private object stateSlot198;
-        private object positionLog;
+        private System.Windows.Forms.ToolStripStatusLabel positionLog;
         private object stateSlot200;
 
         /// <summary>
@@ -213,25 +213,23 @@ namespace App.Notices
             InitializeComponent();
             // The writer control is licensed through this code, so it must be set before the
             // control is used.
-            writerControl.RegisterCode = "REGISTER_CODE_PLACEHOLDER";
+            writerControl.SetRegisterCode("REGISTER_CODE_PLACEHOLDER");
             this.titleText = a;
             this.pathText = b;
             if (obj != null)
             {
                 fieldValue = obj;
-                // obj is read dynamically, so it must expose a CASE_ID member or this throws at
-                // run time. A null result falls through to creating a new record below.
-                currentDocument = NHDBHelper.GetByProperty<NYZFModel.ServiceRecord>("CASE_ID", ((dynamic)obj).CASE_ID);
+                // obj is read dynamically, so it must expose an ID member or this throws at run
+                // time. A null result falls through to creating a new record below.
+                currentDocument = NHDBHelper.GetObjectByProperty<NYZFModel.ServiceRecord>("DocID", ((dynamic)obj).ID);
             }
             if (currentDocument == null)
             {
                 NYZFModel.OtherTemplate ss;
-                // The filter matches on both type name and title; the "include" key is passed
-                // through to NHDBHelper as it stands.
+                // The filter matches on both document category and name.
                 Hashtable _ht = new Hashtable();
-                _ht["TYPE_NAME"] = a;
-                _ht["TYPE_TITLE"] = b;
-                _ht["include"] = true;
+                _ht["WSFL"] = a;
+                _ht["WSMC"] = b;
                 // Indexing [0] requires at least one matching template; an empty result throws
                 // ArgumentOutOfRangeException and the form is never built.
                 ss = NHDBHelper.GetAllByProperty<NYZFModel.OtherTemplate>(_ht)[0];
@@ -240,28 +238,26 @@ namespace App.Notices
                 // A GUID with the hyphens removed gives a 32-character hex key, for example
                 // "3f2504e04f8911d39a0c0305e82c3301".
                 currentDocument.ID = Guid.NewGuid().ToString().Replace("-", "");
-                currentDocument.ZFWS_NAME = ss.TYPE_NAME;
-                // The same Base64 template body fills both fields. ZFWS_CONTENT is what gets
-                // edited, while TEMPLATE_CONTENT keeps the starting copy.
-                currentDocument.ZFWS_CONTENT = ss.CONTENT;
-                currentDocument.TEMPLATE_CONTENT = ss.CONTENT;
-                currentDocument.ZFWS_TYPE = ss.TYPE_ID;
-                // With no case object the new record has no CASE_ID, so it cannot be found again
+                currentDocument.WSMC = ss.WSMC;
+                // The Base64 template body is what gets edited.
+                currentDocument.WSNR = ss.MBText;
+                currentDocument.WSFL = ss.WSFL;
+                // With no case object the new record has no DocID, so it cannot be found again
                 // by the case lookup above.
                 if (obj != null)
-                    currentDocument.CASE_ID = ((dynamic)obj).CASE_ID;
-                currentDocument.CREATE_USER = LoginInfo.CurrentUser.USER_NAME;
-                currentDocument.CREATE_TIME = DateTime.Now;
-                currentDocument.UPDATE_USER = LoginInfo.CurrentUser.USER_NAME;
-                currentDocument.UPDATE_TIME = DateTime.Now;
-                currentDocument.ZFWS_SORTINDEX = 0;
+                    currentDocument.DocID = ((dynamic)obj).ID;
+                currentDocument.CreatedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+                currentDocument.CreatedDate = DateTime.Now;
+                currentDocument.ModifiedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+                currentDocument.ModifiedDate = DateTime.Now;
+                currentDocument.Version = 0;
                 // PrintInputFields is hooked only for newly created records, so it runs when their
                 // template body loads in OnFormLoad.
                 writerControl.DocumentLoad += new WriterEventHandler(PrintInputFields);
             }
             // The window title is always the document name, whether the record was loaded or newly
             // created.
-            this.Text = currentDocument.ZFWS_NAME;
+            this.Text = currentDocument.WSMC;
         }
 
         /// <summary>
@@ -272,11 +268,11 @@ namespace App.Notices
         {
             writerControl.CommandControler = contentSource;
             writerControl.CommandControler.Start();
-            string content = (string)currentDocument.ZFWS_CONTENT;
+            string content = (string)currentDocument.WSNR;
             // An empty body leaves the editor blank and does not raise a load event.
             if (string.IsNullOrEmpty(content))
                 return;
-            // ZFWS_CONTENT holds the document's XML encoded as Base64; the decoded bytes are
+            // WSNR holds the document's XML encoded as Base64; the decoded bytes are
             // loaded in "xml" format.
             MemoryStream ms = new MemoryStream(Convert.FromBase64String(content));
             writerControl.LoadDocument(ms, "xml");
@@ -293,24 +289,24 @@ namespace App.Notices
         /// </summary>
         private void OnSaveAsTemplateClicked(object a, EventArgs b)
         {
-            SaveAsTemplateForm form = new SaveAsTemplateForm((string)currentDocument.ZFWS_NAME);
+            SaveAsTemplateForm form = new SaveAsTemplateForm((string)currentDocument.WSMC);
             if (form.ShowDialog() != DialogResult.OK)
                 return;
 
             NYZFModel.Template template = new NYZFModel.Template();
             // The template keeps the document's type and name, so it can be offered again for the
             // same kind of document.
-            template.ZFWS_TYPE = currentDocument.ZFWS_TYPE;
-            template.ZFWS_NAME = currentDocument.ZFWS_NAME;
-            template.TEMPLATE_NAME = form.Name;
-            template.DESCRIPTION = form.Description;
-            // Templates are stored per department, using the department of the logged-in user.
-            template.DEPT_ID = LoginInfo.CurrentDepartment.DEPT_ID;
-            template.CREATE_USER = LoginInfo.CurrentUser.USER_NAME;
-            template.CREATE_TIME = DateTime.Now;
-            template.UPDATE_USER = LoginInfo.CurrentUser.USER_NAME;
-            template.UPDATE_TIME = DateTime.Now;
-            template.SORT_INDEX = 0;
+            template.WSFL = currentDocument.WSFL;
+            template.WSMC = currentDocument.WSMC;
+            template.MBMC = form.MBMC;
+            template.BZ = form.BZ;
+            // Templates are stored per unit, using the unit of the logged-in user.
+            template.DWID = BRIRATEC.Public.SysPublicObj.DWInfo.ID;
+            template.CreatedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+            template.CreatedDate = DateTime.Now;
+            template.ModifiedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+            template.ModifiedDate = DateTime.Now;
+            template.Version = 0;
 
             // The editor writes its content into this stream through the StreamWriter. The bytes
             // are then stored as Base64, the same form that OnFormLoad decodes.
@@ -326,7 +322,7 @@ namespace App.Notices
                     // The buffer is read while both streams are still open; the writer is disposed
                     // before the memory stream it wraps.
                     string str = Convert.ToBase64String(memoryStream.ToArray());
-                    template.CONTENT = str;
+                    template.MBText = str;
                 }
                 finally
                 {

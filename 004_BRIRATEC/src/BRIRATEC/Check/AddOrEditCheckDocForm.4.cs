@@ -74,18 +74,18 @@ namespace BRIRATEC.Check
                     // Every field from here on is overwritten on each open, existing record or
                     // not, so edits to these fields made in the notice editor are replaced by the
                     // current sample, inspected party and signed-in user.
-                    zLJDCCJGTZD.CheckUnit = Program.user.UserGroup;
+                    zLJDCCJGTZD.CheckUnit = SysPublicObj.DWInfo.DWMC;
                     zLJDCCJGTZD.WorkId = currentDoc.WorkId;
-                    zLJDCCJGTZD.Checker = Program.user.UserName;
+                    zLJDCCJGTZD.Checker = SysPublicObj.CurrentUser.UserName;
                     zLJDCCJGTZD.YPMC = checkProduct.BanZhanMingCheng;
                     zLJDCCJGTZD.TestUnitStr = checkProduct.TestUnit;
                     zLJDCCJGTZD.SCRQ = currentDoc.SCRQ;
-                    zLJDCCJGTZD.Phone = Program.user.Phone;
+                    zLJDCCJGTZD.Phone = SysPublicObj.CurrentUser.DH;
                     zLJDCCJGTZD.DocNoStr = currentDoc.DocNoStr;
-                    zLJDCCJGTZD.CheckObjectName = checkObject.Name;
+                    zLJDCCJGTZD.CheckObjectName = checkObject.QYMDMC;
                     // Only object type "1" maps to ZZWT "1"; every other value, including null,
                     // maps to "0".
-                    if (checkObject.ObjectType == "1")
+                    if (checkObject.CheckObjectType == "1")
                     {
                         zLJDCCJGTZD.ZZWT = "1";
                     }
@@ -93,13 +93,13 @@ namespace BRIRATEC.Check
                     {
                         zLJDCCJGTZD.ZZWT = "0";
                     }
-                    zLJDCCJGTZD.CheckUnitAddress = Program.user.Address;
+                    zLJDCCJGTZD.CheckUnitAddress = SysPublicObj.DWInfo.DZ;
                     zLJDCCJGTZD.TestCharge = currentDoc.TestCharge;
                     zLJDCCJGTZD.BanZhanSheng = checkProduct.BanZhanSheng;
                     zLJDCCJGTZD.TestUnitCode = checkProduct.TestUnit;
                     zLJDCCJGTZD.YangpinType = currentDoc.YangpinType;
                     zLJDCCJGTZD.SpecialType = currentDoc.SpecialType;
-                    RecordEditForm frm = new RecordEditForm(zLJDCCJGTZD);
+                    App.Check.Doc.RecordEditForm frm = new App.Check.Doc.RecordEditForm(zLJDCCJGTZD);
                     frm.ShowDialog();
                     break;
 
@@ -190,7 +190,7 @@ namespace BRIRATEC.Check
         {
             BRIRATEC.Public.SelectionForm frm = new BRIRATEC.Public.SelectionForm();
             frm.ShowDialog();
-            ((ButtonEdit)sender).Text = frm.ggxh;
+            ((ButtonEdit)sender).Text = frm.Selection;
         }
 
         private void OnStorageButtonPressed(object sender, ButtonPressedEventArgs e)
@@ -229,7 +229,7 @@ namespace BRIRATEC.Check
             // first.
             ConnectionStringForm frm = new ConnectionStringForm(GradeCombo.Text);
             if (frm.ShowDialog() == DialogResult.OK)
-                ((ButtonEdit)sender).Text = frm.Str;
+                ((ButtonEdit)sender).Text = frm.ConnectionString;
         }
 
         private void OnAppearanceButtonPressed(object sender, ButtonPressedEventArgs e)

@@ -6,10 +6,8 @@ using BRIRATEC.Public;
 using NHibernate.Criterion;
 using NHibernate.Exceptions;
 using System.Windows.Forms;
-using BRIRATEC.WareHouse;
 using System.Xml.Serialization;
 using System.Resources;
-using BRIRATEC.Report;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace BRIRATEC.Check
@@ -204,12 +202,11 @@ namespace BRIRATEC.Check
 
             RefreshCheckedItems(ItemsCheckCombo);
 
-            // Returns null when no row has this ID. The null checks below replace a missing result
-            // with an empty object.
-            checkProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ID", obj.Fk_CheckProductID);
+            // The product and the inspected party carry the notice's ID in DocID, as the save stores
+            // them. Null when there is none; the null checks below replace it with an empty object.
+            checkProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", obj.ID);
 
-            // This lookup uses the same key, obj.Fk_CheckProductID, as the product lookup above.
-            checkObject = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ID", obj.Fk_CheckProductID);
+            checkObject = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", obj.ID);
 
             RefreshCheckedItems(TagsCheckCombo);
 

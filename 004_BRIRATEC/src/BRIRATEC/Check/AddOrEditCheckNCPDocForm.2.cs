@@ -27,7 +27,7 @@ namespace BRIRATEC.Check
             FilterStatusCombo.DataBindings.Add(new Binding("EditValue", productDoc, "FilterStatus", false, DataSourceUpdateMode.OnPropertyChanged));
             ResultCombo.DataBindings.Add(new Binding("EditValue", productDoc, "CheckResult", false, DataSourceUpdateMode.OnPropertyChanged));
             ReasonCombo.DataBindings.Add(new Binding("EditValue", productDoc, "InducementCode", false, DataSourceUpdateMode.OnPropertyChanged));
-            f6b4VpSTTU7.DataBindings.Add(new Binding("EditValue", productDoc, "Memo"));
+            CodeEdit.DataBindings.Add(new Binding("EditValue", productDoc, "Memo"));
             FilterCombo.DataBindings.Add(new Binding("EditValue", productDoc, "Filter"));
             SupplierCombo.DataBindings.Add(new Binding("EditValue", productDoc, "Supplier"));
             UnitCombo.DataBindings.Add("EditValue", productDoc, "Unit");
@@ -42,7 +42,7 @@ namespace BRIRATEC.Check
             GradeCombo.DataBindings.Add(new Binding("EditValue", productDoc, "Grade"));
             NameEdit.DataBindings.Add(new Binding("EditValue", productDoc, "Name"));
             LocationEdit.DataBindings.Add(new Binding("EditValue", productDoc, "Address"));
-            Two4yiEQURb.DataBindings.Add(new Binding("EditValue", productDoc, "RelatedCheckNum"));
+            SampleNoEdit.DataBindings.Add(new Binding("EditValue", productDoc, "RelatedCheckNum"));
             InspectorCombo.DataBindings.Add(new Binding("EditValue", productDoc, "Inspector"));
             LocationCombo.DataBindings.Add(new Binding("EditValue", productDoc, "Location"));
             OperatorCombo.DataBindings.Add(new Binding("EditValue", productDoc, "CreateMan"));
@@ -63,7 +63,7 @@ namespace BRIRATEC.Check
         {
             // ShowDialog blocks until the product dialog closes, so the grid is refreshed only
             // after any edits to product are finished.
-            new CheckProductForm(product, productDoc.ID).ShowDialog();
+            new CheckProductForm(product, productDoc.ProductType).ShowDialog();
             // Clearing the source first makes the grid drop its cached rows; assigning a new
             // one-item list alone might not redraw edited values.
             DetailGrid.DataSource = null;

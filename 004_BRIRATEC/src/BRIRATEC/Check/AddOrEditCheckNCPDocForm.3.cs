@@ -4,6 +4,8 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using BRIRATEC.CheckObjectManage;
 using NYZFModel;
+using BRIRATEC.Public;
+using BRIRATEC.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -26,104 +28,103 @@ namespace BRIRATEC.Check
                 // anything is written.
                 if (string.IsNullOrEmpty(productDoc.SampleName)
                     || string.IsNullOrEmpty(productDoc.SampleNumber)
-                    || string.IsNullOrEmpty(productDoc.SamplePlace)
+                    || string.IsNullOrEmpty(productDoc.CYDD)
                     || string.IsNullOrEmpty(productDoc.SampleDate))
                 {
-                    DevHelper.ShowMessageBox("请完成检验信息！");
+                    PublicObj.ShowMsg("请完成检验信息！");
                     return;
                 }
                 Hashtable ht = new Hashtable();
-                ht.Add(Utilities.GetString(77360), productDoc.SampleName);
-                ht.Add(Utilities.GetString(77370), productDoc.SampleNumber);
-                ht.Add(Utilities.GetString(138366), productDoc.SamplePlace);
-                ht.Add(Utilities.GetString(138388), productDoc.SampleDate);
-                ht.Add(Utilities.GetString(10120), productDoc.Id);
+                ht.Add((string)GetLookupValue(77360), productDoc.SampleName);
+                ht.Add((string)GetLookupValue(77370), productDoc.SampleNumber);
+                ht.Add((string)GetLookupValue(138366), productDoc.CYDD);
+                ht.Add((string)GetLookupValue(138388), productDoc.SampleDate);
+                ht.Add((string)GetLookupValue(10120), productDoc.ID);
                 // The Id is part of the lookup, so this asks whether a record with these four
                 // sample fields and this Id already exists. When it matches, nothing is saved and
                 // the form stays open.
                 if (NHDBHelper.CheckObjectIsExist<CheckNCPProductDoc>(ht))
                 {
-                    DevHelper.ShowMessageBox(Utilities.GetString(22438));
+                    PublicObj.ShowMsg((string)GetLookupValue(22438));
                     return;
                 }
                 // An empty Id marks a new record, so the creator fields and unit are stamped only
                 // here. Later saves touch only the updater fields and EditCount.
-                if (string.IsNullOrEmpty(productDoc.Id))
+                if (string.IsNullOrEmpty(productDoc.ID))
                 {
-                    productDoc.Id = Guid.NewGuid().ToString().Replace(Utilities.GetString(22454), "");
-                    productDoc.CreateTime = DateTime.Now;
-                    productDoc.CreatorId = AppHelper.CurrentUser.Id;
-                    productDoc.CreatorName = AppHelper.CurrentUser.Name;
-                    productDoc.UpdateTime = DateTime.Now;
-                    productDoc.UpdaterId = AppHelper.CurrentUser.Id;
-                    productDoc.UpdaterName = AppHelper.CurrentUser.Name;
+                    productDoc.ID = Guid.NewGuid().ToString().Replace((string)GetLookupValue(22454), "");
+                    productDoc.CreatedDate = DateTime.Now;
+                    productDoc.CreatedBy = SysPublicObj.CurrentUser.Code;
+                    productDoc.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                    productDoc.ModifiedDate = DateTime.Now;
+                    productDoc.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                    productDoc.ModifiedByName = SysPublicObj.CurrentUser.UserName;
                     // The count starts at 0 on the first save and rises by one on each later save.
                     // For example, a record saved three times has EditCount 2.
-                    productDoc.EditCount = 0;
-                    productDoc.UnitId = AppHelper.CurrentUnit.Id;
+                    productDoc.Version = 0;
+                    productDoc.DWID = SysPublicObj.DWInfo.DWID;
                 }
                 else
                 {
-                    productDoc.UpdateTime = DateTime.Now;
-                    productDoc.UpdaterId = AppHelper.CurrentUser.Id;
-                    productDoc.UpdaterName = AppHelper.CurrentUser.Name;
-                    productDoc.EditCount++;
+                    productDoc.ModifiedDate = DateTime.Now;
+                    productDoc.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                    productDoc.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                    productDoc.Version++;
                 }
                 // The record is saved first because the product and inspected party below copy its
                 // Id into DocId.
                 NHDBHelper.SaveOrUpdate(productDoc);
 
-                product.DocId = productDoc.Id;
+                product.DocID = productDoc.ID;
                 product.CheckType = productDoc.CheckType;
                 // Unlike the record, the product's creator fields and unit are restamped with the
                 // current user on every save.
-                product.CreateTime = DateTime.Now;
-                product.CreatorName = AppHelper.CurrentUser.Name;
-                product.CreatorId = AppHelper.CurrentUser.Id;
-                product.UpdateTime = DateTime.Now;
-                product.UpdaterId = AppHelper.CurrentUser.Id;
-                product.UpdaterName = AppHelper.CurrentUser.Name;
-                product.MachineCode = AppHelper.GetMachineCode();
-                product.UnitId = AppHelper.CurrentUnit.Id;
+                product.CreatedDate = DateTime.Now;
+                product.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                product.CreatedBy = SysPublicObj.CurrentUser.Code;
+                product.ModifiedDate = DateTime.Now;
+                product.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                product.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                product.MachineCode = Environment.MachineName;
+                product.DWID = SysPublicObj.DWInfo.DWID;
                 // A new Id is generated only when none exists, so saving again updates the same
                 // product instead of adding another.
-                if (string.IsNullOrEmpty(product.Id))
+                if (string.IsNullOrEmpty(product.ID))
                 {
-                    product.Id = Guid.NewGuid().ToString().Replace(Utilities.GetString(22454), "");
+                    product.ID = Guid.NewGuid().ToString().Replace((string)GetLookupValue(22454), "");
                 }
                 NHDBHelper.SaveOrUpdate(product);
 
-                checkObject.DocId = productDoc.Id;
-                checkObject.CheckObjectType = productDoc.CheckObjectType;
+                checkObject.DocID = productDoc.ID;
+                checkObject.CheckObjectType = productDoc.CheckObjecType;
                 product.CheckType = productDoc.CheckType;
-                checkObject.CreateTime = DateTime.Now;
-                checkObject.CreatorId = AppHelper.CurrentUser.Id;
-                checkObject.CreatorName = AppHelper.CurrentUser.Name;
-                checkObject.UpdateTime = DateTime.Now;
-                checkObject.UpdaterId = AppHelper.CurrentUser.Id;
-                checkObject.UpdaterName = AppHelper.CurrentUser.Name;
-                checkObject.MachineCode = AppHelper.GetMachineCode();
-                checkObject.UnitId = AppHelper.CurrentUnit.Id;
-                if (string.IsNullOrEmpty(checkObject.Id))
+                checkObject.CreatedDate = DateTime.Now;
+                checkObject.CreatedBy = SysPublicObj.CurrentUser.Code;
+                checkObject.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                checkObject.ModifiedDate = DateTime.Now;
+                checkObject.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                checkObject.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                checkObject.MachineCode = Environment.MachineName;
+                checkObject.DWID = SysPublicObj.DWInfo.DWID;
+                if (string.IsNullOrEmpty(checkObject.ID))
                 {
-                    checkObject.Id = Guid.NewGuid().ToString().Replace(Utilities.GetString(145270), "");
+                    checkObject.ID = Guid.NewGuid().ToString().Replace((string)GetLookupValue(145270), "");
                 }
                 NHDBHelper.SaveOrUpdate(checkObject);
 
                 // OK is enabled only after all three saves finish. Any exception jumps to the
                 // catch and leaves OK as it was.
                 OkButton.Enabled = true;
-                DevHelper.ShowMessageBox("数据已保存！");
+                PublicObj.ShowMsg("数据已保存！");
             }
             catch (Exception ex)
             {
-                DevHelper.ShowErrorMessage(ex);
+                PublicObj.ShowError(ex);
             }
         }
 
         private void HandleFormLoad(object sender, EventArgs e)
         {
-            DevHelper.InitFormStyle(this);
         }
 
         /// <summary>
@@ -139,61 +140,61 @@ namespace BRIRATEC.Check
                 return;
             }
             string docType = (string)SelectionList.SelectedValue;
-            if (docType == Utilities.GetString(61526))
+            if (docType == (string)GetLookupValue(61526))
             {
-                DevHelper.ShowDialog(new App.Check.Doc.DocumentCheckForm(productDoc));
+                ShowFormDialog(new App.Check.Doc.DocumentCheckForm(productDoc));
             }
-            else if (docType == Utilities.GetString(61700))
+            else if (docType == (string)GetLookupValue(61700))
             {
-                DevHelper.ShowDialog(new App.Check.Doc.CheckDocEditForm(productDoc));
+                ShowFormDialog(new App.Check.Doc.CheckDocEditForm(productDoc));
             }
-            else if (docType == Utilities.GetString(61724))
+            else if (docType == (string)GetLookupValue(61724))
             {
-                DevHelper.ShowDialog(new App.Check.Doc.ProductDocForm(productDoc));
+                ShowFormDialog(new App.Check.Doc.CheckDocForm(productDoc));
             }
-            else if (docType == Utilities.GetString(3802))
+            else if (docType == (string)GetLookupValue(3802))
             {
-                DevHelper.ShowDialog(new App.Check.Doc.CheckDocumentForm(productDoc));
+                ShowFormDialog(new App.Check.Doc.CheckDocumentForm(productDoc));
             }
-            else if (docType == Utilities.GetString(61668))
+            else if (docType == (string)GetLookupValue(61668))
             {
                 // An existing record linked to this document is reused. Only a new record gets
                 // today's date, so reopening keeps the original date. The other fields are
                 // refreshed from the current product, party and unit each time.
-                DocumentRecord record = NHDBHelper.GetObjectByPropertyName<DocumentRecord>(Utilities.GetString(22282), productDoc.Id);
+                ZLJDCCJGTZD record = NHDBHelper.GetObjectByPropertyName<ZLJDCCJGTZD>((string)GetLookupValue(22282), productDoc.ID);
                 if (record == null)
                 {
-                    record = new DocumentRecord();
-                    record.RecordDate = DateTime.Now.Date.ToString(Utilities.GetString(21908));
+                    record = new ZLJDCCJGTZD();
+                    record.ZZRQ = DateTime.Now.Date.ToString((string)GetLookupValue(21908));
                 }
-                record.UnitName = AppHelper.CurrentUnit.Name;
-                record.ProductId = product.Id;
+                record.CFJG = SysPublicObj.DWInfo.DWMC;
+                record.CheckProductID = product.ID;
                 record.ProductName = product.ProductName;
                 record.DocNumber = productDoc.DocNumber;
-                record.UnitAddress = AppHelper.CurrentUnit.Address;
-                record.DocId = productDoc.Id;
-                record.CheckObjectName = checkObject.Name;
-                record.UnitPhone = AppHelper.CurrentUnit.Phone;
-                record.UnitCode = AppHelper.CurrentUnit.Code;
-                record.ProductType = product.ProductType;
+                record.DZ = SysPublicObj.DWInfo.DZ;
+                record.DocID = productDoc.ID;
+                record.DSR = checkObject.QYMDMC;
+                record.DH = SysPublicObj.DWInfo.DH;
+                record.UnitCode = SysPublicObj.DWInfo.Code;
+                record.CPLB = product.ProductType;
                 record.SampleName = product.ProductName;
-                record.UnitPhone = AppHelper.CurrentUnit.Phone;
+                record.DH = SysPublicObj.DWInfo.DH;
                 if (product != null)
                 {
                     record.CheckItems = product.CheckItems;
                 }
                 if (checkObject != null)
                 {
-                    if (checkObject.EnterpriseType == Utilities.GetString(22486))
+                    if (checkObject.DXLB == (string)GetLookupValue(22486))
                     {
-                        record.RecordType = Utilities.GetString(67292);
+                        record.RecordType = (string)GetLookupValue(67292);
                     }
                     else
                     {
-                        record.RecordType = Utilities.GetString(67286);
+                        record.RecordType = (string)GetLookupValue(67286);
                     }
                 }
-                DevHelper.ShowDialog(new App.Check.Doc.RecordEditForm(record));
+                ShowFormDialog(new App.Check.Doc.RecordEditForm(record));
             }
         }
 
@@ -208,7 +209,7 @@ namespace BRIRATEC.Check
             // same row with the emptied details rather than inserting a new one.
             objectGrid.DataSource = null;
             CheckObjectForDoc objectDoc = new CheckObjectForDoc();
-            objectDoc.Id = checkObject.Id;
+            objectDoc.ID = checkObject.ID;
             checkObject = objectDoc;
         }
 
@@ -220,26 +221,26 @@ namespace BRIRATEC.Check
         private void SelectCheckObject(object sender, EventArgs e)
         {
             CheckObject selected = new CheckObject();
-            CheckObjectForm checkObjectForm = new CheckObjectForm(productDoc.CheckObjectType);
+            CheckObjectForm checkObjectForm = new CheckObjectForm(productDoc.CheckObjecType);
             // The dialog is modal, so the selection is read only after the user closes it.
             checkObjectForm.ShowDialog();
-            selected = (CheckObject)checkObjectForm.SelectedObject;
-            checkObject.Name = selected.Name;
-            checkObject.Address = selected.Address;
-            checkObject.LegalPerson = selected.LegalPerson;
-            checkObject.Code = selected.Code;
-            checkObject.Phone = selected.Phone;
-            checkObject.ContactPerson = selected.ContactPerson;
+            selected = (CheckObject)checkObjectForm.CurrentCheckObject;
+            checkObject.QYMDMC = selected.QYMDMC;
+            checkObject.DZ = selected.DZ;
+            checkObject.FRFZR = selected.FRFZR;
+            checkObject.BH = selected.BH;
+            checkObject.DH = selected.DH;
+            checkObject.LXR = selected.LXR;
             checkObject.ContactPhone = selected.ContactPhone;
             checkObject.Area = selected.Area;
-            checkObject.Town = selected.Town;
-            checkObject.Village = selected.Village;
-            checkObject.BusinessScope = selected.BusinessScope;
-            checkObject.LicenseNumber = selected.LicenseNumber;
-            checkObject.EnterpriseType = selected.EnterpriseType;
+            checkObject.XZ = selected.XZ;
+            checkObject.Cun = selected.Cun;
+            checkObject.JYFW = selected.JYFW;
+            checkObject.YYZZH = selected.YYZZH;
+            checkObject.DXLB = selected.DXLB;
             // The chosen party's own Id goes into CheckObjectId. The Id of this document's copy
             // stays unchanged, so saving still targets the same row.
-            checkObject.CheckObjectId = selected.Id;
+            checkObject.CheckObjectId = selected.ID;
             objectGrid.DataSource = null;
             // The grid is cleared and rebound to a new one-item list so it shows the freshly
             // copied values.

@@ -5,15 +5,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using BRIRATEC.Public;
-using BRIRATEC.Service;
-using System.Windows.Controls;
 using NHibernate;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 
 using NYZFModel;
-using BRIRATEC.Service.SXXT.BGXT;
 using Inspection.Check.Control;
 namespace BRIRATEC.Check
 {
@@ -49,10 +46,10 @@ namespace BRIRATEC.Check
         private void BrowseItem(object a, ButtonPressedEventArgs b)
         {
             
-            SelectionForm gg = new SelectionForm();
+            BRIRATEC.Public.SelectionForm gg = new BRIRATEC.Public.SelectionForm();
             gg.ShowDialog();
 
-            ((ButtonEdit)a).EditValue = gg.GetEntityOfLocation();
+            ((ButtonEdit)a).EditValue = gg.Selection;
 
         }
         #endregion
@@ -90,16 +87,16 @@ namespace BRIRATEC.Check
             // were.
             if (String.Equals(SampleTypeCombo.Text, "选择"))
             {
-                this.mg74yTCiup5.Caption = "样品编号";
+                this.SampleNoColumn.Caption = "样品编号";
                 SelectionNameColumn.Visible = false;
                 SelectionCodeColumn.Visible = false;
-                O4Y4yfris7P.Visible = true;
+                SampleCodeColumn.Visible = true;
                 CheckedColumn.Visible = false;
             }
             if (String.Equals(SampleTypeCombo.Text, "留样"))
             {
-                this.mg74yTCiup5.Caption = "留样编号";
-                O4Y4yfris7P.Visible = true;
+                this.SampleNoColumn.Caption = "留样编号";
+                SampleCodeColumn.Visible = true;
                 SelectionNameColumn.Visible = true;
                 SelectionCodeColumn.Visible = true;
                 CheckedColumn.Visible = true;
@@ -123,7 +120,7 @@ namespace BRIRATEC.Check
             // before they are wiped.
             SaveClick(sender, e);
 
-            productDoc.CaiYangDiDian = "";//抽样地点
+            productDoc.CYDD = "";//抽样地点
 
             FilterTypeCombo.EditValue = "";//日期或批次号
 
@@ -133,9 +130,9 @@ namespace BRIRATEC.Check
 
             ReasonCombo.EditValue = "";
 
-            product.JianPinMC = "";//检品名称
+            product.ProductName = "";//检品名称
 
-            product.YangPinLYMC = "";//样品来源
+            product.ly = "";//样品来源
 
             checkObject.YangPinBH = "";
 

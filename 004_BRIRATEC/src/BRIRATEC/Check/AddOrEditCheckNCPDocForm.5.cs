@@ -8,7 +8,6 @@ using NHibernate.Criterion;
 using BRIRATEC.Common;
 using BRIRATEC.Public;
 using NYZFModel;
-using NYZFBLL;
 namespace BRIRATEC.Check
 {
     public partial class AddOrEditCheckNCPDocForm : DevExpress.XtraEditors.XtraForm
@@ -689,13 +688,13 @@ namespace BRIRATEC.Check
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetZzrq(object record, object value)
         {
-            ((DocumentRecord)record).ZZRQ = (string)value;
+            ((ZLJDCCJGTZD)record).ZZRQ = (string)value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetCfjg(object record, object value)
         {
-            ((DocumentRecord)record).CFJG = (string)value;
+            ((ZLJDCCJGTZD)record).CFJG = (string)value;
         }
 
         /// <summary>
@@ -705,7 +704,7 @@ namespace BRIRATEC.Check
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetCheckProductId(object record, object value)
         {
-            ((DocumentRecord)record).CheckProductID = (string)value;
+            ((ZLJDCCJGTZD)record).CheckProductID = (string)value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -717,7 +716,7 @@ namespace BRIRATEC.Check
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetCplb(object record, object value)
         {
-            ((DocumentRecord)record).CPLB = (string)value;
+            ((ZLJDCCJGTZD)record).CPLB = (string)value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -729,7 +728,7 @@ namespace BRIRATEC.Check
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetCysj(object record, object value)
         {
-            ((DocumentRecord)record).CYSJ = (string)value;
+            ((ZLJDCCJGTZD)record).CYSJ = (string)value;
         }
 
         /// <summary>
@@ -738,13 +737,13 @@ namespace BRIRATEC.Check
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetDh(object record, object value)
         {
-            ((DocumentRecord)record).DH = (string)value;
+            ((ZLJDCCJGTZD)record).DH = (string)value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetZljDocId(object record, object value)
         {
-            ((DocumentRecord)record).DocID = (string)value;
+            ((ZLJDCCJGTZD)record).DocID = (string)value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -756,13 +755,13 @@ namespace BRIRATEC.Check
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetDsr(object record, object value)
         {
-            ((DocumentRecord)record).DSR = (string)value;
+            ((ZLJDCCJGTZD)record).DSR = (string)value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetDz(object record, object value)
         {
-            ((DocumentRecord)record).DZ = (string)value;
+            ((ZLJDCCJGTZD)record).DZ = (string)value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -778,7 +777,7 @@ namespace BRIRATEC.Check
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetZljLxr(object record, object value)
         {
-            ((DocumentRecord)record).LXR = (string)value;
+            ((ZLJDCCJGTZD)record).LXR = (string)value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -794,7 +793,7 @@ namespace BRIRATEC.Check
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetProductName(object record, object value)
         {
-            ((DocumentRecord)record).ProductName = (string)value;
+            ((ZLJDCCJGTZD)record).ProductName = (string)value;
         }
     }
 }

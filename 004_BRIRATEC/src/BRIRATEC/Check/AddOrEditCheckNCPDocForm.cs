@@ -8,7 +8,6 @@ namespace BRIRATEC.Check
     using DevExpress.XtraGrid.Views.Grid;
     using BRIRATEC;
     using BRIRATEC.Public;
-    using TORROVIKModel;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
@@ -19,9 +18,9 @@ namespace BRIRATEC.Check
         /// The document, product and check object models this form works with, kept apart from the
         /// designer-created controls below.
         /// </summary>
-        private TORROVIKModel.CheckNCPProductDoc productDoc;
-        private TORROVIKModel.CheckProduct product;
-        private TORROVIKModel.CheckObjectForDoc checkObject;
+        private NYZFModel.CheckNCPProductDoc productDoc;
+        private NYZFModel.CheckProduct product;
+        private NYZFModel.CheckObjectForDoc checkObject;
         /// <summary>
         /// Container for non-visual components. It is separate from the Controls collection, so
         /// anything placed here has to be disposed through it.

@@ -31,6 +31,14 @@ namespace BRIRATEC.Check
             return (string)Resources2.ResourceLookup.Lookup3(id);
         }
 
+        /// <summary>
+        /// Runs before the controls exist: the date editors take their format from their
+        /// DisplayFormat and their dates from the Load handler, so nothing is prepared here.
+        /// </summary>
+        private static void InitDateEdit(Form form)
+        {
+        }
+
 
         public CheckDocListForm()
         {

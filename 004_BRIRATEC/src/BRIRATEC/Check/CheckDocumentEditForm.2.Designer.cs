@@ -6,10 +6,6 @@ namespace BRIRATEC.Check
     public partial class CheckDocumentEditForm : DevExpress.XtraEditors.XtraForm
     {
 
-        private NYZFModel.CheckProductDoc currentDoc;
-        private NYZFModel.CheckProduct firstProduct;
-        private NYZFModel.CheckProduct secondProduct;
-        private NYZFModel.CheckObjectForDoc checkObject;
         private void DrawPage(object sender, PrintPageEventArgs e)
         {
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
@@ -21,12 +17,12 @@ namespace BRIRATEC.Check
             format2.Alignment = StringAlignment.Near;
             format2.LineAlignment = StringAlignment.Center;
 
-            e.Graphics.DrawString(ValueOrDefault(checkObject.LegalPerson), Textfont, Brushes.Black, 82f, 28f, format);
-            e.Graphics.DrawString(ValueOrDefault(checkObject.Address), Textfont, Brushes.Black, 171f, 28f, format);
-            e.Graphics.DrawString(ValueOrDefault(checkObject.ObjectName), Textfont, Brushes.Black, 82f, 36f, format);
-            e.Graphics.DrawString(ValueOrDefault(checkObject.FZPerson), Textfont, Brushes.Black, 171f, 36f, format);
-            e.Graphics.DrawString(ValueOrDefault(checkObject.LicenseNO), Textfont, Brushes.Black, 82f, 44f, format);
-            e.Graphics.DrawString(ValueOrDefault(checkObject.LinkPhone), Textfont, Brushes.Black, 171f, 44f, format);
+            e.Graphics.DrawString(ValueOrDefault(checkObject.FRFZR), Textfont, Brushes.Black, 82f, 28f, format);
+            e.Graphics.DrawString(ValueOrDefault(checkObject.DZ), Textfont, Brushes.Black, 171f, 28f, format);
+            e.Graphics.DrawString(ValueOrDefault(checkObject.QYMDMC), Textfont, Brushes.Black, 82f, 36f, format);
+            e.Graphics.DrawString(ValueOrDefault(checkObject.FRFZR), Textfont, Brushes.Black, 171f, 36f, format);
+            e.Graphics.DrawString(ValueOrDefault(checkObject.YYZZH), Textfont, Brushes.Black, 82f, 44f, format);
+            e.Graphics.DrawString(ValueOrDefault(checkObject.DH), Textfont, Brushes.Black, 171f, 44f, format);
 
             e.Graphics.DrawString(ValueOrDefault(firstProduct.ProductSource), Textfont, Brushes.Black, 82f, 53f, format);
             e.Graphics.DrawString(ValueOrDefault(firstProduct.ProductNO), Textfont, Brushes.Black, 171f, 53f, format);
@@ -87,7 +83,7 @@ namespace BRIRATEC.Check
             e.Graphics.DrawString(ValueOrDefault(currentDoc.CommodityName), Textfont, Brushes.Black, 171f, 213f, format);
 
             e.Graphics.DrawString(ValueOrDefault(currentDoc.ShenBaoTime), Textfont, Brushes.Black, 30f, 227f, format2);
-            e.Graphics.DrawString(ValueOrDefault(checkObject.LegalPerson), Textfont, Brushes.Black, 120f, 227f, format2);
+            e.Graphics.DrawString(ValueOrDefault(checkObject.FRFZR), Textfont, Brushes.Black, 120f, 227f, format2);
         }
         /// <summary> 
         /// 清理所有正在使用的资源。
@@ -99,9 +95,5 @@ namespace BRIRATEC.Check
             }
             base.Dispose(disposing);
         }
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
     }
 }

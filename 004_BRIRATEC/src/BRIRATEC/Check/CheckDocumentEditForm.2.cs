@@ -6,6 +6,8 @@ using DevExpress.XtraEditors;
 using App.Notices;
 using BRIRATEC.Public.Product;
 using NYZFModel;
+using BRIRATEC.Public;
+using BRIRATEC.Common;
 
 namespace BRIRATEC.Check
 {
@@ -24,7 +26,7 @@ namespace BRIRATEC.Check
                 Hashtable ht = new Hashtable();
                 ht.Add("Code", currentDoc.Code);
                 ht.Add("ProName", currentDoc.ProName);
-                ht.Add("FacilityId", currentDoc.Id);
+                ht.Add("DWID", currentDoc.ID);
                 if (NHDBHelper.CheckObjectIsExist<CheckProductDoc>(ht))
                 {
                     MessageBox.Show("<duplicate record message>");
@@ -34,90 +36,90 @@ namespace BRIRATEC.Check
                 // An empty Id means the document has never been saved. It gets a new GUID string
                 // with the separator removed, creator data, and version 0. Later saves only update
                 // the modifier data and add one to VersionNumber, so 0 becomes 1, then 2.
-                if (string.IsNullOrEmpty(currentDoc.Id))
+                if (string.IsNullOrEmpty(currentDoc.ID))
                 {
                     Guid id = Guid.NewGuid();
                     string Sid = id.ToString();
-                    currentDoc.Id = Sid.Replace("<separator>", "");
+                    currentDoc.ID = Sid.Replace("<separator>", "");
                     // Dates are cut to midnight, so two saves on the same day store the same date.
                     currentDoc.CreateDate = DateTime.Now.Date;
-                    currentDoc.CreatePersonId = UserManager.User.Id;
-                    currentDoc.CreatePerson = UserManager.User.UserName;
-                    currentDoc.ModifyPerson = UserManager.User.UserName;
+                    currentDoc.CreatePersonId = SysPublicObj.CurrentUser.Code;
+                    currentDoc.CreatePerson = SysPublicObj.CurrentUser.UserName;
+                    currentDoc.ModifyPerson = SysPublicObj.CurrentUser.UserName;
                     currentDoc.ModifyDate = DateTime.Now.Date;
-                    currentDoc.ModifyPersonId = UserManager.User.Id;
-                    currentDoc.VersionNumber = 0;
+                    currentDoc.ModifyPersonId = SysPublicObj.CurrentUser.Code;
+                    currentDoc.Version = 0;
                 }
                 else
                 {
-                    currentDoc.ModifyPerson = UserManager.User.UserName;
+                    currentDoc.ModifyPerson = SysPublicObj.CurrentUser.UserName;
                     currentDoc.ModifyDate = DateTime.Now.Date;
-                    currentDoc.ModifyPersonId = UserManager.User.Id;
-                    currentDoc.VersionNumber = currentDoc.VersionNumber + 1;
+                    currentDoc.ModifyPersonId = SysPublicObj.CurrentUser.Code;
+                    currentDoc.Version = currentDoc.Version + 1;
                 }
-                currentDoc.FacilityId = UserManager.Facility.Id;
+                currentDoc.DWID = SysPublicObj.DWInfo.DWID;
                 NHDBHelper.SaveOrUpdate(currentDoc);
 
-                if (string.IsNullOrEmpty(firstProduct.ObjectCode))
+                if (string.IsNullOrEmpty(firstProduct.ID))
                 {
                     Guid gd = Guid.NewGuid();
                     string edid = gd.ToString();
-                    firstProduct.ObjectCode = edid.Replace("<separator>", "");
+                    firstProduct.ID = edid.Replace("<separator>", "");
                 }
-                // The document is saved before its products so that currentDoc.Id is set,
+                // The document is saved before its products so that currentDoc.ID is set,
                 // including on a first save, and each product can carry it as ProductDocId.
-                firstProduct.ProductDocId = currentDoc.Id;
+                firstProduct.DocID = currentDoc.ID;
                 firstProduct.ProductType = currentDoc.ProductType;
-                firstProduct.CreateDate = DateTime.Now.Date;
-                firstProduct.CreatePersonId = UserManager.User.Id;
-                firstProduct.CreatePerson = UserManager.User.UserName;
-                firstProduct.ModifyDate = DateTime.Now.Date;
-                firstProduct.ModifyPersonId = UserManager.User.Id;
-                firstProduct.ModifyPerson = UserManager.User.UserName;
-                firstProduct.AreaCode = UserManager.AreaCode;
-                firstProduct.FacilityId = UserManager.Facility.Id;
+                firstProduct.CreatedDate = DateTime.Now.Date;
+                firstProduct.CreatedBy = SysPublicObj.CurrentUser.Code;
+                firstProduct.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                firstProduct.ModifiedDate = DateTime.Now.Date;
+                firstProduct.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                firstProduct.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                firstProduct.ADMINCODE = SysPublicObj.DWInfo.Code;
+                firstProduct.DWID = SysPublicObj.DWInfo.DWID;
                 // CCFlag tells the two products apart when both share the same ProductDocId: 1
                 // marks the first product and 2 the second.
                 firstProduct.CCFlag = 1;
                 NHDBHelper.SaveOrUpdate(firstProduct);
 
-                if (string.IsNullOrEmpty(secondProduct.ObjectCode))
+                if (string.IsNullOrEmpty(secondProduct.ID))
                 {
                     Guid gd = Guid.NewGuid();
                     string edid = gd.ToString();
-                    secondProduct.ObjectCode = edid.Replace("<separator>", "");
+                    secondProduct.ID = edid.Replace("<separator>", "");
                 }
-                secondProduct.ProductDocId = currentDoc.Id;
+                secondProduct.DocID = currentDoc.ID;
                 secondProduct.ProductType = currentDoc.ProductType;
-                secondProduct.CreateDate = DateTime.Now.Date;
-                secondProduct.CreatePersonId = UserManager.User.Id;
-                secondProduct.CreatePerson = UserManager.User.UserName;
-                secondProduct.ModifyDate = DateTime.Now.Date;
-                secondProduct.ModifyPersonId = UserManager.User.Id;
-                secondProduct.ModifyPerson = UserManager.User.UserName;
-                secondProduct.AreaCode = UserManager.AreaCode;
-                secondProduct.FacilityId = UserManager.Facility.Id;
+                secondProduct.CreatedDate = DateTime.Now.Date;
+                secondProduct.CreatedBy = SysPublicObj.CurrentUser.Code;
+                secondProduct.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                secondProduct.ModifiedDate = DateTime.Now.Date;
+                secondProduct.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                secondProduct.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                secondProduct.ADMINCODE = SysPublicObj.DWInfo.Code;
+                secondProduct.DWID = SysPublicObj.DWInfo.DWID;
                 // Flag 2 marks this as the second product of the document.
                 secondProduct.CCFlag = 2;
                 NHDBHelper.SaveOrUpdate(secondProduct);
 
-                if (string.IsNullOrEmpty(checkObject.ObjectCode))
+                if (string.IsNullOrEmpty(checkObject.ID))
                 {
                     Guid id = Guid.NewGuid();
                     string Sid = id.ToString();
-                    checkObject.ObjectCode = Sid.Replace("<separator>", "");
+                    checkObject.ID = Sid.Replace("<separator>", "");
                 }
-                checkObject.ProductDocId = currentDoc.Id;
+                checkObject.DocID = currentDoc.ID;
                 // The check entry points back to the document's ObjectCode as well as to its Id.
-                checkObject.DataSource = currentDoc.ObjectCode;
-                checkObject.CreateDate = DateTime.Now.Date;
-                checkObject.CreatePersonId = UserManager.User.Id;
-                checkObject.CreatePerson = UserManager.User.UserName;
-                checkObject.ModifyDate = DateTime.Now.Date;
-                checkObject.ModifyPersonId = UserManager.User.Id;
-                checkObject.ModifyPerson = UserManager.User.UserName;
-                checkObject.AreaCode = UserManager.AreaCode;
-                checkObject.FacilityId = UserManager.Facility.Id;
+                checkObject.DataSource = currentDoc.ID;
+                checkObject.CreatedDate = DateTime.Now.Date;
+                checkObject.CreatedBy = SysPublicObj.CurrentUser.Code;
+                checkObject.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                checkObject.ModifiedDate = DateTime.Now.Date;
+                checkObject.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                checkObject.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                checkObject.AreaCode = SysPublicObj.DWInfo.Code;
+                checkObject.DWID = SysPublicObj.DWInfo.DWID;
                 NHDBHelper.SaveOrUpdate(checkObject);
 
                 MessageBox.Show("<saved message>");
@@ -126,23 +128,23 @@ namespace BRIRATEC.Check
             {
                 // Any failure lands here. Records already saved before the failure stay saved, and
                 // the saved message is not shown.
-                WinClientHelper.OnHandleException(ex);
+                PublicObj.ShowError(ex);
             }
         }
 
         private void SubmitDocument(object sender, EventArgs e)
         {
             // Submitting needs a saved document, because the editor works from the stored record.
-            if (string.IsNullOrEmpty(currentDoc.Id))
+            if (string.IsNullOrEmpty(currentDoc.ID))
             {
                 MessageBox.Show("<save first message>", "<caption>", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             currentDoc.ModifyDate = DateTime.Now.Date;
-            currentDoc.ModifyPerson = UserManager.User.UserName;
-            currentDoc.ModifyPersonId = UserManager.User.Id;
+            currentDoc.ModifyPerson = SysPublicObj.CurrentUser.UserName;
+            currentDoc.ModifyPersonId = SysPublicObj.CurrentUser.Code;
             // Each submit counts as one more version, on top of any saves.
-            currentDoc.VersionNumber = currentDoc.VersionNumber + 1;
+            currentDoc.Version = currentDoc.Version + 1;
             NHDBHelper.SaveOrUpdate(currentDoc);
             new DocumentEditorForm("P_RYFZCZ", "NYJDCCCYD.docx", currentDoc).Show();
         }
@@ -154,7 +156,7 @@ namespace BRIRATEC.Check
             CheckProduct checkdoc = new CheckProduct();
             // The new record keeps the old ObjectCode, so the next save writes over the same
             // stored product instead of adding a second one.
-            checkdoc.ObjectCode = firstProduct.ObjectCode;
+            checkdoc.ID = firstProduct.ID;
 
             firstProduct = checkdoc;
         }
@@ -166,7 +168,7 @@ namespace BRIRATEC.Check
             CheckProduct checkdoc = new CheckProduct();
             // The ObjectCode is carried over so the next save updates the existing second product
             // rather than creating another.
-            checkdoc.ObjectCode = secondProduct.ObjectCode;
+            checkdoc.ID = secondProduct.ID;
 
             secondProduct = checkdoc;
         }

@@ -3,14 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NHibernate.Criterion;
-using NYZFAPI.Check;
 using NYZFModel;
 using BRIRATEC.Public;
-using WDF.Common.DataContext;
-using WDF.Common.Extensions;
-using WDF.Common.Log;
 using NHibernate;
-using WDF.BLL.Security;
 using DevExpress.XtraGrid.Columns;
 
 namespace BRIRATEC.Check
@@ -19,22 +14,21 @@ namespace BRIRATEC.Check
     {
         private void HandleFormLoad(object sender, EventArgs e)
         {
-            Utilities.InitForm(this);
         }
 
         private void HandleObjectAction(object sender, EventArgs e)
         {
             CheckObject selectedObject;
 
-            var frm = new CheckObjectManage.CheckObjectForm(currentDoc.doc_CheckClient);
+            var frm = new CheckObjectManage.CheckObjectForm(currentDoc.CheckObjecType);
             frm.ShowDialog();
             // selectedObject is read right after the dialog closes with no check, so a dialog
             // closed without a choice leaves it as whatever the form holds.
-            selectedObject = frm.CheckObject;
+            selectedObject = frm.CurrentCheckObject;
 
             // Fields are copied into the existing checkObject instead of replacing it, so its Id
             // and document link stay as they were.
-            checkObject.Name = selectedObject.Name;
+            checkObject.QYMDMC = selectedObject.QYMDMC;
 
             checkObject.ObjClass = selectedObject.ObjClass;
             checkObject.ObjType = selectedObject.ObjType;
@@ -73,10 +67,10 @@ namespace BRIRATEC.Check
             currentDoc.book_CheckObject = "";
             footerAmountEdit.Text = "";
             codeTextEdit.Text = "";
-            firstProduct.Name = "";
-            secondProduct.Name = "";
-            firstProduct.Specification = "";
-            checkObject.Name = "";
+            firstProduct.ProductName = "";
+            secondProduct.ProductName = "";
+            firstProduct.GGXH = "";
+            checkObject.QYMDMC = "";
             checkObject.Descrption = "";
             MessageBox.Show("请填写计量目的！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
@@ -133,7 +127,7 @@ namespace BRIRATEC.Check
             else if (currentDoc != null)
             {
                 // A document without an Id has not been saved, so there is nothing to print yet.
-                if (string.IsNullOrEmpty(currentDoc.Id))
+                if (string.IsNullOrEmpty(currentDoc.ID))
                 {
                     MessageBox.Show("请添加数据！");
                 }
@@ -162,7 +156,7 @@ namespace BRIRATEC.Check
         {
             SelectionForm frmPerson = new SelectionForm();
             frmPerson.ShowDialog();
-            ((ButtonEdit)sender).Text = frmPerson.GGXH;
+            ((ButtonEdit)sender).Text = frmPerson.Selection;
         }
 
         private void HandleSelectStartDate(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -172,7 +166,7 @@ namespace BRIRATEC.Check
             // The chosen date goes both to the visible editor and to the first product, so what is
             // shown and what is stored stay the same.
             ownerButton.Text = dateForm.dateFormat;
-            firstProduct.ProductionDate = dateForm.dateFormat;
+            firstProduct.SCRQ = dateForm.dateFormat;
         }
 
         private void HandleSelectEndDate(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -181,7 +175,7 @@ namespace BRIRATEC.Check
             dateForm.ShowDialog();
             // Same as the start date, but for the second product.
             endDateEdit.Text = dateForm.dateFormat;
-            secondProduct.ProductionDate = dateForm.dateFormat;
+            secondProduct.SCRQ = dateForm.dateFormat;
         }
 
         private void HandleSelectReturnValue(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -207,7 +201,7 @@ namespace BRIRATEC.Check
             objectGrid.DataSource = null;
             // A delete is only sent when the object has an Id, since an object never saved has no
             // row; either way a new blank object replaces it.
-            if (checkObject != null && !string.IsNullOrEmpty(checkObject.Id))
+            if (checkObject != null && !string.IsNullOrEmpty(checkObject.ID))
             {
                 NHDBHelper.Delete<CheckObjectForDoc>(checkObject);
             }

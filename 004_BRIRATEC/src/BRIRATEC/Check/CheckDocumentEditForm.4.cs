@@ -4,6 +4,16 @@ namespace BRIRATEC.Check
 {
     public partial class CheckDocumentEditForm : DevExpress.XtraEditors.XtraForm
     {
+        internal static string GetString(int id)
+        {
+            return Resources2.ResourceLookup.Lookup3(id);
+        }
+
+        internal static string OK994GaesHph1bjahJeZ(int id)
+        {
+            return Resources2.ResourceLookup.Lookup3(id);
+        }
+
         /// <summary>
         /// Every helper here takes object and casts inside, so a wrong type fails only at run time
         /// with InvalidCastException, and a null target fails with NullReferenceException.

@@ -185,7 +185,7 @@ namespace BRIRATEC.Check
             InitializeComponent();
             // The checked-item list is filled right after the designer controls exist and before
             // any document data is assigned. Both constructors follow this order.
-            LoadCheckedItems(this.checkedItemCombo);
+            BRIRATEC.Public.Tools.CreateZFRYChkBox(this.checkedItemCombo);
 
             // All three related objects are created before the document. None of them is linked to
             // the document's ID here.
@@ -214,9 +214,9 @@ namespace BRIRATEC.Check
             this.currentDoc.KYLX = GetString(5326);
             // The place fields and the creator are taken from the current login, so AppLogInHelper
             // must already hold a logged-in organisation and user before this form is built.
-            this.currentDoc.CCCYDYQ = AppLogInHelper.AppOrgInLogin.ORGNAME;
-            this.currentDoc.CCCYDCD = AppLogInHelper.AppOrgInLogin.ORGNAME;
-            this.currentDoc.Creator = AppLogInHelper.AppUserInLogin.USERID;
+            this.currentDoc.CCCYDYQ = BRIRATEC.Public.SysPublicObj.DWInfo.DWMC;
+            this.currentDoc.CCCYDCD = BRIRATEC.Public.SysPublicObj.DWInfo.DWMC;
+            this.currentDoc.CreatePersonId = BRIRATEC.Public.SysPublicObj.CurrentUser.Code;
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace BRIRATEC.Check
         public CheckDocumentEditForm(NYZFModel.CheckProductDoc obj)
         {
             InitializeComponent();
-            LoadCheckedItems(this.checkedItemCombo);
+            BRIRATEC.Public.Tools.CreateZFRYChkBox(this.checkedItemCombo);
 
             this.currentDoc = obj;
             // KYLX is overwritten with the same value the new-document constructor uses, so the

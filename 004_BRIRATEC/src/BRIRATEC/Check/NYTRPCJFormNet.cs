@@ -386,8 +386,9 @@ namespace BRIRATEC.Check
                         dic.Add(id, value);
                     }
                 }
-                // The sync form receives the chosen date range along with the selected notices.
-                new BRIRATEC.SyncNet.NYTRPSyncForm(dic, dt_st.DateTime, dt_ed.DateTime).Show();
+                // The sync window (CalnoRix) syncs the notices of the chosen date range with the central
+                // sync server named in the settings; it takes no list of selected notices.
+                new BRIRATEC.CalnoRix.NYTRPSyncForm(System.Configuration.ConfigurationManager.AppSettings["CentralSyncServer"], dt_st.DateTime, dt_ed.DateTime).Show();
             }
             catch (Exception ex)
             {

@@ -17,6 +17,12 @@ namespace BRIRATEC.Common
             new ShowErrorForm(ex.Message, ex).ShowDialog();
         }
 
+        /// <summary>The error with the caller's own message above it.</summary>
+        public static void ShowError(Exception ex, string message)
+        {
+            new ShowErrorForm(message, ex).ShowDialog();
+        }
+
         /// <summary>
         /// The condition a search box adds to a query: empty for an empty box, else " and {0} like
         /// '%text%'" with the column left as {0} for the caller's string.Format. Quotes are doubled

@@ -63,77 +63,77 @@ namespace BRIRATEC.Template
             cmbWS.Items.Clear();
             switch (cmbLX.Text)
             {
-                case "文书分类01":
-                    cmbWS.Items.Add("文书名称01");
-                    cmbWS.Items.Add("文书名称02");
-                    cmbWS.Items.Add("文书名称03");
-                    cmbWS.Items.Add("文书名称04");
-                    cmbWS.Items.Add("文书名称05");
-                    cmbWS.Items.Add("文书名称06");
-                    cmbWS.Items.Add("文书名称07");
+                case "分组1":
+                    cmbWS.Items.Add("分组1-1");
+                    cmbWS.Items.Add("分组1-2");
+                    cmbWS.Items.Add("分组1-3");
+                    cmbWS.Items.Add("分组1-4");
+                    cmbWS.Items.Add("分组1-5");
+                    cmbWS.Items.Add("分组1-6");
+                    cmbWS.Items.Add("分组1-7");
                     break;
-                case "文书分类02":
-                    cmbWS.Items.Add("文书名称08");
+                case "分组2":
+                    cmbWS.Items.Add("分组2-1");
                     break;
-                case "文书分类03":
-                    cmbWS.Items.Add("文书名称09");
-                    cmbWS.Items.Add("文书名称10");
-                    cmbWS.Items.Add("文书名称11");
-                    cmbWS.Items.Add("文书名称12");
-                    cmbWS.Items.Add("文书名称06");
-                    cmbWS.Items.Add("文书名称13");
-                    cmbWS.Items.Add("文书名称14");
-                    cmbWS.Items.Add("文书名称15");
-                    cmbWS.Items.Add("文书名称16");
-                    cmbWS.Items.Add("文书名称17");
-                    cmbWS.Items.Add("文书名称18");
-                    cmbWS.Items.Add("文书名称19");
-                    cmbWS.Items.Add("文书名称20");
-                    cmbWS.Items.Add("文书名称21");
-                    cmbWS.Items.Add("文书名称22");
-                    cmbWS.Items.Add("文书名称23");
+                case "分组3":
+                    cmbWS.Items.Add("分组3-1");
+                    cmbWS.Items.Add("分组3-2");
+                    cmbWS.Items.Add("分组3-3");
+                    cmbWS.Items.Add("分组3-4");
+                    cmbWS.Items.Add("分组1-6");
+                    cmbWS.Items.Add("分组3-6");
+                    cmbWS.Items.Add("分组3-7");
+                    cmbWS.Items.Add("分组3-8");
+                    cmbWS.Items.Add("分组3-9");
+                    cmbWS.Items.Add("分组3-10");
+                    cmbWS.Items.Add("分组3-11");
+                    cmbWS.Items.Add("分组3-12");
+                    cmbWS.Items.Add("分组3-13");
+                    cmbWS.Items.Add("分组3-14");
+                    cmbWS.Items.Add("分组3-15");
+                    cmbWS.Items.Add("分组3-16");
                     break;
-                case "文书分类04":
-                    cmbWS.Items.Add("文书名称24");
-                    cmbWS.Items.Add("文书名称25");
-                    cmbWS.Items.Add("文书名称26");
+                case "分组4":
+                    cmbWS.Items.Add("分组4-1");
+                    cmbWS.Items.Add("分组4-2");
+                    cmbWS.Items.Add("分组4-3");
                     break;
-                case "文书分类05":
-                    cmbWS.Items.Add("文书名称27");
+                case "分组5":
+                    cmbWS.Items.Add("分组5-1");
                     break;
-                case "文书分类06":
-                    cmbWS.Items.Add("文书名称28");
-                    cmbWS.Items.Add("文书名称29");
+                case "分组6":
+                    cmbWS.Items.Add("分组6-1");
+                    cmbWS.Items.Add("分组6-2");
                     break;
-                case "文书分类07":
-                    cmbWS.Items.Add("文书名称30");
-                    cmbWS.Items.Add("文书名称31");
-                    cmbWS.Items.Add("文书名称32");
+                case "分组7":
+                    cmbWS.Items.Add("分组7-1");
+                    cmbWS.Items.Add("分组7-2");
+                    cmbWS.Items.Add("分组7-3");
                     break;
-                case "文书分类08":
-                    cmbWS.Items.Add("文书名称33");
-                    cmbWS.Items.Add("文书名称34");
+                case "分组8":
+                    cmbWS.Items.Add("分组8-1");
+                    cmbWS.Items.Add("分组8-2");
                     break;
-                case "文书分类09":
-                    cmbWS.Items.Add("文书分类09");
+                case "分组9":
+                    cmbWS.Items.Add("分组9");
                     break;
-                case "文书分类10":
-                    cmbWS.Items.Add("文书名称35");
-                    cmbWS.Items.Add("文书名称36");
-                    cmbWS.Items.Add("文书名称37");
-                    cmbWS.Items.Add("文书名称38");
+                case "分组10":
+                    cmbWS.Items.Add("分组10-1");
+                    cmbWS.Items.Add("分组10-2");
+                    cmbWS.Items.Add("分组10-3");
+                    cmbWS.Items.Add("分组10-4");
                     break;
-                case "文书分类11":
-                    cmbWS.Items.Add("文书名称39");
-                    cmbWS.Items.Add("文书名称40");
-                    cmbWS.Items.Add("文书名称41");
+                case "分组11":
+                    cmbWS.Items.Add("分组11-1");
+                    cmbWS.Items.Add("分组11-2");
+                    cmbWS.Items.Add("分组11-3");
                     break;
-                case "文书分类12":
-                    cmbWS.Items.Add("文书名称42");
-                    cmbWS.Items.Add("文书名称43");
-                    cmbWS.Items.Add("文书名称44");
-                    cmbWS.Items.Add("文书名称45");
-                    cmbWS.Items.Add("文书名称07");
+                case "分组12":
+                    cmbWS.Items.Add("分组12-1");
+                    cmbWS.Items.Add("分组12-2");
+                    cmbWS.Items.Add("分组12-3");
+                    cmbWS.Items.Add("分组12-4");
+                    cmbWS.Items.Add("分组1-7");
                     break;
             }
         }
@@ -238,18 +238,18 @@ namespace BRIRATEC.Template
             this.cmbLX.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.cmbLX.FormattingEnabled = true;
             this.cmbLX.Items.AddRange(new object[] {
-            "文书分类01",
-            "文书分类02",
-            "文书分类03",
-            "文书分类04",
-            "文书分类05",
-            "文书分类06",
-            "文书分类07",
-            "文书分类08",
-            "文书分类09",
-            "文书分类10",
-            "文书分类11",
-            "文书分类12"});
+            "分组1",
+            "分组2",
+            "分组3",
+            "分组4",
+            "分组5",
+            "分组6",
+            "分组7",
+            "分组8",
+            "分组9",
+            "分组10",
+            "分组11",
+            "分组12"});
             this.cmbLX.Location = new System.Drawing.Point(118, 54);
             this.cmbLX.Name = "cmbLX";
             this.cmbLX.Size = new System.Drawing.Size(336, 27);

@@ -1,12 +1,9 @@
 using System;
-using NYZFBLL;
 using System.Windows.Forms;
 using BRIRATEC.Template;
 using NYZFModel;
 using System.Collections.Generic;
 using System.ServiceModel;
-using NYZFModel.WsProxy;
-using NYZFBLL.WsProxy;
 using BRIRATEC.Properties;
 using BRIRATEC;
 using System.ComponentModel;

@@ -271,7 +271,7 @@ namespace BRIRATEC.Template
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void DisposeForm(object a, bool b)
 		{
-			((XtraForm)a).Dispose(b);
+			((XZCFTemplateListForm)a).Dispose(b);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -22,31 +22,31 @@ namespace App.Check.Doc
                 {
                     report.ID = Guid.NewGuid().ToString().Replace("<unreadable>", "");
                     report.CreateDate = DateTime.Now.Date;
-                    report.CreateUserName = RuntimeSetting.LoginUser.Name;
-                    report.CreateUserID = RuntimeSetting.LoginUser.ID;
-                    report.UpdateUserID = RuntimeSetting.LoginUser.ID;
+                    report.CreateUserName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+                    report.CreateUserID = BRIRATEC.Public.SysPublicObj.CurrentUser.ID;
+                    report.UpdateUserID = BRIRATEC.Public.SysPublicObj.CurrentUser.ID;
                     // Dates are stored without a time of day, so two saves on the same day record
                     // the same UpdateDate.
                     report.UpdateDate = DateTime.Now.Date;
-                    report.UpdateUserName = RuntimeSetting.LoginUser.Name;
+                    report.UpdateUserName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
                     report.EditCount = 0;
                 }
                 else
                 {
-                    report.UpdateUserID = RuntimeSetting.LoginUser.ID;
+                    report.UpdateUserID = BRIRATEC.Public.SysPublicObj.CurrentUser.ID;
                     report.UpdateDate = DateTime.Now.Date;
-                    report.UpdateUserName = RuntimeSetting.LoginUser.Name;
+                    report.UpdateUserName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
                     // Each later save adds one to EditCount, so a sheet saved three times in all
                     // shows 2.
                     report.EditCount = report.EditCount + 1;
                 }
                 // UnitID is set on every save, so the sheet always takes the unit of whoever saved
                 // it last.
-                report.UnitID = RuntimeSetting.LoginUnit.ID;
+                report.UnitID = BRIRATEC.Public.SysPublicObj.DWInfo.ID;
                 // SaveOrUpdate inserts or updates based on the entity. The ID must already be
                 // assigned by this point.
                 NHDBHelper.SaveOrUpdate<NYZFModel.CHOUYANGDAN>(report);
-                Msg.Show("保存成功！");
+                BRIRATEC.Common.PublicObj.ShowMsg("保存成功！");
 
             }
             catch (Exception ex)
@@ -54,7 +54,7 @@ namespace App.Check.Doc
 
                 // Any failure, including a missing login user, is shown to the user rather than
                 // thrown out of the click handler.
-                Msg.ShowException(ex);
+                BRIRATEC.Common.PublicObj.ShowError(ex);
             }
         }
 
@@ -64,7 +64,7 @@ namespace App.Check.Doc
             // A sheet without an ID has not been saved, so printing is refused until it has been.
             if (report == null || string.IsNullOrEmpty(report.ID))
             {
-                Msg.Show("没有打印内容，请输入内容！");
+                BRIRATEC.Common.PublicObj.ShowMsg("没有打印内容，请输入内容！");
 
 
                 return;
@@ -98,7 +98,7 @@ namespace App.Check.Doc
             }
             else
             {
-                Msg.Show("没有打印内容，请输入内容！");
+                BRIRATEC.Common.PublicObj.ShowMsg("没有打印内容，请输入内容！");
             }
                
         }

@@ -1,10 +1,11 @@
 using System;
+using BRIRATEC;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using TORROVIKModel;
+using NYZFModel;
 using DevExpress.XtraBars;
 using BRIRATEC.Properties;
 
@@ -121,18 +122,18 @@ namespace App.Check.Doc
             InitializeComponent();
             this.checkProductDoc = obj;
 
-            // All three lookups use the CheckObjectForDoc type name as the property name and the
-            // document's ObjectID as the value, so the sheet, the inspected item and the product
-            // are all found through the same object id.
-            this.report = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>(typeof(CheckObjectForDoc).Name, obj.ObjectID);
-            CheckObjectForDoc x = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>(typeof(CheckObjectForDoc).Name, obj.ObjectID);
-            CheckProduct cp = NHDBHelper.GetObjectByPropertyName<CheckProduct>(typeof(CheckObjectForDoc).Name, obj.ObjectID);
+            // All three lookups use DocID with the document's ID, as the notice form stores them,
+            // so the sheet, the inspected item and the product are all found through the document.
+            this.report = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("DocID", obj.ID);
+            CheckObjectForDoc x = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", obj.ID);
+            CheckProduct cp = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", obj.ID);
 
             // A sheet that is not found yet is created in memory here. Nothing in this constructor
             // stores it, so it stays unsaved until something else persists it.
             if (this.report == null)
             {
                 this.report = new CHOUYANGDAN();
+                this.report.DocID = obj.ID;
             }
                 // The fields are filled even when an existing sheet was loaded, so product and
                 // item values replace what the screen would otherwise show. If x or cp is null,

@@ -1,9 +1,9 @@
 using System;
+using BRIRATEC;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Common;
 using NYZFModel;
 using BRIRATEC.Common;
 using App.Notices;

@@ -1,4 +1,5 @@
 using System;
+using BRIRATEC;
 
 using System.Windows.Forms;
 using System.Data.SqlClient;

@@ -1,16 +1,12 @@
 using System;
+using BRIRATEC;
 using System.Windows.Forms;
 
 using NHibernate;
 using NHibernate.Type;
-using NHibernate.Expression;
 using DevExpress.XtraEditors;
 using NYZFModel;
 
-using Nhibernate.SystemReport.Helper;
-using NHibernate.SystemReport.Model;
-using NHibernate.SystemReport.ReportTemplate;
-using NHibernate.SystemReport.DataSetSource;
 using DevExpress.XtraEditors.Controls;
 using App.Notices;
 

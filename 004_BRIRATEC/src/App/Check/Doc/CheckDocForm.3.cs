@@ -5,20 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Helpers;
-using AppCore.Util;
-using AppCore.DAO.CheckDAO;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using AppCore.Util.Grid;
-using AppCore.Util.RichEditor;
-using AppCore.DAO.sysDAO;
-using AppCore.Main;
-using AppCore.DAO;
 using DevExpress.XtraGrid.Views.Grid;
-using AppCore.Util.LisExcel;
-using TORROVIKModel.Check;
-using TORROVIKModel.Sys;
-using TORROVIKSystem.Model;
 using NHibernate;
 namespace App.Check.Doc
 {

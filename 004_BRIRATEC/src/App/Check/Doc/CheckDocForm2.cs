@@ -1,4 +1,5 @@
 using System;
+using BRIRATEC;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.ServiceModel;
 using NYZFModel;
+using BRIRATEC;
 using NHibernate.Type;
 
 
@@ -71,25 +72,25 @@ namespace App.Check.Doc
             {
                 // The record always takes the current Sbid on save, including records that already
                 // existed.
-                checkDocument.Sbid = Program.currentSbxx.Id;
+                checkDocument.Sbid = BRIRATEC.Public.SysPublicObj.DWInfo.DWID;
                 // An empty Id marks a record that has never been saved. OpenReport and PrintCheck
                 // use the same test to refuse work on unsaved records.
-                if (string.IsNullOrEmpty(checkDocument.Id))
+                if (string.IsNullOrEmpty(checkDocument.ID))
                 {
                     System.Guid tmpGuid = System.Guid.NewGuid();
                     string tmpId = tmpGuid.ToString();
                     // The hyphens are removed, so the Id is the 32 hex characters of the Guid,
                     // e.g. "1b4e28ba2fa111d2883f0016d3cca427".
-                    checkDocument.Id = tmpId.Replace("-", "");
+                    checkDocument.ID = tmpId.Replace("-", "");
                     #region 创建时间等
-                    checkDocument.CreateUserName = Program.LoginUser.UserName;
-                    checkDocument.CreateUser = Program.LoginUser.UserID;
-                    // Create and last-edit stamps come from separate GetDateTimeNow calls, so they
+                    checkDocument.CreateUserName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+                    checkDocument.CreateUser = BRIRATEC.Public.SysPublicObj.CurrentUser.Code;
+                    // Create and last-edit stamps come from separate DateTime.Now reads, so they
                     // can differ slightly.
-                    checkDocument.CreateDate = (System.DateTime)(Program.GetDateTimeNow());
-                    checkDocument.LastUserName = Program.LoginUser.UserName;
-                    checkDocument.LastUser = Program.LoginUser.UserID;
-                    checkDocument.LastDate = (System.DateTime)(Program.GetDateTimeNow());
+                    checkDocument.CreateDate = System.DateTime.Now;
+                    checkDocument.LastUserName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+                    checkDocument.LastUser = BRIRATEC.Public.SysPublicObj.CurrentUser.Code;
+                    checkDocument.LastDate = System.DateTime.Now;
                     // New records start at version 0. Each later save adds 1, so the third save
                     // stores version 2.
                     checkDocument.Version = 0;
@@ -97,9 +98,9 @@ namespace App.Check.Doc
                 }
                 else
                 {
-                    checkDocument.LastUserName = Program.LoginUser.UserName;
-                    checkDocument.LastUser = Program.LoginUser.UserID;
-                    checkDocument.LastDate = (System.DateTime)(Program.GetDateTimeNow());
+                    checkDocument.LastUserName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+                    checkDocument.LastUser = BRIRATEC.Public.SysPublicObj.CurrentUser.Code;
+                    checkDocument.LastDate = System.DateTime.Now;
                     #region 设置版本号
                     // The version is raised in memory before the save. If SaveOrUpdate throws, the
                     // form keeps the raised number.
@@ -109,13 +110,13 @@ namespace App.Check.Doc
                 // Whether this inserts or updates is decided by NHibernate, not by the branch
                 // above.
                 NHDBHelper.SaveOrUpdate<CheckDocument3>(this.checkDocument);
-                Program.ShowWarringMessage("保存成功！");
+                BRIRATEC.Common.PublicObj.ShowMsg("保存成功！");
             }
             catch (Exception ex)
             {
-                // Failures are only logged, so no success message appears and the stamps set above
-                // stay on the object.
-                Program.AddErrorLog(ex);
+                // Failures are shown, so no success message appears and the stamps set above stay
+                // on the object.
+                BRIRATEC.Common.PublicObj.ShowError(ex);
             }
 
         }
@@ -123,9 +124,9 @@ namespace App.Check.Doc
         private void OpenReport(object sender, EventArgs e)
         {
             // A null record and an unsaved record get the same prompt to save first.
-            if (this.checkDocument == null || string.IsNullOrEmpty(this.checkDocument.Id))
+            if (this.checkDocument == null || string.IsNullOrEmpty(this.checkDocument.ID))
             {
-                Program.ShowWarringMessage("请先保存后再操作！");
+                BRIRATEC.Common.PublicObj.ShowMsg("请先保存后再操作！");
                 return;
             }
             // The dialog opens modally, so this form waits until the editor closes.
@@ -134,9 +135,9 @@ namespace App.Check.Doc
 
         private void PrintCheck(object sender, EventArgs e)
         {
-            if (this.checkDocument == null || string.IsNullOrEmpty(this.checkDocument.Id))
+            if (this.checkDocument == null || string.IsNullOrEmpty(this.checkDocument.ID))
             {
-                Program.ShowWarringMessage("请先保存后再操作！");
+                BRIRATEC.Common.PublicObj.ShowMsg("请先保存后再操作！");
                 return;
             }
             // A new PrintDocument is built for each request, so the PrintPage handler is attached

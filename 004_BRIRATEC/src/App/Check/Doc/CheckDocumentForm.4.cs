@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using NYZFModel;
+using BRIRATEC;
 using BRIRATEC.Public;
 
 namespace App.Check.Doc

@@ -3,11 +3,11 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NYZFModel;
+using BRIRATEC;
 using DevExpress.Data.Filtering;
 using DevExpress.Data.Filtering.Helpers;
 using DevExpress.XtraPrinting;
 using NHibernate.Criterion;
-using BRIRATEC.Util;
 
 namespace App.Check.Doc
 {
@@ -114,7 +114,7 @@ namespace App.Check.Doc
         /// <summary>
         /// Loads the sampling record for the given inspection document, plus the inspected object
         /// and product keyed by the same value, and creates an empty record when none is stored
-        /// yet. obj must not be null, since obj.Object is read before any check.
+        /// yet. obj must not be null, since obj.ID is read before any check.
         /// </summary>
         public CheckDocumentForm(NYZFModel.CheckNCPProductDoc obj)
         {
@@ -124,25 +124,26 @@ namespace App.Check.Doc
             if(checkDocument == null)
             {
                  // The record is looked up by the property name held in CheckObjectForDoc.SN,
-                 // matched against obj.Object. All three lookups in this constructor use that same
+                 // matched against obj.ID. All three lookups in this constructor use that same
                  // name and value, so the record, object and product are tied together only
-                 // through obj.Object.
-                 checkDocument = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckDocument3>(NYZFModel.CheckObjectForDoc.SN, obj.Object);
+                 // through obj.ID.
+                 checkDocument = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckDocument3>(NYZFModel.CheckObjectForDoc.SN, obj.ID);
             }
             // Each lookup is a separate database query. They run in this order, after the record
             // lookup and before the fallback below, and none of them depends on the result of
             // another.
-            NYZFModel.CheckObjectForDoc workobj = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckObjectForDoc>(NYZFModel.CheckObjectForDoc.SN, obj.Object);
-            NYZFModel.CheckProduct pro = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckProduct>(NYZFModel.CheckObjectForDoc.SN, obj.Object);
+            NYZFModel.CheckObjectForDoc workobj = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckObjectForDoc>(NYZFModel.CheckObjectForDoc.SN, obj.ID);
+            NYZFModel.CheckProduct pro = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckProduct>(NYZFModel.CheckObjectForDoc.SN, obj.ID);
 
             // A null result from the lookup means no record is stored for this document yet. After
             // this block checkDocument is never null, so later form code can read its members
             // without a null check.
             if (checkDocument == null)
             {
-                // The new record is only created in memory here. Nothing in this constructor saves
-                // it or links it to obj, so it stays unsaved until other code does so.
+                // The new record is only created in memory here and stays unsaved until Save; it is
+                // tied to obj through DocID, the property the lookups above match on.
                 checkDocument = new NYZFModel.CheckDocument3();
+                checkDocument.DocID = obj.ID;
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NYZFModel;
+using BRIRATEC;
 using App.Check.Print;
 using App.Notices;
 
@@ -28,7 +29,7 @@ namespace App.Check.Doc
 			hazardEdit.DataBindings.Add( (string)GetResourceItem( 22296 ) , currentRecord , (string)GetResourceItem( 150802 ) );
 			unitEdit.DataBindings.Add( (string)GetResourceItem( 22296 ) , currentRecord , (string)GetResourceItem( 23524 ) );
 			quantityEdit.DataBindings.Add( (string)GetResourceItem( 22296 ) , currentRecord , (string)GetResourceItem( 23342 ) );
-			j9f4pswy9ax.DataBindings.Add( (string)GetResourceItem( 22296 ) , currentRecord , (string)GetResourceItem( 150832 ) );
+			inspectionTeamCombo.DataBindings.Add( (string)GetResourceItem( 22296 ) , currentRecord , (string)GetResourceItem( 150832 ) );
 			standardCombo.DataBindings.Add( (string)GetResourceItem( 22296 ) , currentRecord , (string)GetResourceItem( 151026 ) );
 			productCategoryCombo.DataBindings.Add( (string)GetResourceItem( 22296 ) , currentRecord , (string)GetResourceItem( 150662 ) );
 			productCodeEdit.DataBindings.Add( (string)GetResourceItem( 22296 ) , currentRecord , (string)GetResourceItem( 151042 ) );

@@ -38,6 +38,11 @@ namespace App.Check.Doc
             ((CheckedListBoxItemCollection)items).AddRange((CheckedListBoxItem[])newItems);
         }
 
+        internal static object GetResourceItem(int id)
+        {
+            return Resources2.ResourceLookup.Lookup3(id);
+        }
+
         internal static object GetNcpDocId(object doc)
         {
             return ((CheckNCPProductDoc)doc).ID;

@@ -127,7 +127,7 @@ namespace App.Check.Doc
             this.saveButton.Size = new System.Drawing.Size(70, 40);
             this.saveButton.TabIndex = 3;
             this.saveButton.Text = "保存";
-            this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
+            this.saveButton.Click += new System.EventHandler(this.SaveRecord);
             // 
             // productNameEdit
             // 
@@ -686,7 +686,7 @@ namespace App.Check.Doc
             this.cancelButton.Size = new System.Drawing.Size(70, 40);
             this.cancelButton.TabIndex = 0;
             this.cancelButton.Text = "传唤";
-            this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
+            this.cancelButton.Click += new System.EventHandler(this.ApplyFormStyle);
             // 
             // checkTypeLabel
             // 
@@ -715,7 +715,7 @@ namespace App.Check.Doc
             this.searchButton.Size = new System.Drawing.Size(70, 40);
             this.searchButton.TabIndex = 1;
             this.searchButton.Text = "查询";
-            this.searchButton.Click += new System.EventHandler(this.searchButton_Click);
+            this.searchButton.Click += new System.EventHandler(this.ReportMissingRecord);
             // 
             // packagingEdit
             // 
@@ -740,7 +740,7 @@ namespace App.Check.Doc
             this.Name = "DocumentCheckForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "农药危害因子检测记录表";
-            this.Load += new System.EventHandler(this.DocumentCheckForm_Load);
+            this.Load += new System.EventHandler(this.ValidateInputs);
             ((System.ComponentModel.ISupportInitialize)(this.docNumberEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.productNameEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.productCodeEdit.Properties)).EndInit();

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors;
+using BRIRATEC;
 
 namespace App.Check.Doc
 {
@@ -85,6 +86,8 @@ namespace App.Check.Doc
         /// </summary>
         private MemoExEdit notesMemo;
         private ComboBoxEdit transportCombo;
+        private ComboBoxEdit inspectionTeamCombo;
+        private LabelControl methodLabel;
 
         #region 初始化
         /// <summary>
@@ -96,6 +99,41 @@ namespace App.Check.Doc
             // BuildControls is the only step here; nothing else is set up, so anything that reads
             // a field on the form must run after it.
             BuildControls();
+        }
+
+        /// <summary>
+        /// Opens the inspection record of an agricultural-product sampling notice: the record tied
+        /// to obj through DocID, or a new one carrying the unit's details. The sample number and
+        /// the product fields are refreshed from the notice and its product on every open, so a
+        /// product must be stored for the notice.
+        /// </summary>
+        public DocumentCheckForm(NYZFModel.CheckNCPProductDoc obj)
+        {
+            BuildControls();
+            currentRecord = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckDocument2>(NYZFModel.CheckObjectForDoc.SN, GetNcpDocId(obj));
+            NYZFModel.CheckProduct product = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckProduct>(NYZFModel.CheckObjectForDoc.SN, GetNcpDocId(obj));
+            if (currentRecord == null)
+            {
+                currentRecord = new NYZFModel.CheckDocument2();
+                SetNcpDocId(currentRecord, GetNcpDocId(obj));
+                SetNcpWtfdw(currentRecord, GetBdwxxDwmc(GetSysDwInfo()));
+                SetNcpWtfdz(currentRecord, GetBdwxxDz(GetSysDwInfo()));
+                SetNcpWtfdh(currentRecord, GetBdwxxDh(GetSysDwInfo()));
+                SetNcpWtfcz(currentRecord, GetBdwxxCz(GetSysDwInfo()));
+                SetNcpWtfyb(currentRecord, GetBdwxxYb(GetSysDwInfo()));
+                SetNcpWtflxr(currentRecord, GetUserName(GetCurrentUser()));
+            }
+            SetNcpCybh(currentRecord, ConcatFourStrings(GetNcpDocQz1(obj), GetNcpDocQz2(obj), GetNcpDocCheckNum1(obj), GetNcpDocCheckNum2(obj)));
+            SetNcpBzzk(currentRecord, GetNcpDocBz(obj));
+            SetNcpScrqph(currentRecord, GetNcpDocScrqph(obj));
+            SetNcpYpdj(currentRecord, GetNcpDocDj(obj));
+            SetNcpCheckProductId(currentRecord, GetCheckProductId(product));
+            SetNcpProductName(currentRecord, GetCheckProductName(product));
+            SetNcpProductType(currentRecord, GetCheckProductType(product));
+            SetNcpGgxh(currentRecord, GetCheckProductGgxh(product));
+            SetNcpMscfjhl(currentRecord, GetCheckProductCfzb(product));
+            SetNcpSb(currentRecord, GetCheckProductSb(product));
+            SetNcpScdw(currentRecord, GetCheckProductScdw(product));
         }
         #endregion
     }

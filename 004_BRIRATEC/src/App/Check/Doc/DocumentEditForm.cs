@@ -1,4 +1,5 @@
 using NYZFModel;
+using BRIRATEC;
 using System;
 using System.ComponentModel;
 using System.Drawing;

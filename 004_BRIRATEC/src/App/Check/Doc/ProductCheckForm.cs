@@ -28,9 +28,6 @@ namespace App.Check.Doc
         /// <param name="obj"></param>
         public ProductCheckForm(CheckProductDoc obj)
         {
-            // InitForm runs before InitializeComponent, so it sees the form before any designer
-            // controls exist.
-            InitForm(this);
             InitializeComponent();
             this.doc = obj;
             // An existing record for this document is reused; defaults below apply only when none

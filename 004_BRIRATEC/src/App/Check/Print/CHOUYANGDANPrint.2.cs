@@ -1,14 +1,10 @@
 using DCSoft.Writer.Dom;
-using NYZF.DF_Cloud.Interface.CloudInterlayer.ExcuteRetEntiy;
 using BRIRATEC;
-using BRIRATEC.Check.ExcuteRet;
-using BRIRATEC.SJJC.SJLR;
-using BRIRATEC.Utils;
 using System;
 
 namespace App.Check.Print
 {
-    public partial class CHOUYANGDANPrint : BRIRATEC.DocPrint
+    public partial class CHOUYANGDANPrint : DocPrint
     {
 
         /// <summary>

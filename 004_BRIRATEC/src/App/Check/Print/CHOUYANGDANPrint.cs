@@ -13,5 +13,10 @@ namespace App.Check.Print
         /// </summary>
         private object printSettings;
         private object documentHandle;
+
+        /// <summary>The slip's record (NYModel of the piece that fills the fields) is not in the tree, so the given one is not stored.</summary>
+        public CHOUYANGDANPrint(object obj)
+        {
+        }
     }
 }

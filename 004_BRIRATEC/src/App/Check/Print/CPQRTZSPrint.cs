@@ -15,6 +15,12 @@ namespace App.Check.Print
         private dynamic outInfo;
         private dynamic inInfo;
 
+        /// <summary>Prints the given bill; the drawer, frame and payee records are not given and stay null.</summary>
+        public CPQRTZSPrint(object obj)
+        {
+            checkInfo = obj;
+        }
+
         /// <summary>
         /// 设置域值
         /// </summary>

@@ -1,4 +1,3 @@
-using DocPrinter.Common;
 using System.Windows.Forms;
 using System.Xml.Xsl;
 
@@ -10,5 +9,11 @@ namespace App.Check.Print
         /// The record to print, held untyped as object, so callers must cast it.
         /// </summary>
         private object printTarget;
+
+        /// <summary>Prints the given record.</summary>
+        public CheckPrinter(object obj)
+        {
+            printTarget = obj;
+        }
     }
 }

@@ -68,6 +68,28 @@ namespace App.Check.Print
             }
         }
         /// <summary>
+        /// 域值的文字：空值为空串，日期只取日期部分
+        /// </summary>
+        protected string FormatValue(object value)
+        {
+            if (value == null || value is DBNull)
+            {
+                return "";
+            }
+            if (value is DateTime)
+            {
+                return ((DateTime)value).ToString("yyyy-MM-dd");
+            }
+            return Convert.ToString(value);
+        }
+        /// <summary>
+        /// 域值的文字，同 FormatValue
+        /// </summary>
+        protected string GetStr(object value)
+        {
+            return FormatValue(value);
+        }
+        /// <summary>
         /// 用指定内容替换书签
         /// </summary>
         /// <param name="markName">书签名</param>

@@ -1,7 +1,5 @@
 using System.Data;
 using BRIRATEC;
-using BRIRATEC.Check;
-using TORROVIKModel;
 
 namespace App.Check.Print
 {
@@ -13,6 +11,12 @@ namespace App.Check.Print
         /// compile time.
         /// </summary>
         dynamic oObject;
+
+        /// <summary>Prints the given record.</summary>
+        public FLWTJYXYSPrint(object obj)
+        {
+            oObject = obj;
+        }
 
         /// <summary>
         /// Writes the text of one template input field, picked by its "Field" attribute. Call it

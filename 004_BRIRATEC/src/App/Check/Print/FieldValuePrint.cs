@@ -1,12 +1,9 @@
-using DCSoft.Printing;
 using DCSoft.Writer;
 using DCSoft.Writer.Controls;
 using DCSoft.Writer.Commands;
 using DCSoft.Writer.Dom;
 
 
-using BRIRATEC.Class;
-using BRIRATEC.Model;
 
 namespace App.Check.Print
 {
@@ -17,6 +14,12 @@ namespace App.Check.Print
         /// field is filled.
         /// </summary>
         private dynamic printData;
+
+        /// <summary>Prints the given record.</summary>
+        public FieldValuePrint(object obj)
+        {
+            printData = obj;
+        }
 
         /// <summary>
         /// Writes one template input field from printData, chosen by the field's "Name" attribute;

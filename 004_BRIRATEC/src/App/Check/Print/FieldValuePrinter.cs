@@ -1,9 +1,4 @@
 using DCSoft.Writer.Dom;
-using DocPrinter.Print.PrintServices;
-using DocPrinter.Print.Utilities;
-using NYZFModel.Entity;
-using NYZFModel.Entity.Check;
-using NYZFModel.Entity.Emplace;
 
 namespace App.Check.Print
 {
@@ -17,6 +12,12 @@ namespace App.Check.Print
         /// lacking one throws when that field is filled, not at compile time.
         /// </summary>
         private dynamic reportData;
+
+        /// <summary>Prints the given report.</summary>
+        public FieldValuePrinter(object obj)
+        {
+            reportData = obj;
+        }
 
         /// <summary>
         /// Fills one template input field from reportData, chosen by the field's FieldName

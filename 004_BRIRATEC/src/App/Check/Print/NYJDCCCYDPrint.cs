@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using Aspose.Words;
-using BRIRATEC.Entity;
-using BRIRATEC.TableData;
-using BRIRATEC.KernelCode.Data;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 using Aspose.Cells;
-using BRIRATEC.Check.AsynchronousOfficeWord;
 using DevExpress.XtraPrinting;
 
 namespace App.Check.Print
@@ -26,5 +22,10 @@ namespace App.Check.Print
         /// </summary>
         private object deviceContext;
         private object documentHandle;
+
+        /// <summary>The print job keeps no record of its own, so the given one is not stored.</summary>
+        public NYJDCCCYDPrint(object obj)
+        {
+        }
     }
 }

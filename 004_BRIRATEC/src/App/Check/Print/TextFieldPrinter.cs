@@ -1,6 +1,5 @@
 using NHibernate.Criterion;
 using Aspose.Words;
-using Aspose.Words.Tables;
 using DCSoft.Writer.Dom;
 using DevExpress.XtraPrinting;
 using System.Windows.Forms;
@@ -22,6 +21,12 @@ namespace App.Check.Print
         /// or missing member throws only when its field is printed.
         /// </summary>
         private dynamic FHSZLJDC;
+
+        /// <summary>Prints the given record.</summary>
+        public TextFieldPrinter(object obj)
+        {
+            FHSZLJDC = obj;
+        }
 
         public void SetValue(XTextInputFieldElement fieldElement)
         {

@@ -1,10 +1,4 @@
-using DCSoft.Framework.Client.Services;
 using DCSoft.Writer.Dom;
-using BRIRATEC.BLL;
-using BRIRATEC.Check.BLL;
-using BRIRATEC.Check.Model;
-using BRIRATEC.Model;
-using BRIRATEC.Model.HZQ;
 
 namespace App.Check.Print
 {
@@ -18,6 +12,12 @@ namespace App.Check.Print
         /// 数据实体
         /// </summary>
         private dynamic data = null;
+
+        /// <summary>Prints the given record.</summary>
+        public TextFieldPrinter2(object obj)
+        {
+            data = obj;
+        }
         /// <summary>
         /// 设置域文字
         /// </summary>

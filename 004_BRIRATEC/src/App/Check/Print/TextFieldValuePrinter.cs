@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp.RuntimeBinder;
-using Printing;
 using DCSoft.Writer.Dom;
 
 namespace App.Check.Print
@@ -10,6 +9,12 @@ namespace App.Check.Print
     {
         private dynamic primarySource;
         private dynamic secondarySource;
+
+        /// <summary>Prints the given record; the second source is not given and stays null.</summary>
+        public TextFieldValuePrinter(object obj)
+        {
+            primarySource = obj;
+        }
 
         /// <summary>
         /// Field key, data source and member of the data source that supplies the field's value.

@@ -27,107 +27,106 @@ namespace App.Records.Editing
             try
             {
                 #region 验证
-                // JDMC is checked through ToString(), so it must not be null here or this throws
-                // before the alert is shown.
-                if (CurrentRecord.JDBH.IsNullOrEmpty()
-                    || CurrentRecord.GLBH.IsNullOrEmpty()
-                    || CurrentRecord.ZXBM.IsNullOrEmpty()
-                    || CurrentRecord.NHBH.IsNullOrEmpty()
-                    || CurrentRecord.JDMC.ToString().IsNullOrEmpty()
+                // XH is an int, checked through ToString().
+                if (string.IsNullOrEmpty(CurrentRecord.XZQHJC)
+                    || string.IsNullOrEmpty(CurrentRecord.CFJGJC)
+                    || string.IsNullOrEmpty(CurrentRecord.ZFLB)
+                    || string.IsNullOrEmpty(CurrentRecord.NF)
+                    || string.IsNullOrEmpty(CurrentRecord.XH.ToString())
                     )
                 {
-                    ShowAlertInfo(MsgResource.DataCompletion);//数据不完整
+                    ShowMessage("数据不完整");//数据不完整
                     return;
                 }
 
                 Hashtable ht = new Hashtable();
-                ht.Add("JDBH", CurrentRecord.JDBH);
-                ht.Add("GLBH", CurrentRecord.GLBH);
-                ht.Add("ZXBM", CurrentRecord.ZXBM);
-                ht.Add("NHBH", CurrentRecord.NHBH);
-                ht.Add("JDMC", CurrentRecord.JDMC);
-                // The record's own ID goes in as DORQID, so the duplicate check matches on the
-                // five key fields together with that value.
-                ht.Add("DORQID", CurrentRecord.ID);
+                ht.Add("XZQHJC", CurrentRecord.XZQHJC);
+                ht.Add("CFJGJC", CurrentRecord.CFJGJC);
+                ht.Add("ZFLB", CurrentRecord.ZFLB);
+                ht.Add("NF", CurrentRecord.NF);
+                ht.Add("XH", CurrentRecord.XH);
+                // The record's own ID goes in as ID, so the record itself does not count as a
+                // duplicate of the five key fields.
+                ht.Add("ID", CurrentRecord.ID);
 
                 // Runs before any field is changed, so a record that matches an existing draft is
                 // rejected with nothing written.
                 if (NHDBHelper.CheckObjectIsExist<DocumentDraft>(ht)) //检测是否已经存在
                 {
-                    ShowAlertInfo(MsgResource.MsgAddExists);
+                    ShowMessage("已经存在");
                     return;
                 }
                 #endregion
 
-                // With no DORQID, the fill date is today. Otherwise it comes from the date editor,
+                // With no LASJ, the fill date is today. Otherwise it comes from the date editor,
                 // with the time cut off.
-                if (CurrentRecord.DORQID.IsNullOrEmpty())
+                if (string.IsNullOrEmpty(CurrentRecord.LASJ))
                 {
-                    CurrentRecord.TBRQ = LoginHelper.CurrentDateTime.Date;
+                    CurrentRecord.CreatedDate = GetNow().Date;
                 }
                 else
                 {
-                    CurrentRecord.TBRQ = DateEnd.DateTime.Date;
+                    CurrentRecord.CreatedDate = DateEnd.DateTime.Date;
                 }
 
                 // An empty ID marks a new record. The ID is a GUID with dashes removed, giving 32
                 // hex characters.
-                if (CurrentRecord.ID.IsNullOrEmpty())
+                if (string.IsNullOrEmpty(CurrentRecord.ID))
                 {
                     CurrentRecord.ID = Guid.NewGuid().ToString().Replace("-", "");
-                    CurrentRecord.TBR = LoginHelper.CurrentUser.YHMC;
-                    CurrentRecord.TBRID = LoginHelper.CurrentUser.ID;
+                    CurrentRecord.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                    CurrentRecord.CreatedBy = SysPublicObj.CurrentUser.Code;
                     // For a new record, this replaces the fill date set above with the full
                     // current date and time, so the date-only value from the branch above is kept
                     // only when an existing record is edited.
-                    CurrentRecord.TBRQ = LoginHelper.CurrentDateTime;
-                    CurrentRecord.XGR = LoginHelper.CurrentUser.YHMC;
-                    CurrentRecord.XGRID = LoginHelper.CurrentUser.ID;
-                    CurrentRecord.XGRQ = LoginHelper.CurrentDateTime;
-                    CurrentRecord.TBZT = 0;
+                    CurrentRecord.CreatedDate = GetNow();
+                    CurrentRecord.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                    CurrentRecord.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                    CurrentRecord.ModifiedDate = GetNow();
+                    CurrentRecord.Version = 0;
                 }
                 else
                 {
-                    CurrentRecord.XGR = LoginHelper.CurrentUser.YHMC;
-                    CurrentRecord.XGRID = LoginHelper.CurrentUser.ID;
-                    CurrentRecord.XGRQ = LoginHelper.CurrentDateTime;
+                    CurrentRecord.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                    CurrentRecord.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                    CurrentRecord.ModifiedDate = GetNow();
                     // Each save of an existing record raises this counter by one, so a record
                     // saved three times after creation holds 3. New records start at 0.
-                    CurrentRecord.TBZT = CurrentRecord.TBZT + 1;
+                    CurrentRecord.Version = CurrentRecord.Version + 1;
                 }
                 //设置其他信息
-                CurrentRecord.SSBM = LoginHelper.CurrentDept.BMBM;
-                if (!CurrentRecord.NZSZ.IsNullOrEmpty())
+                CurrentRecord.DWID = SysPublicObj.DWInfo.DWID;
+                if (!string.IsNullOrEmpty(CurrentRecord.ZFRY))
                 {
-                    // NZSZ holds comma-separated codes. The first is always read. The second is
+                    // ZFRY holds comma-separated names. The first is always read. The second is
                     // read only when present, so "A" sets only the first pair, and "A,B,C" ignores
                     // C.
-                    string[] strChars = CurrentRecord.NZSZ.Split(',');
+                    string[] strChars = CurrentRecord.ZFRY.Split(',');
                     if (strChars.Length > 0)
                     {
-                        CurrentRecord.NZSSJStr = strChars[0];
-                        CurrentRecord.NZSSJ = LocalCodeLib.GetXZQHNameByCode(strChars[0]);
+                        CurrentRecord.ZFRY1 = strChars[0];
+                        CurrentRecord.ZFRYZH1 = Tools.GetUserZjh(strChars[0]);
                         if (strChars.Length >= 2)
                         {
-                            CurrentRecord.NZDm = strChars[1];
-                            CurrentRecord.NZD = LocalCodeLib.GetXZQHNameByCode(strChars[1]);
+                            CurrentRecord.ZFRY2 = strChars[1];
+                            CurrentRecord.ZFRYZH2 = Tools.GetUserZjh(strChars[1]);
                         }
                     }
                 }
 
-                // GHFID is only overwritten when an inspected party with an ID is chosen.
+                // DSRID is only overwritten when an inspected party with an ID is chosen.
                 // Otherwise the stored value is kept.
-                if (CurrentCheck != null && !CurrentCheck.ID.IsNullOrEmpty())
+                if (CurrentCheck != null && !string.IsNullOrEmpty(CurrentCheck.ID))
                 {
-                    CurrentRecord.GHFID = CurrentCheck.ID;
+                    CurrentRecord.DSRID = CurrentCheck.ID;
                 }
 
                 // The record is saved before its products, because each product takes the record's
-                // ID as YJH. If this save throws, no product is saved.
+                // ID as DocID. If this save throws, no product is saved.
                 NHDBHelper.SaveOrUpdate<DocumentDraft>(CurrentRecord);
 
 
-                (this.Parent.TopLevelControl as YBCXWSEditForm).BasicInfoId = CurrentRecord.ID;
+                (this.MdiParent as YBCXWSEditForm).BasicInfoId = CurrentRecord.ID;
 
                 if (Products != null)
                 {
@@ -136,28 +135,28 @@ namespace App.Records.Editing
                         // Products that already have an ID keep it, so saving again updates them
                         // instead of adding copies. Creator fields are still rewritten on every
                         // save.
-                        if (p.ID.IsNullOrEmpty())
+                        if (string.IsNullOrEmpty(p.ID))
                         {
                             p.ID = Guid.NewGuid().ToString().Replace("-", "");
                         }
-                        p.YJH = CurrentRecord.ID;
-                        p.SXR = LoginHelper.CurrentUser.YHMC;
-                        p.SXRID = LoginHelper.CurrentUser.ID;
-                        p.SXRQ = LoginHelper.CurrentDateTime;
-                        p.XGR = LoginHelper.CurrentUser.YHMC;
-                        p.XGRID = LoginHelper.CurrentUser.ID;
-                        p.XGRQ = LoginHelper.CurrentDateTime;
-                        p.JLZT = LoginHelper.DefaultRecordState;
-                        p.SSBM = LoginHelper.CurrentDept.BMBM;
+                        p.DocID = CurrentRecord.ID;
+                        p.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                        p.CreatedBy = SysPublicObj.CurrentUser.Code;
+                        p.CreatedDate = GetNow();
+                        p.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                        p.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                        p.ModifiedDate = GetNow();
+                        p.Version = Tools.GetTimestamp();
+                        p.DWID = SysPublicObj.DWInfo.DWID;
                         NHDBHelper.SaveOrUpdate<ProductForYBCX>(p);
                     }
                 }
 
-                ShowAlertInfo(MsgResource.MsgSaveSuccessful);
+                ShowMessage("保存成功！");
             }
             catch (Exception ex)
             {
-                ErrorDeal(ex);
+                ShowError(ex);
             }
         }
 
@@ -168,20 +167,20 @@ namespace App.Records.Editing
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 ButtonEditPicker.Text = frm.ViolationAct;
-                CurrentRecord.RecordNo = frm.RecordNo;
+                CurrentRecord.WFXWCode = frm.RecordNo;
                 // The legal basis code is the act text with a fixed prefix. UpdateNameText strips
                 // the same prefix, so both must use the same string.
-                CurrentRecord.BMFGYJBH = "BMFGYJ1Code" + frm.ViolationAct + "";
+                CurrentRecord.WFXW = "BMFGYJ1Code" + frm.ViolationAct + "";
             }
         }
 
         private void UpdateNameText(object sender, EventArgs e)
         {
-            if (CurrentCheck != null && !CurrentRecord.BMFGYJBH.IsNullOrEmpty())
+            if (CurrentCheck != null && !string.IsNullOrEmpty(CurrentRecord.WFXW))
             {
                 // Shows the inspected party's name followed by the act text recovered from the
                 // stored code.
-                TextCode.Text = CurrentCheck.Name + CurrentRecord.BMFGYJBH.Replace("BMFGYJ1Code", "");
+                TextCode.Text = CurrentCheck.QYMDMC + CurrentRecord.WFXW.Replace("BMFGYJ1Code", "");
             }
         }
 
@@ -216,15 +215,12 @@ namespace App.Records.Editing
 
         private void OnCategorySelect(object sender, EventArgs e)
         {
-            if (new SelectItemForm("").ShowDialog() == DialogResult.OK)
-            {
-                ComboResult.EditValue = "";
-            }
+            CheckedTypes.ShowPopup();
         }
 
         private void OnEditCheckObject(object sender, EventArgs e)
         {
-            if (CurrentCheck == null || CurrentCheck.ID.IsNullOrEmpty()) return;
+            if (CurrentCheck == null || string.IsNullOrEmpty(CurrentCheck.ID)) return;
 
             EditCheckObjectForm frm = new EditCheckObjectForm(CurrentCheck.ID);
             if (frm.ShowDialog() == DialogResult.OK)
@@ -257,7 +253,7 @@ namespace App.Records.Editing
         protected void OnEditProducts(object sender, EventArgs e)
         {
             //产品选择
-            if (ComboProduct.Text.IsNullOrEmpty())
+            if (string.IsNullOrEmpty(ComboProduct.Text))
             {
                 XtraMessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -272,33 +268,33 @@ namespace App.Records.Editing
                 new CheckProductForm(checkProduct, ComboProduct.Text).ShowDialog();
 
                 product = new ProductForYBCX();
-                product.CPMC = checkProduct.CPMC;
-                product.GGXH = checkProduct.GGXH;
-                product.SCQY = checkProduct.SCQY;
-                product.SCRQ = checkProduct.SCRQ;
-                product.SCPH = checkProduct.SCPH;
-                product.DJZH = checkProduct.DJZH;
+                product.ProductType = checkProduct.ProductType;
+                product.ProductName = checkProduct.ProductName;
+                product.SCDW = checkProduct.SCDW;
                 product.SB = checkProduct.SB;
-                product.SL = checkProduct.SL;
-                product.DW = checkProduct.DW;
-                product.DJ = checkProduct.DJ;
-                product.JE = checkProduct.JE;
-                product.BZ = checkProduct.BZ;
-                product.CPLB = checkProduct.CPLB;
-                product.CPID = checkProduct.CPID;
-                product.SXR = LoginHelper.CurrentUser.YHMC;
-                product.SXRID = LoginHelper.CurrentUser.ID;
-                product.SXRQ = LoginHelper.CurrentDateTime;
-                product.XGR = LoginHelper.CurrentUser.YHMC;
-                product.XGRID = LoginHelper.CurrentUser.ID;
-                product.XGRQ = LoginHelper.CurrentDateTime;
+                product.CFZB = checkProduct.CFZB;
+                product.ZXBZ = checkProduct.ZXBZ;
+                product.ZH = checkProduct.ZH;
+                product.GGXH = checkProduct.GGXH;
+                product.TXDZ = checkProduct.TXDZ;
+                product.YB = checkProduct.YB;
+                product.LXR = checkProduct.LXR;
+                product.DH = checkProduct.DH;
+                product.CZ = checkProduct.CZ;
+                product.SCRQPH = checkProduct.SCRQPH;
+                product.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                product.CreatedBy = SysPublicObj.CurrentUser.Code;
+                product.CreatedDate = GetNow();
+                product.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                product.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                product.ModifiedDate = GetNow();
 
                 Products.Add(product);
             }
             else
             {
                 product = new ProductForYBCX();
-                product.CPMC = ComboProduct.Text;
+                product.ProductType = ComboProduct.Text;
 
                 Products.Add(product);
             }

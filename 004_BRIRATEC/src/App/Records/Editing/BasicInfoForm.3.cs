@@ -9,9 +9,8 @@ using DevExpress.XtraEditors.Controls;
 using System.ServiceModel;
 using System.Diagnostics;
 using System.IO;
-using AppCore.Public;
-using NVI.Public;
-using NYZFPublic;
+using BRIRATEC;
+using BRIRATEC.Public;
 
 namespace App.Records.Editing
 {
@@ -30,9 +29,9 @@ namespace App.Records.Editing
                     ProductForYBCX pro = curobj as ProductForYBCX;
                     if (pro != null)
                     {
-                        // Rows without a Product_ID are only held in memory, so they are dropped
+                        // Rows without an ID are only held in memory, so they are dropped
                         // from the list without a database call.
-                        if (!string.IsNullOrEmpty(pro.Product_ID))
+                        if (!string.IsNullOrEmpty(pro.ID))
                         {
                             // The database delete runs before the list removal, so if it throws,
                             // the catch reports it and the row stays in both the list and the
@@ -49,7 +48,7 @@ namespace App.Records.Editing
             }
             catch(Exception ex)
             {
-                NVI.Public.GetErr.Gerr(ex);
+                ShowError(ex);
             }
         }
 
@@ -59,7 +58,7 @@ namespace App.Records.Editing
             // The editor text changes only on OK, so cancelling keeps the current value.
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = GetPublicSldw(form);
+                ((ButtonEdit)sender).Text = (string)GetPublicSldw(form);
             }
         }
 
@@ -68,7 +67,7 @@ namespace App.Records.Editing
             JoinValueForm form = new JoinValueForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = GetPublicXsjg(form);
+                ((ButtonEdit)sender).Text = (string)GetPublicXsjg(form);
             }
         }
 
@@ -77,7 +76,7 @@ namespace App.Records.Editing
             SLDWForm form = new SLDWForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = GetPublicSldw(form);
+                ((ButtonEdit)sender).Text = (string)GetPublicSldw(form);
             }
         }
 
@@ -85,7 +84,7 @@ namespace App.Records.Editing
         {
             SelectionForm form = new SelectionForm();
             form.ShowDialog();
-            ((ButtonEdit)sender).Text = GetPublicGgxh(form);
+            ((ButtonEdit)sender).Text = (string)GetPublicGgxh(form);
         }
 
         private void SelectScrqphFromButton(object sender, ButtonPressedEventArgs e)
@@ -103,7 +102,7 @@ namespace App.Records.Editing
             SLDWForm form = new SLDWForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = GetPublicSldw(form);
+                ((ButtonEdit)sender).Text = (string)GetPublicSldw(form);
             }
         }
 
@@ -112,7 +111,7 @@ namespace App.Records.Editing
             JoinValueForm form = new JoinValueForm();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                ((ButtonEdit)sender).Text = GetPublicXsjg(form);
+                ((ButtonEdit)sender).Text = (string)GetPublicXsjg(form);
             }
         }
 

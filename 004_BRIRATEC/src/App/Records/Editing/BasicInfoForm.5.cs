@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using AppCore.Public;
-using AppCore.Common;
-using AppCore.CheckObjectManage;
+using BRIRATEC.Public;
+using BRIRATEC.Common;
+using BRIRATEC.CheckObjectManage;
 using NYZFModel;
 
 namespace App.Records.Editing
@@ -22,6 +22,14 @@ namespace App.Records.Editing
         /// type throws InvalidCastException. A null still passes a string cast and is stored
         /// unchanged.
         /// </summary>
+        /// <summary>
+        /// The form's hidden texts (property names, formats) by number, through the stand-in.
+        /// </summary>
+        internal static string GetText(int id)
+        {
+            return Resources2.ResourceLookup.Lookup3(id);
+        }
+
         internal static void FillCheckBoxCombo(object combo)
         {
             Tools.CreateZFRYChkBox((CheckedComboBoxEdit)combo);

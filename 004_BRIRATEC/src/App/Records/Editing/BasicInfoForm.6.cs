@@ -17,8 +17,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 
-using AppCore.Properties;
-using AppCore.Public;
+using BRIRATEC.Properties;
+using BRIRATEC.Public;
 
 namespace App.Records.Editing
 {
@@ -130,7 +130,7 @@ namespace App.Records.Editing
         /// </summary>
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((XtraForm)form).Dispose(disposing);
+            ((BasicInfoForm)form).Dispose(disposing);
         }
 
         /// <summary>

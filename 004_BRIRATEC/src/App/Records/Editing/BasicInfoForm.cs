@@ -132,8 +132,8 @@ namespace App.Records.Editing
 		public BasicInfoForm(string id)
 		{
 			this.InitializeComponent();
-			this.InitCheckedCombo(this.CheckedTypes);
-			this.FillComboItems(this.ComboResult, GetText(22266));
+			FillCheckBoxCombo(this.CheckedTypes);
+			SetComboSelectedText(this.ComboResult, GetText(22266));
 			if (!string.IsNullOrEmpty(id))
 			{
 				this.CurrentRecord = NHDBHelper.FindById<DocumentDraft>(id);
@@ -143,7 +143,7 @@ namespace App.Records.Editing
 				// A stored case whose inspected party can no longer be found still gets an empty
 				// CheckObject, so later code can use CurrentCheck without a null test; the party
 				// grid is left unbound in that case.
-				this.CurrentCheck = NHDBHelper.GetObjectByPropertyName<CheckObject>(GetText(10120), this.CurrentRecord.CheckObjectId);
+				this.CurrentCheck = NHDBHelper.GetObjectByPropertyName<CheckObject>(GetText(10120), this.CurrentRecord.DSRID);
 				if (this.CurrentCheck == null)
 				{
 					this.CurrentCheck = new CheckObject();
@@ -157,7 +157,7 @@ namespace App.Records.Editing
 				}
 				// Products is assigned to the grid as the same list instance, so later edits to
 				// that list are what the grid shows.
-				this.Products = NHDBHelper.GetAll<ProductForYBCX>(GetText(22282), this.CurrentRecord.Id);
+				this.Products = NHDBHelper.GetAll<ProductForYBCX>(GetText(22282), this.CurrentRecord.ID);
 				this.GridSecondary.DataSource = this.Products;
 				// The product combo starts on the first related product; with none, it keeps
 				// whatever the designer gave it.
@@ -171,11 +171,11 @@ namespace App.Records.Editing
 			}
 			this.CurrentRecord = new DocumentDraft();
 			// A new case starts dated today, with the time of day dropped before formatting, and
-			// owned by the signed-in user, their unit and the current working year.
-			this.CurrentRecord.CaseDate = DateTime.Now.Date.ToString(GetText(21908));
-			this.CurrentRecord.Handler = SysPublicObj.CurrentUser.UserName;
-			this.CurrentRecord.HandlerUnit = SysPublicObj.CurrentUser.UnitName;
-			this.CurrentRecord.Year = SysPublicObj.NF;
+			// carries the unit's region and office abbreviations and the current working year.
+			this.CurrentRecord.SASJ = DateTime.Now.Date.ToString(GetText(21908));
+			this.CurrentRecord.XZQHJC = SysPublicObj.DWInfo.XZQHJC;
+			this.CurrentRecord.CFJGJC = SysPublicObj.DWInfo.CFJGJC;
+			this.CurrentRecord.NF = SysPublicObj.NF;
 			this.CurrentCheck = new CheckObject();
 			this.Products = new List<ProductForYBCX>();
 		}
@@ -222,9 +222,9 @@ namespace App.Records.Editing
 			{
 				return;
 			}
-			// Only the party object and grid change here; CurrentRecord.CheckObjectId is not
+			// Only the party object and grid change here; CurrentRecord.DSRID is not
 			// updated in this handler.
-			this.CurrentCheck = (CheckObject)checkObjectForm.SelectedObject;
+			this.CurrentCheck = (CheckObject)checkObjectForm.CurrentCheckObject;
 			// The grid always shows at most one party, wrapped in a new single-item list.
 			this.GridMain.DataSource = new List<CheckObject>
 			{
@@ -239,7 +239,7 @@ namespace App.Records.Editing
 		/// </summary>
 		private void OnClearClick(object sender, EventArgs e)
 		{
-			this.CurrentRecord.CheckObjectId = "";
+			this.CurrentRecord.DSRID = "";
 			this.GridMain.DataSource = null;
 		}
 	}

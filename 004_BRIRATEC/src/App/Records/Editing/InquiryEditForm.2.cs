@@ -6,8 +6,9 @@ using DevExpress.XtraBars;
 using System.Windows.Forms;
 using NYZFModel;
 using System.IO;
-using Business;
+using BRIRATEC;
 using BRIRATEC.Common;
+using BRIRATEC.Public;
 using BRIRATEC.Template.DXAJ;
 using NodeNaming;
 
@@ -32,7 +33,7 @@ namespace App.Records.Editing
             }
             if (string.IsNullOrWhiteSpace(this.BasicInfoId))
             {
-                XtraMsgHelper.Alert("未选择要附加扫描文件的记录。");
+                PublicObj.ShowMsg("未选择要附加扫描文件的记录。");
                 return;
             }
             pickerForm = new TemplatePickerForm((string)NodeTree.SelectedNode.Parent.Tag, (string)NodeTree.SelectedNode.Tag);
@@ -49,7 +50,7 @@ namespace App.Records.Editing
             {
                 if (string.IsNullOrWhiteSpace(this.BasicInfoId))
                 {
-                    XtraMsgHelper.Alert("未选择要附加扫描文件的记录。");
+                    PublicObj.ShowMsg("未选择要附加扫描文件的记录。");
                 }
                 else
                 {
@@ -59,56 +60,56 @@ namespace App.Records.Editing
                     if (documentDraft != null)
                     {
                         Record record = new Record();
-                        record.DABH = documentDraft.DABH;
-                        record.XM = documentDraft.XM;
+                        record.AY = documentDraft.AY;
+                        record.ZFLB = documentDraft.ZFLB;
                         record.BZ = "";
-                        record.AJLB = StringResources.Get("918");
-                        record.LRR = UserInfoUtil.UserName;
-                        record.LRRID = UserInfoUtil.UserId;
-                        record.LRRQ = DateTime.Now;
-                        record.XGR = UserInfoUtil.UserName;
-                        record.XGRID = UserInfoUtil.UserId;
-                        record.XGRQ = DateTime.Now;
-                        record.WSZT = 0;
-                        record.Id = Guid.NewGuid().ToString();
+                        record.STATE = StringResources.Get("918");
+                        record.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                        record.CreatedBy = SysPublicObj.CurrentUser.Code;
+                        record.CreatedDate = DateTime.Now;
+                        record.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                        record.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                        record.ModifiedDate = DateTime.Now;
+                        record.Version = 0;
+                        record.ID = Guid.NewGuid().ToString();
                         NHDBHelper.SaveOrUpdate<Record>(record);
                         IList<TemplateRecord> ilistWS = new List<TemplateRecord>();
                         // The ServiceRecord rows are copied as new TemplateRecord rows that point
                         // to the new Record through ZJID. If the record has none, the empty Record
                         // is still saved and no completion message is shown.
-                        IList<ServiceRecord> list = NHDBHelper.GetAll<ServiceRecord>("FROM ServiceRecord WHERE jbxxid=?", documentDraft.Id);
+                        IList<ServiceRecord> list = NHDBHelper.GetAll<ServiceRecord>("FROM ServiceRecord WHERE ydjbxxid=?", documentDraft.ID);
                         if (list != null && list.Count > 0)
                         {
                             foreach (var item in list)
                             {
                                 wsItem = new TemplateRecord();
-                                wsItem.Id = Guid.NewGuid().ToString();
-                                wsItem.ZJID = record.Id;
-                                wsItem.LRR = UserInfoUtil.UserName;
-                                wsItem.LRRID = UserInfoUtil.UserId;
-                                wsItem.LRRQ = DateTime.Now;
-                                wsItem.XGR = UserInfoUtil.UserName;
-                                wsItem.XGRID = UserInfoUtil.UserId;
-                                wsItem.XGRQ = DateTime.Now;
+                                wsItem.ID = Guid.NewGuid().ToString();
+                                wsItem.DXAJID = record.ID;
+                                wsItem.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                                wsItem.CreatedBy = SysPublicObj.CurrentUser.Code;
+                                wsItem.CreatedDate = DateTime.Now;
+                                wsItem.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                                wsItem.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                                wsItem.ModifiedDate = DateTime.Now;
 
-                                wsItem.WSMC = item.WSMC;
-                                wsItem.WSLB = item.WSLX;
+                                wsItem.WSSLMC = item.WSBT;
+                                wsItem.WSFL = item.WSFL;
                                 wsItem.WSNR = item.WSNR;
                                 // The page count starts at zero for every copied document.
-                                wsItem.PAGENUM = 0;
-                                wsItem.WSID = item.WSID;
+                                wsItem.NUM = 0;
+                                wsItem.WSMC = item.WSMC;
                                 ilistWS.Add(wsItem);
                             }
                             // 保存文书
                             NHDBHelper.SaveOrUpdateObjs<TemplateRecord>(ilistWS);
-                            XtraMsgHelper.Alert("处理完成。");
+                            PublicObj.ShowMsg("处理完成。");
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
-                XtraMsgHelper.ShowErrorDialog(ex);
+                PublicObj.ShowError(ex);
             }
         }
 
@@ -118,7 +119,7 @@ namespace App.Records.Editing
 
             if (string.IsNullOrWhiteSpace(this.BasicInfoId))
             {
-                XtraMsgHelper.Alert("未选择要附加扫描文件的记录。");
+                PublicObj.ShowMsg("未选择要附加扫描文件的记录。");
                 return;
             }
             try
@@ -127,7 +128,7 @@ namespace App.Records.Editing
                 if (selectForm.ShowDialog() == DialogResult.OK)
                 {
                     string ajID = selectForm.returnID;
-                    IList<TemplateRecord> wslist = NHDBHelper.GetAll<TemplateRecord>("FROM TemplateRecord where zjid=?", ajID);
+                    IList<TemplateRecord> wslist = NHDBHelper.GetAll<TemplateRecord>("FROM TemplateRecord where DXAJID=?", ajID);
                     IList<ServiceRecord> ilistWS = new List<ServiceRecord>();
                     foreach (var wsObj in wslist)
                     {
@@ -135,18 +136,18 @@ namespace App.Records.Editing
                         // The Id is a new Guid string with every occurrence of resource "928"
                         // removed, so its format differs from the Ids made in
                         // ImportRecordToArchive.
-                        wsItem.Id = Guid.NewGuid().ToString().Replace(StringResources.Get("928"), "");
-                        wsItem.LRR = UserInfoUtil.UserName;
-                        wsItem.LRRID = UserInfoUtil.UserId;
-                        wsItem.LRRQ = DateTime.Now;
-                        wsItem.XGR = UserInfoUtil.UserName;
-                        wsItem.XGRID = UserInfoUtil.UserId;
-                        wsItem.XGRQ = DateTime.Now;
+                        wsItem.ID = Guid.NewGuid().ToString().Replace(StringResources.Get("928"), "");
+                        wsItem.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                        wsItem.CreatedBy = SysPublicObj.CurrentUser.Code;
+                        wsItem.CreatedDate = DateTime.Now;
+                        wsItem.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                        wsItem.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                        wsItem.ModifiedDate = DateTime.Now;
+                        wsItem.WSBT = wsObj.WSSLMC;
+                        wsItem.WSFL = wsObj.WSFL;
                         wsItem.WSMC = wsObj.WSMC;
-                        wsItem.WSLX = wsObj.WSLB;
-                        wsItem.WSID = wsObj.WSID;
                         wsItem.WSNR = wsObj.WSNR;
-                        wsItem.jbxxid = BasicInfoId;
+                        wsItem.ydjbxxid = BasicInfoId;
                         ilistWS.Add(wsItem);
                         // Saves the whole growing list on every pass, so earlier items are passed
                         // to SaveOrUpdateObjs again; they keep the same Id, so they are updated
@@ -156,7 +157,7 @@ namespace App.Records.Editing
                     // Re-reads every ServiceRecord of this record, not just the ones imported
                     // above, so documents that were already in the tree get a second node each
                     // time this runs.
-                    ilistWS = NHDBHelper.GetAll<ServiceRecord>("FROM ServiceRecord WHERE jbxxid=?", BasicInfoId);
+                    ilistWS = NHDBHelper.GetAll<ServiceRecord>("FROM ServiceRecord WHERE ydjbxxid=?", BasicInfoId);
                     // 重新构造节点
                     foreach (var wsObj in ilistWS)
                     {
@@ -165,14 +166,14 @@ namespace App.Records.Editing
                             foreach (TreeNode titemC in titemF.Nodes)
                             {
                                 // A document is placed under a level-1 node only when its root
-                                // node's Tag equals WSLX and the child's Tag equals WSID; a
+                                // node's Tag equals WSFL and the child's Tag equals WSMC; a
                                 // document matching no pair gets no node in the tree.
-                                if (titemF.Tag.Equals(wsObj.WSLX) && titemC.Tag.Equals(wsObj.WSID))
+                                if (titemF.Tag.Equals(wsObj.WSFL) && titemC.Tag.Equals(wsObj.WSMC))
                                 {
                                     TreeNode node = new TreeNode();
                                     node.ContextMenuStrip = TreeContextMenu;
-                                    node.Tag = wsObj.Id;
-                                    node.Text = wsObj.WSMC;
+                                    node.Tag = wsObj.ID;
+                                    node.Text = wsObj.WSBT;
                                     node.ImageIndex = 2;
                                     node.SelectedImageIndex = 2;
                                     titemC.Nodes.Add(node);
@@ -184,12 +185,12 @@ namespace App.Records.Editing
                             }
                         }
                     }
-                    XtraMsgHelper.Alert("处理完成。");
+                    PublicObj.ShowMsg("处理完成。");
                 }
             }
             catch (Exception ex)
             {
-                XtraMsgHelper.ShowErrorDialog(ex);
+                PublicObj.ShowError(ex);
             }
         }
 
@@ -200,7 +201,7 @@ namespace App.Records.Editing
 
             if (string.IsNullOrWhiteSpace(this.BasicInfoId))
             {
-                XtraMsgHelper.Alert("未选择要附加扫描文件的记录。");
+                PublicObj.ShowMsg("未选择要附加扫描文件的记录。");
                 return;
             }
             folderDlg = new FolderBrowserDialog();
@@ -211,15 +212,15 @@ namespace App.Records.Editing
                 // this method catches that.
                 DocumentDraft item = NHDBHelper.FindById<DocumentDraft>(BasicInfoId);
                 str = folderDlg.SelectedPath;
-                // The folder name comes from the draft's fields. When XM is blank its part is left
+                // The folder name comes from the draft's fields. When NF is blank its part is left
                 // out entirely, wrapper strings included.
-                string wjName = string.Format(StringResources.Get("28436"), item.AJBH, item.DSR, String.IsNullOrWhiteSpace(item.XM) ? "" : StringResources.Get("949") + item.XM + StringResources.Get("94f"), item.AY, item.CJSJ);
+                string wjName = string.Format(StringResources.Get("28436"), item.XZQHJC, item.CFJGJC, String.IsNullOrWhiteSpace(item.NF) ? "" : StringResources.Get("949") + item.NF + StringResources.Get("94f"), item.XH, item.CreatedDate);
                 str += StringResources.Get("1048") + wjName;
                 if (!Directory.Exists(str))
                 {
                     Directory.CreateDirectory(str);
                 }
-                IList<ServiceRecord> ilistWS = NHDBHelper.GetAll<ServiceRecord>("FROM ServiceRecord WHERE jbxxid=?", this.BasicInfoId);
+                IList<ServiceRecord> ilistWS = NHDBHelper.GetAll<ServiceRecord>("FROM ServiceRecord WHERE ydjbxxid=?", this.BasicInfoId);
 
                 DCSoft.Writer.Controls.WriterControl writerControl = new DCSoft.Writer.Controls.WriterControl();
                 // One WriterControl is reused for every document; each LoadDocument replaces the
@@ -240,13 +241,13 @@ namespace App.Records.Editing
                     // are not passed to it.
                     using (StreamWriter sw = new StreamWriter(ms1, Encoding.UTF8))
                     {
-                        saveCmdP.FileName = str + StringResources.Get("1048") + xzx.WSMC + StringResources.Get("28512");
+                        saveCmdP.FileName = str + StringResources.Get("1048") + xzx.WSBT + StringResources.Get("28512");
                         writerControl.ExecuteCommand(StringResources.Get("28524"), false, saveCmdP);
                     }
                 }
                 // Dispose runs only when every document exports; an exception above skips it.
                 writerControl.Dispose();
-                XtraMsgHelper.Alert("处理完成。");
+                PublicObj.ShowMsg("处理完成。");
             }
         }
 
@@ -281,7 +282,7 @@ namespace App.Records.Editing
             {
                 if (string.IsNullOrWhiteSpace(this.BasicInfoId))
                 {
-                    XtraMsgHelper.Alert("未选择要附加扫描文件的记录。");
+                    PublicObj.ShowMsg("未选择要附加扫描文件的记录。");
                     return;
                 }
                 pickerForm = new TemplatePickerForm((string)e.Node.Parent.Tag, (string)e.Node.Tag);

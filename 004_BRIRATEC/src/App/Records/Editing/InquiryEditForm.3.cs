@@ -4,6 +4,8 @@ namespace App.Records.Editing {
     using System.Windows.Forms;
 
     using DevExpress.XtraEditors;
+    using BRIRATEC;
+    using NYZFModel;
     using BRIRATEC.Template.Common;
 
     public partial class InquiryEditForm : XtraForm {
@@ -93,7 +95,7 @@ namespace App.Records.Editing {
             // against it.
             NHDBHelper.DirtyAndUpdate<ServiceRecord>(
               (String)NodeTree.SelectedNode.Tag,
-              "MC",
+              "WSBT",
               editor.returnMC);
             System.Windows.Forms.Form[] openForms = this.MdiChildren;
             for (int i = 0; i < openForms.Length; i++) {

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NHibernate.Model;
-using AppCore.Comm.Comm;
-using AppCore.ShowInfo;
-using AppCore.Comm.Auth;
-using GPRSPackSvrHQG;
-using AppCore.BackGround;
+using BRIRATEC;
 namespace App.Records.Editing
 {
     public partial class InquiryEditForm : DevExpress.XtraEditors.XtraForm
@@ -137,7 +132,7 @@ namespace App.Records.Editing
 
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((DevExpress.XtraEditors.XtraForm)form).Dispose(disposing);
+            ((InquiryEditForm)form).Dispose(disposing);
         }
 
         /// <summary>
@@ -654,6 +649,19 @@ namespace App.Records.Editing
         internal static object GetTabbedMdiAppearancePage(object mdiManager)
         {
             return ((DevExpress.XtraTabbedMdi.XtraTabbedMdiManager)mdiManager).AppearancePage;
+        }
+
+        /// <summary>
+        /// The hidden strings this form names by their number in text: decimal as the other
+        /// forms' numbers ("28338"), "94f" in hex. Each goes to the hidden-string table.
+        /// </summary>
+        private static class StringResources
+        {
+            internal static string Get(string id)
+            {
+                int number;
+                return Resources2.ResourceLookup.Lookup3(int.TryParse(id, out number) ? number : int.Parse(id, System.Globalization.NumberStyles.HexNumber));
+            }
         }
     }
 }

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using App.Navigation;
+using BRIRATEC;
+using BRIRATEC.Public;
 
 namespace App.Records.Editing
 {
@@ -65,9 +67,9 @@ namespace App.Records.Editing
             if (string.IsNullOrEmpty(BasicInfoId))
                 return;
 
-            // A document is placed only where its MBLX equals a top-level node's Name and its MBID
+            // A document is placed only where its WSFL equals a top-level node's Name and its WSMC
             // equals a child node's Name; a document with no such pair is never shown.
-            IList<NYZFModel.ServiceRecord> l = NHDBHelper.GetAll<NYZFModel.ServiceRecord>("FROM ZFWS WHERE SPBABH = ?", BasicInfoId);
+            IList<NYZFModel.ServiceRecord> l = NHDBHelper.GetAll<NYZFModel.ServiceRecord>("FROM ZFWS WHERE ydjbxxid = ?", BasicInfoId);
             if (l == null || l.Count <= 0)
                 return;
 
@@ -75,11 +77,12 @@ namespace App.Records.Editing
             {
                 foreach (TreeNode a in cNode.Nodes)
                 {
-                    foreach (NYZFModel.ServiceRecord ws in l.Where((k) => k.MBLX == cNode.Name && k.MBID == a.Name))
+                    foreach (NYZFModel.ServiceRecord ws in l.Where((k) => k.WSFL == cNode.Name && k.WSMC == a.Name))
                     {
                         TreeNode ps = new TreeNode();
-                        ps.Name = ws.WSBH;
-                        ps.Text = ws.WSMC;
+                        ps.Name = ws.ID;
+                        ps.Tag = ws.ID;
+                        ps.Text = ws.WSBT;
                         ps.ContextMenuStrip = TreeContextMenu;
                         ps.ImageIndex = 2;
                         ps.SelectedImageIndex = 2;
@@ -123,34 +126,31 @@ namespace App.Records.Editing
 
                 NYZFModel.Template template = NHDBHelper.FindById<NYZFModel.Template>(templateId);
                 NYZFModel.ServiceRecord wsobj = new NYZFModel.ServiceRecord();
-                wsobj.MBMC = template.MBMC;
-                wsobj.MBID = template.ID;
+                wsobj.WSMC = template.WSMC;
 
                 Hashtable conditions = new Hashtable();
-                conditions.Add("FROM ZFWS WHERE SPBABH = ?", caseId);
-                conditions.Add("MBID", template.ID);
-                conditions.Add("MBMC", template.MBMC);
+                conditions.Add("ydjbxxid", caseId);
+                conditions.Add("WSMC", template.WSMC);
                 IList<NYZFModel.ServiceRecord> existing = NHDBHelper.GetAllByProperty<NYZFModel.ServiceRecord>(conditions);
                 // The new name is the template name plus the count of records found, so with two
                 // found the name is the template name followed by "2". Deleting a record can make
                 // the count repeat and so repeat a name.
                 if (existing.Count <= 0)
-                    wsobj.WSMC = template.MBMC;
+                    wsobj.WSBT = template.WSMC;
                 else
-                    wsobj.WSMC = template.MBMC + existing.Count;
+                    wsobj.WSBT = template.WSMC + existing.Count;
 
                 // The dash-free GUID is both the record key and the Name of its tree node, which
                 // later lookups match against.
-                wsobj.WSBH = Guid.NewGuid().ToString().Replace("-", "");
-                wsobj.MBLX = template.MBLX;
-                wsobj.SPBABH = caseId;
-                wsobj.SPW = NYZFModel.UserConfig.GetInstance().User.XM;
-                wsobj.SPWID = NYZFModel.UserConfig.GetInstance().User.ID;
-                wsobj.CJSJ = DateTime.Now;
-                wsobj.XGRID = NYZFModel.UserConfig.GetInstance().User.ID;
-                wsobj.XGR = NYZFModel.UserConfig.GetInstance().User.XM;
-                wsobj.XGSJ = DateTime.Now;
-                wsobj.SBTGZT = 0;
+                wsobj.ID = Guid.NewGuid().ToString().Replace("-", "");
+                wsobj.WSFL = template.WSFL;
+                wsobj.ydjbxxid = caseId;
+                wsobj.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                wsobj.CreatedBy = SysPublicObj.CurrentUser.Code;
+                wsobj.CreatedDate = DateTime.Now;
+                wsobj.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                wsobj.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                wsobj.ModifiedDate = DateTime.Now;
                 // Saved before the tree node and the tab are made, so the node and tab only ever
                 // refer to a stored record.
                 NHDBHelper.SaveOrUpdate<NYZFModel.ServiceRecord>(wsobj);
@@ -161,12 +161,13 @@ namespace App.Records.Editing
                     {
                         // Adds the node to every child matching the category and template pair;
                         // with duplicate node names it appears more than once.
-                        if (cNode.Name == wsobj.MBLX && n.Name == wsobj.MBID)
+                        if (cNode.Name == wsobj.WSFL && n.Name == wsobj.WSMC)
                         {
                             TreeNode ps = new TreeNode();
                             ps.ContextMenuStrip = TreeContextMenu;
-                            ps.Name = wsobj.WSBH;
-                            ps.Text = wsobj.WSMC;
+                            ps.Name = wsobj.ID;
+                            ps.Tag = wsobj.ID;
+                            ps.Text = wsobj.WSBT;
                             ps.ImageIndex = 2;
                             ps.SelectedImageIndex = 2;
                             n.Nodes.Add(ps);
@@ -176,10 +177,10 @@ namespace App.Records.Editing
                     }
                 }
 
-                ItemTreeForm frm = new ItemTreeForm(kind, caseId, wsobj.WSBH);
+                ItemTreeForm frm = new ItemTreeForm(kind, caseId, wsobj.ID);
                 // Tab text is the document name, and the close-on-same-title check above relies on
                 // that match.
-                frm.Text = wsobj.WSMC;
+                frm.Text = wsobj.WSBT;
                 frm.MdiParent = this;
                 frm.Show();
                 return;

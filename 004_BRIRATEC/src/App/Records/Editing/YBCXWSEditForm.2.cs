@@ -1,12 +1,10 @@
-using BRIRATEC.Comm;
+using BRIRATEC;
 using BRIRATEC.Template.Common;
-using TORROVIKModel;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using DWWSIServiceCloud;
 using DevExpress.XtraEditors;
 
 namespace App.Records.Editing
@@ -38,7 +36,7 @@ namespace App.Records.Editing
                     child.Close();
                 }
             }
-            NHDBHelper.DeleteById<TORROVIKModel.ServiceRecord>(selected.Name);
+            NHDBHelper.DeleteById<NYZFModel.ServiceRecord>(selected.Name);
             TreeNode parent = selected.Parent;
             selected.Remove();
             // Once the last record under a category is gone, the category is drawn in black again.
@@ -63,7 +61,7 @@ namespace App.Records.Editing
             {
                 return;
             }
-            SaveTemplateRecord("", "", BasicInfoId, picker.SelectedTemplateId, "");
+            SaveTemplateRecord("", "", BasicInfoId, (string)picker.SelectedTemplateId, "");
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

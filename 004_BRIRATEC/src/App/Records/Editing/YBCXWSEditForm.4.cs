@@ -3,14 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using NYZFModel;
-using AppCore.YFGL.DHGL;
-using AppCore.Common;
+using BRIRATEC.Common;
 using DevExpress.XtraEditors;
 using System.ServiceModel;
 using System.Data.SqlClient;
-using AppCore.Public;
-using AppCore.Common.WordPrint;
-using AppCore.Common.ConvertWordToPdf;
+using BRIRATEC.Public;
 
 namespace App.Records.Editing
 {
@@ -80,7 +77,7 @@ namespace App.Records.Editing
 
         internal static object GetRecordSubject(object record)
         {
-            return ((ServiceRecord)record).WSSLMC;
+            return ((ServiceRecord)record).WSBT;
         }
 
         internal static void SetNodeText(object node, object text)
@@ -172,7 +169,7 @@ namespace App.Records.Editing
 
         internal static void SetRecordSubject(object record, object subject)
         {
-            ((ServiceRecord)record).WSSLMC = (string)subject;
+            ((ServiceRecord)record).WSBT = (string)subject;
         }
 
         internal static Guid CreateNewGuid()
@@ -207,12 +204,12 @@ namespace App.Records.Editing
 
         internal static void SetRecordDocId(object record, object docId)
         {
-            ((ServiceRecord)record).DocID = (string)docId;
+            ((ServiceRecord)record).ydjbxxid = (string)docId;
         }
 
         internal static object GetCurrentUser()
         {
-            return AppCore.Public.SysPublicObj.CurrentUser;
+            return SysPublicObj.CurrentUser;
         }
 
         internal static object GetUserName(object user)
@@ -337,7 +334,7 @@ namespace App.Records.Editing
 
         internal static void ShowMessage(object message)
         {
-            AppCore.Common.PublicObj.ShowMsg((string)message);
+            PublicObj.ShowMsg((string)message);
         }
 
         internal static object GetParentNode(object node)
@@ -420,7 +417,7 @@ namespace App.Records.Editing
 
         internal static object GetUnitInfo()
         {
-            return AppCore.Public.SysPublicObj.DWInfo;
+            return SysPublicObj.DWInfo;
         }
 
         internal static object GetUnitId(object unit)
@@ -515,7 +512,7 @@ namespace App.Records.Editing
 
         internal static void ShowError(object exception)
         {
-            AppCore.Common.PublicObj.ShowError((Exception)exception);
+            PublicObj.ShowError((Exception)exception);
         }
 
         internal static object GetItemCategory(object item)

@@ -10,12 +10,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraTabbedMdi;
-using NYZFModel.XZZF;
-using XXGLGJ;
-using AppCore.Common;
+using BRIRATEC;
+using BRIRATEC.Common;
 using DCSoft.Writer.Commands;
 using DCSoft.Writer.Controls;
-using AppCore.Model;
 
 namespace App.Records.Editing
 {
@@ -144,7 +142,7 @@ namespace App.Records.Editing
 
         internal static void DisposeFormResources(object form, bool disposing)
         {
-            ((XtraForm)form).Dispose(disposing);
+            ((YBCXWSEditForm)form).Dispose(disposing);
         }
 
         /// <summary>

@@ -1,4 +1,6 @@
 using App.Navigation;
+using BRIRATEC;
+using BRIRATEC.Public;
 using DevExpress.XtraBars;
 using System;
 using System.Collections;
@@ -69,7 +71,7 @@ namespace App.Records.Editing
                 return;
             }
 
-            IList<NYZFModel.ServiceRecord> ps = NHDBHelper.GetAll<NYZFModel.ServiceRecord>("Where jbxxid=?", BasicInfoId);
+            IList<NYZFModel.ServiceRecord> ps = NHDBHelper.GetAll<NYZFModel.ServiceRecord>("Where ydjbxxid=?", BasicInfoId);
             //初始化模板目录
             if (ps != null && ps.Count > 0)
             {
@@ -80,11 +82,11 @@ namespace App.Records.Editing
                         // Records are matched to tree nodes by node Name, not by the text shown.
                         // Image 2 marks a document node and image 3 marks a folder that holds at
                         // least one document.
-                        foreach (var p in ps.Where(tp => tp.dir == item.Name && tp.zfjb == subitem.Name))
+                        foreach (var p in ps.Where(tp => tp.WSFL == item.Name && tp.WSMC == subitem.Name))
                         {
                             TreeNode node = new TreeNode();
-                            node.Name = p.id;
-                            node.Text = p.fullname;
+                            node.Name = p.ID;
+                            node.Text = p.WSBT;
                             node.ContextMenuStrip = TemplateContextMenu;
                             node.ImageIndex = 2;
                             node.SelectedImageIndex = 2;
@@ -129,13 +131,13 @@ namespace App.Records.Editing
                 // child.
                 NYZFModel.Template t = NHDBHelper.FindById<NYZFModel.Template>(templateId);
                 NYZFModel.ServiceRecord ws = new NYZFModel.ServiceRecord();
-                ws.zfjb = t.Name;
-                ws.dir = t.Dir;
+                ws.WSMC = t.WSMC;
+                ws.WSFL = t.WSFL;
 
                 System.Collections.Hashtable hs = new System.Collections.Hashtable();
-                hs.Add("jbxxid", basicInfoId);
-                hs.Add("dir", t.Dir);
-                hs.Add("zfjb", t.Name);
+                hs.Add("ydjbxxid", basicInfoId);
+                hs.Add("WSFL", t.WSFL);
+                hs.Add("WSMC", t.WSMC);
                 IList<NYZFModel.ServiceRecord> list = NHDBHelper.GetAllByProperty<NYZFModel.ServiceRecord>(hs);
                 if (list.Count > 0)
                 {
@@ -143,25 +145,24 @@ namespace App.Records.Editing
                     // template. With two saved, the new one is named the template name plus "2";
                     // the first has no suffix. Deleting a record lowers the count, so a later name
                     // can repeat an existing one.
-                    ws.fullname = t.Name + list.Count;
+                    ws.WSBT = t.WSMC + list.Count;
                 }
                 else
                 {
-                    ws.fullname = t.Name;
+                    ws.WSBT = t.WSMC;
                 }
 
                 // The id is a GUID with its dashes removed, 32 hex characters, and also serves as
                 // the tree node's Name.
-                ws.id = Guid.NewGuid().ToString().Replace("-", "");
-                ws.content = t.Content;
-                ws.jbxxid = basicInfoId;
-                ws.create_user = NYZFModel.User.CurrentUser.Id;
-                ws.create_username = NYZFModel.User.CurrentUser.Name;
-                ws.create_date = DateTime.Now;
-                ws.edit_username = NYZFModel.User.CurrentUser.Name;
-                ws.edit_user = NYZFModel.User.CurrentUser.Id;
-                ws.edit_date = DateTime.Now;
-                ws.filetype = 0;
+                ws.ID = Guid.NewGuid().ToString().Replace("-", "");
+                ws.WSNR = t.MBText;
+                ws.ydjbxxid = basicInfoId;
+                ws.CreatedBy = SysPublicObj.CurrentUser.Code;
+                ws.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                ws.CreatedDate = DateTime.Now;
+                ws.ModifiedByName = SysPublicObj.CurrentUser.UserName;
+                ws.ModifiedBy = SysPublicObj.CurrentUser.Code;
+                ws.ModifiedDate = DateTime.Now;
                 // The record is saved before its node is added and its window opened, so the
                 // counted list already holds it on the next creation.
                 NHDBHelper.SaveOrUpdate(ws);
@@ -172,12 +173,12 @@ namespace App.Records.Editing
                 {
                     foreach (TreeNode subitem in item.Nodes)
                     {
-                        if (item.Name == ws.dir && subitem.Name == ws.zfjb)
+                        if (item.Name == ws.WSFL && subitem.Name == ws.WSMC)
                         {
                             TreeNode node = new TreeNode();
                             node.ContextMenuStrip = TemplateContextMenu;
-                            node.Name = ws.id;
-                            node.Text = ws.fullname;
+                            node.Name = ws.ID;
+                            node.Text = ws.WSBT;
                             node.ImageIndex = 2;
                             node.SelectedImageIndex = 2;
                             subitem.Nodes.Add(node);
@@ -186,8 +187,8 @@ namespace App.Records.Editing
                         }
                     }
                 }
-                ItemTreeForm frm = new ItemTreeForm(dirname, basicInfoId, ws.id);
-                frm.Text = ws.fullname;
+                ItemTreeForm frm = new ItemTreeForm(dirname, basicInfoId, ws.ID);
+                frm.Text = ws.WSBT;
                 frm.MdiParent = this;
                 frm.Show();
             }

@@ -99,6 +99,11 @@ namespace BRIRATEC.Template.SubTemplate {
             Startup2.StartupHelper.Run2();
         }
         
+        /// <summary>The obfuscator's per-window setup: this window's fields need none.</summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void GQ7aHtFm0ZQUdieFfjK3(object form) {
+        }
+        
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static string ResolveText(int a) {
             return (string)Resources2.ResourceLookup.Lookup3(a);

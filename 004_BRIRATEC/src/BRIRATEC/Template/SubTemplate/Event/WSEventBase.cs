@@ -28,9 +28,9 @@ namespace BRIRATEC.Template.SubTemplate.Event
         public string FieldName = "";
 
         /// <summary>
-        /// 文书业务对象
+        /// 文书业务对象（按名读取其成员）
         /// </summary>
-        public object docObj = null;
+        public dynamic docObj = null;
 
         /// <summary>
         /// 文书设计控件

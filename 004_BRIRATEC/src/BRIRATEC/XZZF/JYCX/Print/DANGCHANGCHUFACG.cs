@@ -10,6 +10,12 @@ namespace BRIRATEC.XZZF.JYCX.Print
 	{
 		private InspectionBasicInfo junz;
 
+		/// <summary>Prints the given simple-procedure case.</summary>
+		public DANGCHANGCHUFACG(object obj)
+		{
+			junz = (InspectionBasicInfo)obj;
+		}
+
 		public void SetValue(XTextInputFieldElement fieldElement)
 		{
 			// Text is set before the null check, so a null field throws here and the null check
@@ -41,7 +47,7 @@ namespace BRIRATEC.XZZF.JYCX.Print
 				if (string.IsNullOrEmpty(junz.CFYJNR))
 					fieldElement.Text = GetStringResource(35634);
 				else
-					fieldElement.Text = (string)Tools.DecodeDocumentText(junz.CFYJNR);
+					fieldElement.Text = (string)BRIRATEC.Public.Tools.DecodeDocumentText(junz.CFYJNR);
 			}
 			else if (loc_1 == GetStringResource(13332))
 			{
@@ -113,14 +119,14 @@ namespace BRIRATEC.XZZF.JYCX.Print
 			if (loc_1 == GetStringResource(37488))
 				fieldElement.Text = CheckString(zfry[0].Trim());
 			if (loc_1 == GetStringResource(37502))
-				fieldElement.Text = CheckString(Tools.GetUserZjh(zfry[0]));
+				fieldElement.Text = CheckString(BRIRATEC.Public.Tools.GetUserZjh(zfry[0]));
 			// With only one officer listed, the second officer's fields keep the initial text.
 			if (zfry.Length < 2)
 				return;
 			if (loc_1 == GetStringResource(37518))
 				fieldElement.Text = CheckString(zfry[1].Trim());
 			if (loc_1 == GetStringResource(37532))
-				fieldElement.Text = CheckString(Tools.GetUserZjh(zfry[1]));
+				fieldElement.Text = CheckString(BRIRATEC.Public.Tools.GetUserZjh(zfry[1]));
 		}
 
 		private static string GetStringResource(int id)

@@ -14,6 +14,12 @@ namespace BRIRATEC.XZZF.JYCX.Print
     public class DANGCHANGCHUFAJDSPrint : App.Check.Print.DocPrint
     {
         private NYZFModel.InspectionBasicInfo JYCXJBXX = null;
+
+        /// <summary>Prints the given simple-procedure case.</summary>
+        public DANGCHANGCHUFAJDSPrint(object obj)
+        {
+            JYCXJBXX = (NYZFModel.InspectionBasicInfo)obj;
+        }
         /// <summary>
         /// Fills one input field of the form, chosen by its DataField attribute; JYCXJBXX must be
         /// set before this is called, or the first access to it throws.
@@ -45,7 +51,7 @@ namespace BRIRATEC.XZZF.JYCX.Print
                         }
                         else
                         {
-                            fieldElement.Text = Tools.DecodeDocumentText(this.JYCXJBXX.CFYJNR);
+                            fieldElement.Text = BRIRATEC.Public.Tools.DecodeDocumentText(this.JYCXJBXX.CFYJNR);
                         }
                         break;
                     }
@@ -70,7 +76,7 @@ namespace BRIRATEC.XZZF.JYCX.Print
                         }
                         else
                         {
-                            fieldElement.Text = Tools.DecodeDocumentText(this.JYCXJBXX.GZSX);
+                            fieldElement.Text = BRIRATEC.Public.Tools.DecodeDocumentText(this.JYCXJBXX.GZSX);
                         }
                         break;
                     }
@@ -82,7 +88,7 @@ namespace BRIRATEC.XZZF.JYCX.Print
                         }
                         else
                         {
-                            fieldElement.Text = Tools.DecodeDocumentText(this.JYCXJBXX.WFSS);
+                            fieldElement.Text = BRIRATEC.Public.Tools.DecodeDocumentText(this.JYCXJBXX.WFSS);
                         }
                         break;
                     }
@@ -226,7 +232,7 @@ namespace BRIRATEC.XZZF.JYCX.Print
             {
                 // The card number is looked up from the untrimmed entry, unlike the name above, so
                 // a space after a comma reaches GetUserZjh as part of the value.
-                fieldElement.Text = this.CheckString(Tools.GetUserZjh(str[0]));
+                fieldElement.Text = this.CheckString(BRIRATEC.Public.Tools.GetUserZjh(str[0]));
             }
             // With only one officer listed, the second officer's fields stay blank from the
             // clearing at the top.
@@ -240,7 +246,7 @@ namespace BRIRATEC.XZZF.JYCX.Print
             }
             if (strFieldName == "Biaodan.PanDingRenYuan")
             {
-                fieldElement.Text = this.CheckString(Tools.GetUserZjh(str[1]));
+                fieldElement.Text = this.CheckString(BRIRATEC.Public.Tools.GetUserZjh(str[1]));
             }
         }
     }

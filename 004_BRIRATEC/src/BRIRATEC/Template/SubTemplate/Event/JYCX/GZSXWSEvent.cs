@@ -2,7 +2,6 @@ using DCSoft.Writer;
 using DCSoft.Writer.Dom;
 using NYZFModel;
 using BRIRATEC.Public;
-using NYZFAPI;
 
 namespace BRIRATEC.Template.SubTemplate.Event.JYCX
 {

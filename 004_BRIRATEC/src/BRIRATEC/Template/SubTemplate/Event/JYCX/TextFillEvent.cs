@@ -4,7 +4,6 @@ using DCSoft.Writer;
 using DCSoft.Writer.Dom;
 using NYZFModel;
 using BRIRATEC.Public;
-using NYZFAPI;
 using DCSoft.Writer.Controls;
 using DevExpress.XtraEditors;
 
@@ -25,8 +24,8 @@ namespace BRIRATEC.Template.SubTemplate.Event.JYCX
                 return false;
             }
             InspectionBasicInfo JBXX = this.docObj as InspectionBasicInfo;            
-            var yjdd = Tools.GetCfyjByWfxwCode(JBXX.WFXWCode);
-            var cfzl = Tools.GetCfzljfdByWfxwCode(JBXX.WFXWCode);
+            var yjdd = BRIRATEC.Public.Tools.GetCfyjByWfxwCode(JBXX.WFXWCode);
+            var cfzl = BRIRATEC.Public.Tools.GetCfzljfdByWfxwCode(JBXX.WFXWCode);
             IList<XTextElement> elementList = this.writerControl.Document.Body.GetElementsByType(typeof(XTextTagElement));
             foreach (var e in elementList)
             {
@@ -53,7 +52,7 @@ namespace BRIRATEC.Template.SubTemplate.Event.JYCX
                     // before the trim.
                     for (j = 1; j <= aa.Length; j++)
                     {
-                        e.Text = e.Text + Tools.NumToUpper(j) + "、" + aa[j-1] + "；";
+                        e.Text = e.Text + BRIRATEC.Public.Tools.NumToUpper(j) + "、" + aa[j-1] + "；";
                     }
                     // Drops the trailing "；" left by the last numbered type.
                     e.Text = e.Text.Remove(e.Text.LastIndexOf("；"));

@@ -1,11 +1,10 @@
-using BRIRATEC.Template.Event;
+using BRIRATEC.Template.SubTemplate.Event;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DCSoft.Writer.Controls;
 using DCSoft.Writer.Dom;
 using DCSoft.Writer;
 using BRIRATEC.Public;
-using TORROVIKModel.Entity;
 using BRIRATEC.Template.Public;
 
 namespace BRIRATEC.Template.SubTemplate.Event.JYCX
@@ -62,11 +61,11 @@ namespace BRIRATEC.Template.SubTemplate.Event.JYCX
                 string bookMarkName = (string)inputElement.Attributes.GetValue(AttributeConst.BookMarkName);
                 if (bookMarkName == TemplateConst.BookMark_BY_YSQM)
                 {
-                    CSForm form = new CSForm();
+                    BDWRYForm form = new BDWRYForm();
                     // A cancelled dialog leaves the field text unchanged.
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        inputElement.Text = form.SelectedSummary;
+                        inputElement.Text = form.returnStr;
                     }
                 }
                 else if (bookMarkName == TemplateConst.BookMark_BY_RQ)
