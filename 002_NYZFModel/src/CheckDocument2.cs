@@ -306,6 +306,47 @@ namespace NYZFModel
             get { return _YPZT; }
             set { _YPZT = value; }
         }
+        // The commission fields CheckDocForm fills in besides the ones above.
+        [DataMemberAttribute]
+        public virtual string DocType { get; set; }
+        [DataMemberAttribute]
+        public virtual string ProviderAddress { get; set; }
+        [DataMemberAttribute]
+        public virtual string CheckMethod { get; set; }
+        [DataMemberAttribute]
+        public virtual string Processingsuggestions { get; set; }
+        [DataMemberAttribute]
+        public virtual string Sysstockprocessstate { get; set; }
+        [DataMemberAttribute]
+        public virtual string CheckResult { get; set; }
+        [DataMemberAttribute]
+        public virtual string Mobile { get; set; }
+        [DataMemberAttribute]
+        public virtual string CheckMrUnitName { get; set; }
+        [DataMemberAttribute]
+        public virtual string CheckMrUnitId { get; set; }
+        [DataMemberAttribute]
+        public virtual string Location { get; set; }
+        [DataMemberAttribute]
+        public virtual string Conclusion { get; set; }
+        [DataMemberAttribute]
+        public virtual string Checkdate { get; set; }
+        [DataMemberAttribute]
+        public virtual string ProviderName { get; set; }
+        [DataMemberAttribute]
+        public virtual string SaleNum { get; set; }
+        [DataMemberAttribute]
+        public virtual string EnteId { get; set; }
+        [DataMemberAttribute]
+        public virtual string EnteAddress { get; set; }
+        [DataMemberAttribute]
+        public virtual string EnteName { get; set; }
+        [DataMemberAttribute]
+        public virtual string MarketName { get; set; }
+        [DataMemberAttribute]
+        public virtual string ProductCriterion { get; set; }
+        [DataMemberAttribute]
+        public virtual string ProductOrigin { get; set; }
         #endregion
     }
 }

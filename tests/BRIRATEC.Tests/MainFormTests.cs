@@ -61,7 +61,7 @@ namespace BRIRATEC.Tests
                 Application.DoEvents();
                 RibbonControl ribbon = Field<RibbonControl>(form, "ribbon");
                 Assert.Equal(new[] { "系统", "报表", "基础资料", "业务窗口" }, ribbon.Pages.Select(p => p.Text));
-                Assert.Equal(46, ribbon.Items.Count);
+                Assert.Equal(47, ribbon.Items.Count);
                 Assert.True(form.IsMdiContainer);
                 using (TcpClient client = new TcpClient())
                 {
@@ -84,6 +84,11 @@ namespace BRIRATEC.Tests
                 Assert.Throws<ObjectDisposedException>(() => Click(form, "检查对象"));
                 Assert.Throws<ObjectDisposedException>(() => Click(form, "现场检查"));
                 Assert.Equal(new[] { typeof(Reports.Check.Doc.Other.DateRangeReportForm2) }, Click(form, "日期段报表二"));
+                // The general-procedure case list builds its resources from a hidden type token (33554474).
+                Assert.Throws<NotSupportedException>(() => Click(form, "一般程序案件"));
+                BRIRATEC.Public.SysPublicObj.DWInfo = new NYZFModel.UnitInfo { XZQHJC = "渝" };
+                Assert.Equal(new[] { typeof(App.CheckQuery.BasicInfoForm) }, Click(form, "简易程序案件"));
+                Assert.Equal(new[] { typeof(BRIRATEC.Template.XZCFTemplateListForm) }, Click(form, "文书模板"));
                 Assert.Empty(Click(form, "基础资料一"));
                 Assert.IsType<BRIRATEC.Common.MenuItemOneForm>(Assert.Single(form.MdiChildren));
                 Assert.Throws<NotSupportedException>(() => Item(form, "窗口一").PerformClick());

@@ -39,6 +39,7 @@ namespace App.Main
         private BarButtonItem itemDateRangeExport;
         private BarButtonItem itemGeneralCases;
         private BarButtonItem itemSimpleCase;
+        private BarButtonItem itemTemplates;
         private BarStaticItem itemVersionCaption;
         private BarButtonItem[] menuItems;
         private BarButtonItem[] folderItems;
@@ -76,6 +77,7 @@ namespace App.Main
             this.itemDateRangeExport = NewItem("日期段导出", GetOverprintTemplateResource(), this.OpenSycjhzbDocForm);
             this.itemGeneralCases = NewItem("一般程序案件", GetGeneralProcedureResource(), (s, e) => ShowControl(new RecordQuery.RecordQueryForm()));
             this.itemSimpleCase = NewItem("简易程序案件", GetSimpleProcedureResource(), (s, e) => ShowControl(new App.CheckQuery.BasicInfoForm()));
+            this.itemTemplates = NewItem("文书模板", GetOverprintTemplateResource(), (s, e) => ShowControl(new BRIRATEC.Template.XZCFTemplateListForm()));
             SetBarItemCaption(this.listSource, "皮肤");
             SetBarItemGlyph(this.listSource, GetSkinResource());
             AddBarListItemClickHandler(this.listSource, new ListItemClickEventHandler(this.ExportSelectedItem));
@@ -123,7 +125,7 @@ namespace App.Main
             {
                 this.itemUsers, this.itemBdwxx, this.itemCheckObject, this.itemSync, this.itemBackup, this.itemRestore,
                 this.listSource, this.itemUpdate, this.itemAbout, this.itemExit, this.itemCrystalReport,
-                this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport, this.itemGeneralCases, this.itemSimpleCase
+                this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport, this.itemGeneralCases, this.itemSimpleCase, this.itemTemplates
             });
             AddBarItems(GetRibbonItems(this.ribbon), this.menuItems);
             AddBarItems(GetRibbonItems(this.ribbon), this.folderItems);
@@ -206,7 +208,7 @@ namespace App.Main
                     NewGroup("界面", this.listSource, this.itemUpdate, this.itemAbout, this.itemExit)),
                 NewPage("报表", NewGroup("报表", this.itemCrystalReport, this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport)),
                 NewPage("基础资料", NewGroup("基础资料", this.menuItems), NewGroup("资源目录", this.folderItems)),
-                NewPage("业务窗口", NewGroup("案件", this.itemGeneralCases, this.itemSimpleCase), NewGroup("业务窗口", this.noticeItems))
+                NewPage("业务窗口", NewGroup("案件", this.itemGeneralCases, this.itemSimpleCase), NewGroup("文书", this.itemTemplates), NewGroup("业务窗口", this.noticeItems))
             });
             ApplySkinContainers();
             try

@@ -1,5 +1,7 @@
 using System;
 using BRIRATEC;
+using BRIRATEC.Common;
+using BRIRATEC.Public;
 using System.Windows.Forms;
 
 using NHibernate;
@@ -50,13 +52,13 @@ namespace App.Check.Doc
             TextEdit12.DataBindings.Add("Text", CurrentRecord, "Field14");
             TextEdit02.DataBindings.Add("Text", CurrentRecord, "Field15");
             TextEdit10.DataBindings.Add("Text", CurrentRecord, "Field16");
-            Hgl4F7hytem.DataBindings.Add("Text", CurrentRecord, "Field17");
+            TextEdit11.DataBindings.Add("Text", CurrentRecord, "Field17");
             TextEdit13.DataBindings.Add("Text", CurrentRecord, "Field18");
             TextEdit09.DataBindings.Add("Text", CurrentRecord, "Field19");
             ChoiceBox04.DataBindings.Add("Text", CurrentRecord, "Field20");
             ChoiceBox05.DataBindings.Add("Text", CurrentRecord, "Field21");
-            Oeh47CfIOFF.DataBindings.Add("Text", CurrentRecord, "WtType");
-            lkg4Fz9JEBL.DataBindings.Add("Text", CurrentRecord, "Field23");
+            ckbBoxReportType.DataBindings.Add("Text", CurrentRecord, "WtType");
+            ChoiceBox06.DataBindings.Add("Text", CurrentRecord, "Field23");
             TextEdit14.DataBindings.Add("Text", CurrentRecord, "Field24");
             ChoiceBox01.DataBindings.Add("Text", CurrentRecord, "Field25");
             ChoiceBox07.DataBindings.Add("Text", CurrentRecord, "Field26");
@@ -77,27 +79,27 @@ namespace App.Check.Doc
         {
             try
             {
-                if (string.IsNullOrEmpty(CurrentRecord.Id))
+                if (string.IsNullOrEmpty(CurrentRecord.ID))
                 {
                     // A new record is recognised only by an empty Id, so the Id is set here once;
                     // later saves take the else branch and keep the creation stamps.
-                    CurrentRecord.Id = Guid.NewGuid().ToString().Replace("[separator]", "");
-                    CurrentRecord.CreateTime = DateTime.Now;
-                    CurrentRecord.Creator = Global.CurrentUserName;
-                    CurrentRecord.UpdateTime = DateTime.Now;
-                    CurrentRecord.Updater = Global.CurrentUserName;
+                    CurrentRecord.ID = Guid.NewGuid().ToString().Replace("[separator]", "");
+                    CurrentRecord.CreatedDate = DateTime.Now;
+                    CurrentRecord.CreatedBy = SysPublicObj.CurrentUser.UserName;
+                    CurrentRecord.ModifiedDate = DateTime.Now;
+                    CurrentRecord.ModifiedBy = SysPublicObj.CurrentUser.UserName;
                     CurrentRecord.Version = 0;
                 }
                 else
                 {
-                    CurrentRecord.UpdateTime = DateTime.Now;
-                    CurrentRecord.Updater = Global.CurrentUserName;
+                    CurrentRecord.ModifiedDate = DateTime.Now;
+                    CurrentRecord.ModifiedBy = SysPublicObj.CurrentUser.UserName;
                     // Each save after the first adds one to Version, so a record saved three times
                     // in all has Version 2.
                     CurrentRecord.Version = CurrentRecord.Version + 1;
                 }
-                // Qybh is stamped from the current user on every save, including updates.
-                CurrentRecord.Qybh = Global.CurrentUser.Qybh;
+                // DWID is stamped from the current unit on every save, including updates.
+                CurrentRecord.DWID = SysPublicObj.DWInfo.DWID;
 
                 // The stamps and Version are changed on CurrentRecord before this call, so if it
                 // throws they stay changed in memory and the next save adds to Version again.
@@ -106,9 +108,9 @@ namespace App.Check.Doc
             }
             catch (Exception ex)
             {
-                // A failed save is only logged; the user sees no message, and the success message
-                // is shown only after SaveOrUpdate returns.
-                Log4NetHelper.WriteException(ex);
+                // A failed save is shown as an error; the success message is shown only after
+                // SaveOrUpdate returns.
+                PublicObj.ShowError(ex);
             }
 
         }
@@ -117,7 +119,7 @@ namespace App.Check.Doc
         {
             // The editor needs a record that has been saved; an empty Id means SaveDocument has
             // not yet run for this record.
-            if (CurrentRecord == null || string.IsNullOrEmpty(CurrentRecord.Id))
+            if (CurrentRecord == null || string.IsNullOrEmpty(CurrentRecord.ID))
             {
                 XtraMessageBox.Show("[no saved record message]");
                 return;

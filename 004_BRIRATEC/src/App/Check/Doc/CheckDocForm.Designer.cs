@@ -55,7 +55,7 @@ namespace App.Check.Doc
             this.ChoiceBox05 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.ChoiceBox06 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.ChoiceBox07 = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.CheckedChoiceBox = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.ckbBoxReportType = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.NoteMemo = new DevExpress.XtraEditors.MemoExEdit();
             this.ChoiceBox10 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.reviewGroup = new DevExpress.XtraEditors.GroupControl();
@@ -99,7 +99,7 @@ namespace App.Check.Doc
             ((System.ComponentModel.ISupportInitialize)(this.ChoiceBox05.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChoiceBox06.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChoiceBox07.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CheckedChoiceBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ckbBoxReportType.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NoteMemo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChoiceBox10.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.reviewGroup)).BeginInit();
@@ -378,7 +378,7 @@ namespace App.Check.Doc
             this.detailGroup.Controls.Add(this.ChoiceBox05);
             this.detailGroup.Controls.Add(this.ChoiceBox06);
             this.detailGroup.Controls.Add(this.ChoiceBox07);
-            this.detailGroup.Controls.Add(this.CheckedChoiceBox);
+            this.detailGroup.Controls.Add(this.ckbBoxReportType);
             this.detailGroup.Controls.Add(this.NoteMemo);
             this.detailGroup.Controls.Add(this.ChoiceBox10);
             this.detailGroup.Location = new System.Drawing.Point(12, 321);
@@ -550,14 +550,14 @@ namespace App.Check.Doc
             // 
             // CheckedChoiceBox
             // 
-            this.CheckedChoiceBox.EditValue = "";
-            this.CheckedChoiceBox.Location = new System.Drawing.Point(114, 118);
-            this.CheckedChoiceBox.Name = "CheckedChoiceBox";
-            this.CheckedChoiceBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.ckbBoxReportType.EditValue = "";
+            this.ckbBoxReportType.Location = new System.Drawing.Point(114, 118);
+            this.ckbBoxReportType.Name = "CheckedChoiceBox";
+            this.ckbBoxReportType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.CheckedChoiceBox.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-            this.CheckedChoiceBox.Size = new System.Drawing.Size(225, 20);
-            this.CheckedChoiceBox.TabIndex = 6;
+            this.ckbBoxReportType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.ckbBoxReportType.Size = new System.Drawing.Size(225, 20);
+            this.ckbBoxReportType.TabIndex = 6;
             // 
             // NoteMemo
             // 
@@ -768,7 +768,7 @@ namespace App.Check.Doc
             ((System.ComponentModel.ISupportInitialize)(this.ChoiceBox05.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChoiceBox06.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChoiceBox07.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.CheckedChoiceBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ckbBoxReportType.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NoteMemo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChoiceBox10.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.reviewGroup)).EndInit();

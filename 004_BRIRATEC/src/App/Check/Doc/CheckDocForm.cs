@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BRIRATEC;
+using BRIRATEC.Public;
 using NYZFModel;
 
 namespace App.Check.Doc
@@ -30,6 +31,7 @@ namespace App.Check.Doc
         private DevExpress.XtraEditors.LabelControl specLabel2;
         private DevExpress.XtraEditors.LabelControl specLabel3;
         private DevExpress.XtraEditors.LabelControl specLabel4;
+        private DevExpress.XtraEditors.LabelControl specLabel5;
         private DevExpress.XtraEditors.GroupControl detailGroup;
         private DevExpress.XtraEditors.LabelControl detailLabel1;
         private DevExpress.XtraEditors.LabelControl detailLabel2;
@@ -86,7 +88,7 @@ namespace App.Check.Doc
         }
 
         /// <summary>
-        /// Builds the document for a CheckNCPProductDoc. The record is loaded by CheckId or
+        /// Builds the document for a CheckNCPProductDoc. The record is loaded by DocID or
         /// created, and the product, supplier and location fields are then refreshed from the
         /// current data every time the form opens.
         /// </summary>
@@ -96,15 +98,15 @@ namespace App.Check.Doc
             // setup creates the control; this constructor offers two choices and the other
             // constructor offers seven.
             ckbBoxReportType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.CheckedListBoxItem[]{new DevExpress.XtraEditors.Controls.CheckedListBoxItem("蔬菜"),new DevExpress.XtraEditors.Controls.CheckedListBoxItem("水果")});
-            // Lookup is by CheckId alone, so each inspection has at most one CheckDocument2 that
+            // Lookup is by DocID alone, so each inspection has at most one CheckDocument2 that
             // this form edits; a null result means no document has been saved yet.
-            CurrentRecord = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("CheckId", obj.CheckId);
-            // The result of this lookup is discarded, so it changes nothing on the form or the
-            // record.
-            NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckObjectForDoc>("CheckId", obj.CheckId);
+            CurrentRecord = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("DocID", obj.ID);
+            // The party snapshot of the notice gives the location, party and market fields below,
+            // so it must exist too.
+            NYZFModel.CheckObjectForDoc checkObject = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckObjectForDoc>("DocID", obj.ID);
             // checkProduct is dereferenced below with no null check, so a CheckProduct row must
-            // exist for this CheckId or construction throws NullReferenceException.
-            NYZFModel.CheckProduct checkProduct = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckProduct>("CheckId", obj.CheckId);
+            // exist for this DocID or construction throws NullReferenceException.
+            NYZFModel.CheckProduct checkProduct = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckProduct>("DocID", obj.ID);
             // Defaults are applied only to a new record, so wording, unit details, inspector and
             // date already stored on an existing document are never overwritten here.
             if (CurrentRecord == null)
@@ -112,25 +114,25 @@ namespace App.Check.Doc
                 CurrentRecord = new CheckDocument2();
                 CurrentRecord.DocType = "DOC_TYPE";
                 CurrentRecord.ProviderAddress = "";
-                CurrentRecord.CheckBasis = "CHECK_BASIS";
+                CurrentRecord.JCYJ = "CHECK_BASIS";
                 CurrentRecord.CheckMethod = "CHECK_METHOD";
-                CurrentRecord.CheckId = obj.CheckId;
+                CurrentRecord.DocID = obj.ID;
                 CurrentRecord.Processingsuggestions = "";
-                CurrentRecord.CheckItem = "CHECK_ITEM";
-                CurrentRecord.CheckStandard = "CHECK_STANDARD";
+                CurrentRecord.JYXM = "CHECK_ITEM";
+                CurrentRecord.PDYJ = "CHECK_STANDARD";
                 CurrentRecord.Sysstockprocessstate = "";
                 CurrentRecord.CheckResult = "CHECK_RESULT";
                 CurrentRecord.Mobile = "";
                 // The unit, market and inspector details come from the logged-in session, so
-                // GlobalStaticObj.CurrentUser and CurrentMarket must be set before this form is
+                // SysPublicObj.CurrentUser and DWInfo must be set before this form is
                 // built.
-                CurrentRecord.CheckUnitName = GlobalStaticObj.CurrentUser.UnitName;
-                CurrentRecord.CheckUnitAddress = GlobalStaticObj.CurrentUser.UnitAddress;
-                CurrentRecord.CheckUnitPhone = GlobalStaticObj.CurrentUser.Phone;
-                CurrentRecord.CheckUnitPostcode = GlobalStaticObj.CurrentUser.Postcode;
-                CurrentRecord.CheckMrUnitName = GlobalStaticObj.CurrentMarket.Name;
-                CurrentRecord.Checkers = GlobalStaticObj.CurrentUser.Username;
-                // Location is blanked here but is always replaced by the composed address a few
+                CurrentRecord.WTFDW = SysPublicObj.DWInfo.DWMC;
+                CurrentRecord.WTFDZ = SysPublicObj.DWInfo.DZ;
+                CurrentRecord.WTFDH = SysPublicObj.DWInfo.DH;
+                CurrentRecord.WTFYB = SysPublicObj.DWInfo.YB;
+                CurrentRecord.CheckMrUnitName = SysPublicObj.DWInfo.DWQC;
+                CurrentRecord.WTFLXR = SysPublicObj.CurrentUser.UserName;
+                // Location is blanked here but is always replaced by the party's address a few
                 // lines later.
                 CurrentRecord.Location = "";
                 CurrentRecord.Conclusion = "CONCLUSION";
@@ -140,21 +142,19 @@ namespace App.Check.Doc
             }
             // These assignments run for both new and loaded records, so values edited earlier on a
             // saved document are replaced by the current product and supplier data.
-            CurrentRecord.ProviderName = checkProduct.ProviderName;
-            CurrentRecord.PiCiNum = checkProduct.PiCiNum;
-            CurrentRecord.SaleNum = checkProduct.SaleNum;
-            // Address parts are joined with no separator, e.g. a Province of "A", City "B", County
-            // "C" and Address "D" give "ABCD". A null part concatenates as empty, so it does not
-            // fail.
-            CurrentRecord.Location = obj.Province + obj.City + obj.County + obj.Address;
-            CurrentRecord.EnteId = obj.EnteId;
-            CurrentRecord.EnteAddress = obj.Province + obj.City + obj.County + obj.Address;
-            CurrentRecord.ProductName = checkProduct.Name;
-            CurrentRecord.ProductTM = checkProduct.TM;
-            CurrentRecord.ProductCriterion = checkProduct.Criterion;
-            CurrentRecord.ProductOrigin = checkProduct.Origin;
-            CurrentRecord.MarketName = obj.MarketName;
-            CurrentRecord.EnteName = obj.EnteName;
+            CurrentRecord.ProviderName = checkProduct.SalesUnit;
+            CurrentRecord.SCRQPH = checkProduct.SCRQPH;
+            CurrentRecord.SaleNum = checkProduct.SalesDocNO;
+            // Location and the party address both come from the party snapshot's address (DZ).
+            CurrentRecord.Location = checkObject.DZ;
+            CurrentRecord.EnteId = checkObject.CheckObjectId;
+            CurrentRecord.EnteAddress = checkObject.DZ;
+            CurrentRecord.ProductName = checkProduct.ProductName;
+            CurrentRecord.SB = checkProduct.SB;
+            CurrentRecord.ProductCriterion = checkProduct.ZXBZ;
+            CurrentRecord.ProductOrigin = checkProduct.ProductSource;
+            CurrentRecord.MarketName = checkObject.ManageUnit;
+            CurrentRecord.EnteName = checkObject.QYMDMC;
         }
 
         /// <summary>
@@ -166,51 +166,51 @@ namespace App.Check.Doc
         {
             InitializeComponent();
             ckbBoxReportType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.CheckedListBoxItem[] { new DevExpress.XtraEditors.Controls.CheckedListBoxItem("腐烂"),new DevExpress.XtraEditors.Controls.CheckedListBoxItem("病虫"), new DevExpress.XtraEditors.Controls.CheckedListBoxItem("霉变"), new DevExpress.XtraEditors.Controls.CheckedListBoxItem("变质"), new DevExpress.XtraEditors.Controls.CheckedListBoxItem("其它"), new DevExpress.XtraEditors.Controls.CheckedListBoxItem("破损"), new DevExpress.XtraEditors.Controls.CheckedListBoxItem("水果") });
-            // Uses the same CheckId lookup as the other constructor, so both kinds of source
+            // Uses the same DocID lookup as the other constructor, so both kinds of source
             // document share one CheckDocument2 per inspection.
-            CurrentRecord = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("CheckId", obj.CheckId);
-            NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckObjectForDoc>("CheckId", obj.CheckId);
-            // A CheckProduct row must exist for this CheckId, or the field copies below throw.
-            NYZFModel.CheckProduct checkProduct = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckProduct>("CheckId", obj.CheckId);
+            CurrentRecord = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("DocID", obj.ID);
+            NYZFModel.CheckObjectForDoc checkObject = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckObjectForDoc>("DocID", obj.ID);
+            // A CheckProduct row must exist for this DocID, or the field copies below throw.
+            NYZFModel.CheckProduct checkProduct = NHDBHelper.GetObjectByPropertyName<NYZFModel.CheckProduct>("DocID", obj.ID);
             if (CurrentRecord == null)
             {
                 CurrentRecord = new CheckDocument2();
                 CurrentRecord.DocType = "DOC_TYPE";
                 CurrentRecord.ProviderAddress = "";
-                CurrentRecord.CheckBasis = "CHECK_BASIS";
+                CurrentRecord.JCYJ = "CHECK_BASIS";
                 CurrentRecord.CheckMethod = "CHECK_METHOD";
-                CurrentRecord.CheckId = obj.CheckId;
+                CurrentRecord.DocID = obj.ID;
                 CurrentRecord.Processingsuggestions = "";
-                CurrentRecord.CheckItem = "CHECK_ITEM";
-                CurrentRecord.CheckStandard = "CHECK_STANDARD";
+                CurrentRecord.JYXM = "CHECK_ITEM";
+                CurrentRecord.PDYJ = "CHECK_STANDARD";
                 CurrentRecord.Sysstockprocessstate = "";
                 CurrentRecord.CheckResult = "CHECK_RESULT";
                 CurrentRecord.Mobile = "";
-                CurrentRecord.CheckUnitName = GlobalStaticObj.CurrentUser.UnitName;
-                CurrentRecord.CheckUnitAddress = GlobalStaticObj.CurrentUser.UnitAddress;
-                CurrentRecord.CheckUnitPhone = GlobalStaticObj.CurrentUser.Phone;
-                CurrentRecord.CheckUnitPostcode = GlobalStaticObj.CurrentUser.Postcode;
-                CurrentRecord.CheckMrUnitName = GlobalStaticObj.CurrentMarket.Name;
-                CurrentRecord.Checkers = GlobalStaticObj.CurrentUser.Username;
+                CurrentRecord.WTFDW = SysPublicObj.DWInfo.DWMC;
+                CurrentRecord.WTFDZ = SysPublicObj.DWInfo.DZ;
+                CurrentRecord.WTFDH = SysPublicObj.DWInfo.DH;
+                CurrentRecord.WTFYB = SysPublicObj.DWInfo.YB;
+                CurrentRecord.CheckMrUnitName = SysPublicObj.DWInfo.DWQC;
+                CurrentRecord.WTFLXR = SysPublicObj.CurrentUser.UserName;
                 CurrentRecord.Location = "";
                 CurrentRecord.Conclusion = "CONCLUSION";
                 CurrentRecord.Checkdate = DateTime.Now.Date.ToString("yyyy-MM-dd");
             }
-            CurrentRecord.ProviderName = checkProduct.ProviderName;
-            CurrentRecord.PiCiNum = checkProduct.PiCiNum;
-            CurrentRecord.SaleNum = checkProduct.SaleNum;
-            CurrentRecord.Location = obj.Province + obj.City + obj.County + obj.Address;
-            CurrentRecord.EnteAddress = obj.Province + obj.City + obj.County + obj.Address;
-            CurrentRecord.EnteId = obj.EnteId;
-            CurrentRecord.ProductName = checkProduct.Name;
-            CurrentRecord.ProductTM = checkProduct.TM;
-            CurrentRecord.ProductCriterion = checkProduct.Criterion;
-            CurrentRecord.ProductOrigin = checkProduct.Origin;
-            CurrentRecord.MarketName = obj.MarketName;
-            CurrentRecord.EnteName = obj.EnteName;
+            CurrentRecord.ProviderName = checkProduct.SalesUnit;
+            CurrentRecord.SCRQPH = checkProduct.SCRQPH;
+            CurrentRecord.SaleNum = checkProduct.SalesDocNO;
+            CurrentRecord.Location = checkObject.DZ;
+            CurrentRecord.EnteAddress = checkObject.DZ;
+            CurrentRecord.EnteId = checkObject.CheckObjectId;
+            CurrentRecord.ProductName = checkProduct.ProductName;
+            CurrentRecord.SB = checkProduct.SB;
+            CurrentRecord.ProductCriterion = checkProduct.ZXBZ;
+            CurrentRecord.ProductOrigin = checkProduct.ProductSource;
+            CurrentRecord.MarketName = checkObject.ManageUnit;
+            CurrentRecord.EnteName = checkObject.QYMDMC;
             // Only this constructor copies CheckMrUnitId from the source document; in the other
             // constructor that field stays as loaded, or unset on a new record.
-            CurrentRecord.CheckMrUnitId = obj.CheckMrUnitId;
+            CurrentRecord.CheckMrUnitId = obj.DWID;
         }
     }
 }
