@@ -866,9 +866,9 @@ namespace NYZFModel
             get { return _ADMINCODE; }
             set { _ADMINCODE = value; }
         }
-        protected string _CheckDate;
+        protected DateTime _CheckDate;
         [DataMemberAttribute]
-        public virtual string CheckDate
+        public virtual DateTime CheckDate
         {
             get { return _CheckDate; }
             set { _CheckDate = value; }

@@ -61,7 +61,7 @@ namespace BRIRATEC.Tests
                 Application.DoEvents();
                 RibbonControl ribbon = Field<RibbonControl>(form, "ribbon");
                 Assert.Equal(new[] { "系统", "报表", "基础资料", "业务窗口" }, ribbon.Pages.Select(p => p.Text));
-                Assert.Equal(47, ribbon.Items.Count);
+                Assert.Equal(50, ribbon.Items.Count);
                 Assert.True(form.IsMdiContainer);
                 using (TcpClient client = new TcpClient())
                 {

@@ -230,8 +230,13 @@ namespace BRIRATEC
             return Run(sql, cmd => cmd.ExecuteNonQuery(), parameters);
         }
 
+        /// <summary>Deletes the object; callers pass what their lookups found, so nothing found deletes nothing.</summary>
         public static void Delete<T>(T o)
         {
+            if (o == null)
+            {
+                return;
+            }
             using (ISession session = OpenSession())
             using (ITransaction tx = session.BeginTransaction())
             {

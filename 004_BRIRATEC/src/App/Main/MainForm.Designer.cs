@@ -40,6 +40,9 @@ namespace App.Main
         private BarButtonItem itemGeneralCases;
         private BarButtonItem itemSimpleCase;
         private BarButtonItem itemTemplates;
+        private BarButtonItem itemInputSampling;
+        private BarButtonItem itemInputSamplingSync;
+        private BarButtonItem itemProductSampling;
         private BarStaticItem itemVersionCaption;
         private BarButtonItem[] menuItems;
         private BarButtonItem[] folderItems;
@@ -77,6 +80,9 @@ namespace App.Main
             this.itemDateRangeExport = NewItem("日期段导出", GetOverprintTemplateResource(), this.OpenSycjhzbDocForm);
             this.itemGeneralCases = NewItem("一般程序案件", GetGeneralProcedureResource(), (s, e) => ShowControl(new RecordQuery.RecordQueryForm()));
             this.itemSimpleCase = NewItem("简易程序案件", GetSimpleProcedureResource(), (s, e) => ShowControl(new App.CheckQuery.BasicInfoForm()));
+            this.itemInputSampling = NewItem("农资抽样", GetPesticideResource(), (s, e) => ShowControl(new BRIRATEC.Check.CheckDocListForm()));
+            this.itemInputSamplingSync = NewItem("农资抽样上报", GetFertilizerResource(), (s, e) => ShowControl(new BRIRATEC.Check.NYTRPCJFormNet()));
+            this.itemProductSampling = NewItem("农产品抽样", GetAgriculturalProductResource(), (s, e) => ShowControl(new BRIRATEC.Check.AddOrEditCheckNCPDocForm()));
             this.itemTemplates = NewItem("文书模板", GetOverprintTemplateResource(), (s, e) => ShowControl(new BRIRATEC.Template.XZCFTemplateListForm()));
             SetBarItemCaption(this.listSource, "皮肤");
             SetBarItemGlyph(this.listSource, GetSkinResource());
@@ -125,7 +131,8 @@ namespace App.Main
             {
                 this.itemUsers, this.itemBdwxx, this.itemCheckObject, this.itemSync, this.itemBackup, this.itemRestore,
                 this.listSource, this.itemUpdate, this.itemAbout, this.itemExit, this.itemCrystalReport,
-                this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport, this.itemGeneralCases, this.itemSimpleCase, this.itemTemplates
+                this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport, this.itemGeneralCases, this.itemSimpleCase, this.itemTemplates,
+                this.itemInputSampling, this.itemInputSamplingSync, this.itemProductSampling
             });
             AddBarItems(GetRibbonItems(this.ribbon), this.menuItems);
             AddBarItems(GetRibbonItems(this.ribbon), this.folderItems);
@@ -208,7 +215,7 @@ namespace App.Main
                     NewGroup("界面", this.listSource, this.itemUpdate, this.itemAbout, this.itemExit)),
                 NewPage("报表", NewGroup("报表", this.itemCrystalReport, this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport)),
                 NewPage("基础资料", NewGroup("基础资料", this.menuItems), NewGroup("资源目录", this.folderItems)),
-                NewPage("业务窗口", NewGroup("案件", this.itemGeneralCases, this.itemSimpleCase), NewGroup("文书", this.itemTemplates), NewGroup("业务窗口", this.noticeItems))
+                NewPage("业务窗口", NewGroup("案件", this.itemGeneralCases, this.itemSimpleCase), NewGroup("抽样", this.itemInputSampling, this.itemInputSamplingSync, this.itemProductSampling), NewGroup("文书", this.itemTemplates), NewGroup("业务窗口", this.noticeItems))
             });
             ApplySkinContainers();
             try

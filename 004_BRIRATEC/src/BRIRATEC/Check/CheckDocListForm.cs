@@ -172,21 +172,20 @@ namespace BRIRATEC.Check
                         DataRowView dt = v as DataRowView;
                         if (dt != null)
                         {
-                            // Every linked record uses the document's own ID as its key. The
-                            // document and the linked records of all eight types are all looked up
-                            // by that one value.
+                            // Every linked record holds the document's ID in DocID, except the
+                            // result notice, which is keyed by the document's DocNoStr.
                             string ID = dt["ID"].ToString();
                             // All records are fetched before any delete runs, so the lookups see
                             // the data as it was before deletion.
                             CheckProductDoc c = NHDBHelper.FindById<CheckProductDoc>(ID);
-                            CheckObjectForDoc q = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ID", ID);
-                            CheckProduct p = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ID", ID);
-                            CHOUYANGDAN chy = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("ID", ID);
-                            CHOUYANGQRD cyq = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("ID", ID);
-                            CPQRTZSForCheck cpz = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("ID", ID);
-                            CheckDocument2 ncp = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("ID", ID);
-                            CheckDocument4 xcp = NHDBHelper.GetObjectByPropertyName<CheckDocument4>("ID", ID);
-                            DocumentRecord zld = NHDBHelper.GetObjectByPropertyName<DocumentRecord>("ID", ID);
+                            CheckObjectForDoc q = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", ID);
+                            CheckProduct p = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", ID);
+                            CHOUYANGDAN chy = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("DocID", ID);
+                            CHOUYANGQRD cyq = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("DocID", ID);
+                            CPQRTZSForCheck cpz = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("DocID", ID);
+                            CheckDocument2 ncp = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("DocID", ID);
+                            CheckDocument4 xcp = NHDBHelper.GetObjectByPropertyName<CheckDocument4>("DocID", ID);
+                            DocumentRecord zld = NHDBHelper.GetObjectByPropertyName<DocumentRecord>("DocNoStr", c.DocNoStr);
                             NHDBHelper.Delete<CheckProductDoc>(c);
                             NHDBHelper.Delete<CheckObjectForDoc>(q);
                             NHDBHelper.Delete<CheckProduct>(p);
@@ -230,7 +229,7 @@ namespace BRIRATEC.Check
                         {
                             string ID = dt["ID"].ToString();
                             CheckProductDoc c = NHDBHelper.FindById<CheckProductDoc>(ID);
-                            CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ID", ID);
+                            CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", ID);
                             //检查任务单
                             CheckObjectForDoc checkObj = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ID", c.ID);
                             // XH continues from the current maximum. If the maximum is 7, the new
