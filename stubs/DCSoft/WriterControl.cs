@@ -193,7 +193,7 @@ namespace DCSoft.Writer.Controls
 
         /// <summary>
         /// Runs a command. The stand-in knows the save commands the program names in plain text,
-        /// "FileSave", "SaveFile" and FileCommands.SaveToFile, which write the document as XML to the
+        /// "FileSave", "SaveFile", "ERP_EXEC_SP_GET_HTML" and FileCommands.SaveToFile, which write the document as XML to the
         /// parameter (a TextWriter, a Stream, or the file a FileSaveCommandParameter names with the
         /// format "xml"); "FilePrintPreview" shows the print preview and "FilePrint" prints to a
         /// file (see PrintToFile); any other name is not known to it.
@@ -204,6 +204,7 @@ namespace DCSoft.Writer.Controls
             {
                 case "FileSave":
                 case "SaveFile":
+                case "ERP_EXEC_SP_GET_HTML":
                 case FileCommands.SaveToFile:
                     if (parameter is FileSaveCommandParameter)
                     {

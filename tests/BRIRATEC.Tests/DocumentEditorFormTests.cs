@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BRIRATEC.Tests
 {
-    /// <summary>A notice (App.Notices.DocumentEditorForm) built from its OtherTemplate for a case and printed.</summary>
+    /// <summary>A notice (App.Notices.DocumentEditorForm) built from its OtherTemplate for a case, saved and printed.</summary>
     public class DocumentEditorFormTests : TestDatabase
     {
         private static string Body(string xml)
@@ -21,7 +21,7 @@ namespace BRIRATEC.Tests
         }
 
         [Fact]
-        public void NoticeIsBuiltFromItsTemplateAndPrintedToAFileWhileSaveAndItsPrinterStopAtCommandAndMethodNames()
+        public void NoticeIsBuiltFromItsTemplateSavedAndPrintedToAFileAndItsPrinterStopsAtTheHiddenMethodName()
         {
             SysPublicObj.CurrentUser = new User { Code = "u01", UserName = "tester" };
             SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1", DWMC = "某执法大队" };
@@ -36,10 +36,14 @@ namespace BRIRATEC.Tests
                 XTextInputFieldElement field = (XTextInputFieldElement)writer.Document.Body.GetElementsByType(typeof(XTextInputFieldElement))[0];
                 field.Text = "张三";
 
-                // Saving asks the editor for the content by a command the editor does not know.
-                Exception saveFailure = Assert.ThrowsAny<Exception>(() => Click(form, "OnSaveClicked"));
-                while (saveFailure.InnerException != null) saveFailure = saveFailure.InnerException;
-                Assert.Contains("ERP_EXEC_SP_GET_HTML", saveFailure.Message);
+                using (CloseDialogs())
+                {
+                    Click(form, "OnSaveClicked");
+                }
+                ServiceRecord saved = NHDBHelper.GetObjectByProperty<ServiceRecord>("DocID", "J1");
+                Assert.Equal("交易许可基础信息修改", saved.WSFL);
+                Assert.Equal("tester", saved.CreatedBy);
+                Assert.Contains("张三", Encoding.UTF8.GetString(Convert.FromBase64String(saved.WSNR)));
 
                 string folder = Path.Combine(Path.GetTempPath(), "DCWriterPrint");
                 DateTime before = DateTime.Now.AddSeconds(-1);
