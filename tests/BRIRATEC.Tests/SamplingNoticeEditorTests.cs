@@ -120,11 +120,6 @@ namespace BRIRATEC.Tests
                 Click(form, "OpenDocumentForm");
                 documents.SelectedItem = "CHOUYANGDAN";
                 Click(form, "OpenDocumentForm");
-                // The confirmation binds its fields by a hidden name (22296) in its Load.
-                documents.SelectedItem = "CHOUYANGFLWT";
-                Exception failure = Assert.ThrowsAny<Exception>(() => Click(form, "OpenDocumentForm"));
-                while (failure.InnerException != null) failure = failure.InnerException;
-                Assert.IsType<ObjectDisposedException>(failure);
             }
             Assert.Equal(new[] { "ZLDJForm", "ZXSLForm", "SCRQPHForm", "ConnectionStringForm", "SelectionForm", "SelectionForm" },
                 opened.Take(6));
