@@ -172,17 +172,26 @@ namespace DCSoft.Writer.Controls
 
         /// <summary>
         /// Loads a document from the stream. "xml" (a document saved by the stand-in, or any XML,
-        /// whose text is then the document's text) is the one format the stand-in reads.
+        /// whose text is then the document's text) is the one format the stand-in reads. Its save
+        /// commands write that XML whatever format the program names later, so a stream under
+        /// another format name is read when it holds such a save, and refused otherwise.
         /// </summary>
         public bool LoadDocument(Stream stream, string format)
         {
-            if (!string.Equals(format, "xml", StringComparison.OrdinalIgnoreCase))
-            {
-                throw new NotSupportedException("The DCSoft.Writer stand-in reads only the xml format, not " + format);
-            }
             XmlDocument xml = new XmlDocument();
             xml.PreserveWhitespace = true;
-            xml.Load(stream);
+            try
+            {
+                xml.Load(stream);
+            }
+            catch (XmlException e)
+            {
+                if (string.Equals(format, "xml", StringComparison.OrdinalIgnoreCase))
+                {
+                    throw;
+                }
+                throw new NotSupportedException("The DCSoft.Writer stand-in reads only the xml format, not " + format, e);
+            }
             SetDocument(XTextDocument.Load(xml));
             if (DocumentLoad != null)
             {

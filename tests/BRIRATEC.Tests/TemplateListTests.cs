@@ -116,23 +116,10 @@ namespace BRIRATEC.Tests
                     new[] { imported.WSFL, imported.WSMC, imported.MBText, imported.CreatedBy, imported.CreatedByName });
                 Assert.Equal(0, imported.Version);
 
-                // Reopening a saved template stops where the editor loads it as "rtf": the writer stand-in reads only xml.
-                Exception loadFailure = null;
-                System.Threading.ThreadExceptionEventHandler onLoadFailure = (s, e) => loadFailure = e.Exception;
-                Application.ThreadException += onLoadFailure;
-                try
-                {
-                    Call(form, "OnEditClick", form, null);
-                }
-                catch (TargetInvocationException)
-                {
-                }
-                finally
-                {
-                    Application.ThreadException -= onLoadFailure;
-                }
-                Assert.IsType<NotSupportedException>(loadFailure);
-                Assert.Contains("rtf", loadFailure.Message);
+                // A saved template reopens in the editor with its text.
+                Call(form, "OnEditClick", form, null);
+                editor = Application.OpenForms.Cast<Form>().Single(f => f.GetType().FullName == "TemplateEditing.TemplateEditorForm");
+                Assert.Contains("抽样单正文", Field<WriterControl>(editor, "WriterControl").Text);
                 timer.Stop();
             }
             Directory.Delete(folder, true);
