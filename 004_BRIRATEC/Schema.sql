@@ -26,3 +26,18 @@ CREATE VIEW V_CheckProductDoc AS SELECT *, CreateDate AS CreatedDate FROM CheckP
 -- Case categories and the violation/penalty basis table the case forms and the basis picker read (BasicInfoForm, RecordPickerForm).
 CREATE TABLE D_BASE_SB_TYPE (DISNAME TEXT);
 CREATE TABLE FLFG_YJ (ID TEXT, 序号 TEXT, 类型 TEXT, 违法条款 TEXT, 违法行为 TEXT, 处罚依据 TEXT, 处罚自由裁量幅度 TEXT, 处罚种类 TEXT, 参考依据 TEXT);
+-- The workflow log whose rows go with a deleted on-site case file (DXAJXCJCListForm).
+CREATE TABLE TBWF_LCRZ (TASKID TEXT);
+-- The data categories the category browser reads through its SJFL:/GetSJFLInfo: queries (BRIRATEC.Product.Browse.ProductBrowseForm, NHDBHelper.GetDataSet).
+CREATE TABLE SJFL (XH INT PRIMARY KEY, NBFL TEXT, LBMC TEXT, NBLBH TEXT, GGBH TEXT, GBBH TEXT, GGBB TEXT, GGBZ TEXT, GGDJR TEXT, GGDJSJ TEXT, GBMC TEXT, BZ TEXT);
+-- The check items, their categories and input tables the GMP picker searches (ProductSelectForm), and the fertiliser products the shipment picker fills a product from (ShipmentView).
+CREATE TABLE NYZF_CheckProduct (PName TEXT, PCode TEXT, CategoryID TEXT, AreaID INT, IsDeleted INT, Description TEXT);
+CREATE TABLE NYZF_InputDBInfo (InputType TEXT, DBName TEXT, TableName TEXT);
+CREATE TABLE NYZF_Category (SortCode TEXT, LocationSZ INT, CategoryName TEXT, FirstCategoryName TEXT, StandardName TEXT);
+CREATE TABLE NYZFProduct_SL (ID INT PRIMARY KEY, SBMC TEXT, SCDW TEXT);
+-- The records the product search control lists and opens (App.Product.Query.ProductSearchControl).
+CREATE TABLE Gztx_Bzby_Bcxx (ID INT PRIMARY KEY, XM TEXT, SFZH TEXT, CYZGH TEXT, YHKH TEXT, CYKD TEXT, YBL TEXT, CZSJ TEXT, YHS TEXT);
+CREATE VIEW VIEW_GZTX_BZBY AS SELECT * FROM Gztx_Bzby_Bcxx;
+-- The unit's dictionary tables DWXXSyncForm stamps with the fetched unit (update tbX set dwmc=...).
+CREATE TABLE tbDWXX (dwmc TEXT); CREATE TABLE tbJYXMZD (dwmc TEXT); CREATE TABLE tbGSZD (dwmc TEXT); CREATE TABLE tbWXZD (dwmc TEXT); CREATE TABLE tbXJZD (dwmc TEXT); CREATE TABLE tbYJFFZD (dwmc TEXT); CREATE TABLE tbYQZD (dwmc TEXT); CREATE TABLE tbBZZD (dwmc TEXT); CREATE TABLE tbWLBBZD (dwmc TEXT); CREATE TABLE tbTSJYFFZD (dwmc TEXT); CREATE TABLE tbSJLYZD (dwmc TEXT); CREATE TABLE tbWGZD (dwmc TEXT); CREATE TABLE tbSJJBZD (dwmc TEXT); CREATE TABLE tbYQBDFFZD (dwmc TEXT);
+CREATE TABLE tbFYDCZD (dwmc TEXT); CREATE TABLE tbJCJGXMZD (dwmc TEXT); CREATE TABLE tbJYYJZD (dwmc TEXT); CREATE TABLE tbCJBWZD (dwmc TEXT); CREATE TABLE tbCYBWZD (dwmc TEXT); CREATE TABLE tbJYCZZD (dwmc TEXT); CREATE TABLE tbBJDWZD (dwmc TEXT); CREATE TABLE tbJYCJXMZD (dwmc TEXT); CREATE TABLE tbJYCBFFZD (dwmc TEXT); CREATE TABLE tbFYZD (dwmc TEXT); CREATE TABLE tbWLFFZD (dwmc TEXT); CREATE TABLE tbSJFFZD (dwmc TEXT); CREATE TABLE tbCQLYZD (dwmc TEXT); CREATE TABLE tbJYLBZD (dwmc TEXT);

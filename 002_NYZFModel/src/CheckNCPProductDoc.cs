@@ -567,6 +567,14 @@ namespace NYZFModel
             get { return _Equipment; }
             set { _Equipment = value; }
         }
+        /// <summary>The key the pesticide-residue cloud sync sends with the ID (App.Sync.CloudClient.NcpcjSyncForm).</summary>
+        protected string _ArchID;
+        [DataMemberAttribute]
+        public virtual string ArchID
+        {
+            get { return _ArchID; }
+            set { _ArchID = value; }
+        }
         #endregion
     }
 }

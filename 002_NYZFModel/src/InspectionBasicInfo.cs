@@ -229,6 +229,14 @@ namespace NYZFModel
             get { return _CFJE; }
             set { _CFJE = value; }
         }
+        /// <summary>The key the purchase-inspection cloud sync compares (App.Sync.AltCloudClient.DataSyncForm).</summary>
+        protected DateTime _LastSyncDate;
+        [DataMemberAttribute]
+        public virtual DateTime LastSyncDate
+        {
+            get { return _LastSyncDate; }
+            set { _LastSyncDate = value; }
+        }
         #endregion
     }
 }

@@ -207,6 +207,21 @@ namespace NYZFModel
             get { return _Version; }
             set { _Version = value; }
         }
+        /// <summary>The check object the record belongs to, and the value the supervised-units cloud sync compares (JgdxSyncForm).</summary>
+        protected string _CheckID;
+        [DataMemberAttribute]
+        public virtual string CheckID
+        {
+            get { return _CheckID; }
+            set { _CheckID = value; }
+        }
+        protected string _Value;
+        [DataMemberAttribute]
+        public virtual string Value
+        {
+            get { return _Value; }
+            set { _Value = value; }
+        }
         #endregion
     }
 }

@@ -26,6 +26,13 @@ namespace NYZFModel
             get { return _STATE; }
             set { _STATE = value; }
         }
+        protected string _TASKNAME;
+        [DataMemberAttribute]
+        public virtual string TASKNAME
+        {
+            get { return _TASKNAME; }
+            set { _TASKNAME = value; }
+        }
         protected string _DZDAH;
         [DataMemberAttribute]
         public virtual string DZDAH

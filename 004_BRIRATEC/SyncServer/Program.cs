@@ -11,7 +11,8 @@ using BRIRATEC.SyncNet.SV;
 namespace BRIRATEC.SyncServer
 {
     /// <summary>
-    /// The LAN sync server: hosts the five sync services (CalnoRix/Service) over BasicHttp at the addresses
+    /// The LAN sync server: hosts the five sync services (CalnoRix/Service) and the user, party and unit
+    /// services (this folder) over BasicHttp at the addresses
     /// the client proxies build (SyncBinding: appSettings "SyncServiceAddress" with this machine's address,
     /// "CentralSyncServer", and the contract's name). Its database is its own file (appSettings "DatabaseFile").
     /// The hosts open before the database is touched.
@@ -27,6 +28,9 @@ namespace BRIRATEC.SyncServer
                 { typeof(TRPCJModelService), typeof(INYTRPCJService) },
                 { typeof(XCJCModelService), typeof(IXCJCService) },
                 { typeof(YBCXModelService), typeof(IYBCXService) },
+                { typeof(UserService), typeof(IUserService) },
+                { typeof(CheckObjectService), typeof(ICheckObjectService) },
+                { typeof(DWXXService), typeof(IDWXXService) },
             };
             BasicHttpBinding binding = SyncBinding.Create();
             List<ServiceHost> hosts = new List<ServiceHost>();

@@ -1,5 +1,7 @@
 // Stand-in for Aspose.Words: a document whose bookmarks take text, saved as a Word file by NPOI,
-// and the print document that hands its text to System.Drawing printing.
+// and the print document: its preview draws the text through System.Drawing printing, and its print
+// writes the document to a file (a printer is a device).
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -71,14 +73,20 @@ namespace Aspose.Words
 
 namespace Aspose.Words.Rendering
 {
-    /// <summary>Prints the document's paragraphs, one line each, on as many pages as they need.</summary>
+    /// <summary>
+    /// Previews the document's paragraphs, one line each, on as many pages as they need. A printer
+    /// is a device: printing writes the document as a Word file to a new file in the
+    /// AsposeWordsPrint folder of the temp folder, and hands nothing to a printer.
+    /// </summary>
     public class AsposeWordsPrintDocument : PrintDocument
     {
+        private readonly Document document;
         private readonly List<string> lines;
         private int next;
 
         public AsposeWordsPrintDocument(Document document)
         {
+            this.document = document;
             lines = new List<string>(document.Paragraphs());
         }
 
@@ -86,6 +94,13 @@ namespace Aspose.Words.Rendering
         {
             next = 0;
             base.OnBeginPrint(e);
+            if (!PrintController.IsPreview)
+            {
+                string folder = Path.Combine(Path.GetTempPath(), "AsposeWordsPrint");
+                Directory.CreateDirectory(folder);
+                document.Save(Path.Combine(folder, DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".doc"), SaveFormat.Doc);
+                e.Cancel = true;
+            }
         }
 
         protected override void OnPrintPage(PrintPageEventArgs e)

@@ -419,6 +419,9 @@ namespace DCSoft.Writer.Dom
         }
 
         public object OwnerPage { get; private set; }
+
+        /// <summary>The content part (the body) the line is in: the stand-in's lines are the body's.</summary>
+        public XTextDocumentContentElement OwnerContentElement { get; internal set; }
     }
 
     /// <summary>The caret side of a document: where the caret is.</summary>

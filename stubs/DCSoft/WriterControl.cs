@@ -123,6 +123,18 @@ namespace DCSoft.Writer.Controls
             get { return view.GetLineFromCharIndex(view.SelectionStart) + 1; }
         }
 
+        /// <summary>The caret's line in the document, counted from 1 (the stand-in has one page).</summary>
+        public int CurrentLineIndex
+        {
+            get { return CurrentLineIndexInPage; }
+        }
+
+        /// <summary>Where the caret is, in the control's coordinates.</summary>
+        public Point CaretPosition
+        {
+            get { return SelectionStartPosition; }
+        }
+
         /// <summary>The caret's column in its line, counted from 1.</summary>
         public int CurrentColumnIndex
         {
@@ -559,7 +571,7 @@ namespace DCSoft.Writer.Controls
 
         XTextLine ICaretSource.CurrentLine()
         {
-            return new XTextLine(page);
+            return new XTextLine(page) { OwnerContentElement = document.Body };
         }
 
         void ICaretSource.GetPosition(ref XTextContainerElement container, ref int index)

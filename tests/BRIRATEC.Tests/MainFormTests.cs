@@ -61,7 +61,7 @@ namespace BRIRATEC.Tests
                 Application.DoEvents();
                 RibbonControl ribbon = Field<RibbonControl>(form, "ribbon");
                 Assert.Equal(new[] { "系统", "报表", "基础资料", "业务窗口" }, ribbon.Pages.Select(p => p.Text));
-                Assert.Equal(50, ribbon.Items.Count);
+                Assert.Equal(55, ribbon.Items.Count);
                 Assert.True(form.IsMdiContainer);
                 using (TcpClient client = new TcpClient())
                 {
@@ -78,6 +78,7 @@ namespace BRIRATEC.Tests
                 Assert.Equal(new[] { typeof(BRIRATEC.Public.Users.UsersForm) }, Click(form, "用户管理"));
                 Assert.Equal(new[] { typeof(BRIRATEC.Public.BDWXXForm) }, Click(form, "本单位信息"));
                 Assert.Equal(new[] { typeof(BRIRATEC.CalnoRix.NYZFCalnoRixForm) }, Click(form, "数据同步"));
+                Assert.Equal(new[] { typeof(BRIRATEC.Sync.SyncForm) }, Click(form, "数据上传"));
                 Assert.Equal(new[] { typeof(BRIRATEC.AboutForm) }, Click(form, "关于"));
                 Assert.Equal(new[] { typeof(ClientUpdate.UpdateForm) }, Click(form, "升级为正式版"));
                 // The party list and the on-site case list stop in their Load at hidden SQL (37620, 21176).
@@ -89,6 +90,10 @@ namespace BRIRATEC.Tests
                 BRIRATEC.Public.SysPublicObj.DWInfo = new NYZFModel.UnitInfo { XZQHJC = "渝" };
                 Assert.Equal(new[] { typeof(App.CheckQuery.BasicInfoForm) }, Click(form, "简易程序案件"));
                 Assert.Equal(new[] { typeof(BRIRATEC.Template.XZCFTemplateListForm) }, Click(form, "文书模板"));
+                Assert.Equal(new[] { typeof(BRIRATEC.Template.DXAJ.DXAJXCJCListForm) }, Click(form, "电子卷宗"));
+                // The product windows build their side panel from a hidden Guid (111080).
+                Assert.Throws<FormatException>(() => Click(form, "产品浏览"));
+                Assert.Throws<FormatException>(() => Click(form, "产品查询"));
                 Assert.Empty(Click(form, "基础资料一"));
                 Assert.IsType<BRIRATEC.Common.MenuItemOneForm>(Assert.Single(form.MdiChildren));
                 Assert.Throws<NotSupportedException>(() => Item(form, "窗口一").PerformClick());

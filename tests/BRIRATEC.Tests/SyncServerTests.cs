@@ -24,11 +24,9 @@ namespace BRIRATEC.Tests
             // The server's database, made by the same data layer, with one registered device.
             NHDBHelper.connectionString = "Data Source=" + db + ";Enlist=N";
             NHDBHelper.ExecuteNonQuery("insert into tbl_ServiceNumberSetting (EquipCode, LAST_SYNC_DT, DEL_FG) values ('SN-SRV-1', '127.0.0.1', 0)");
-            Process server = Process.Start(new ProcessStartInfo("mono", "SyncServer.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+            Process server = StartServer(dir, "SyncServer.exe");
             try
             {
-                Assert.Equal("http://127.0.0.1:8731/IJYCXService", server.StandardOutput.ReadLine());
-                while (server.StandardOutput.ReadLine() != "Press Enter to stop.") { }
                 SyncServiceProxy3 proxy = new SyncServiceProxy3("127.0.0.1");
                 DocumentDraft draft = new DocumentDraft { ID = "D1", DSRID = "P1", AJMC = "sample", CreatedDate = DateTime.Now, Version = 2 };
 
@@ -41,11 +39,7 @@ namespace BRIRATEC.Tests
             }
             finally
             {
-                server.StandardInput.WriteLine();
-                if (!server.WaitForExit(10000))
-                {
-                    server.Kill();
-                }
+                StopServer(server);
             }
         }
     }

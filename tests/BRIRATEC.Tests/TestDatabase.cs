@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -56,6 +57,28 @@ namespace BRIRATEC.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        /// <summary>Starts a server program of the solution in its build folder and waits until it listens.</summary>
+        protected static Process StartServer(string dir, string program)
+        {
+            Process server = Process.Start(new ProcessStartInfo("mono", program) { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+            for (string line = server.StandardOutput.ReadLine(); line != "Press Enter to stop."; line = server.StandardOutput.ReadLine())
+            {
+                // A server that ends before it listens (e.g. its port is taken) fails the test here.
+                Assert.NotNull(line);
+            }
+            server.StandardOutput.ReadToEndAsync();
+            return server;
+        }
+
+        protected static void StopServer(Process server)
+        {
+            server.StandardInput.WriteLine();
+            if (!server.WaitForExit(10000))
+            {
+                server.Kill();
+            }
         }
 
         /// <summary>Closes the windows a test left open (e.g. a loading window its job never hid).</summary>

@@ -190,6 +190,11 @@ namespace BRIRATEC
                     string table = ((AbstractEntityPersister)session.SessionFactory.GetClassMetadata(typeof(T))).TableName;
                     text = "select * from " + table + (text.StartsWith("where ", StringComparison.OrdinalIgnoreCase) ? " " : " where ") + text;
                 }
+                // A clause without a placeholder ("WHERE 1=1") takes the value as its rest (DXAJXCJCListForm).
+                if (text.IndexOf('?') < 0)
+                {
+                    return session.CreateSQLQuery(text + " " + value).AddEntity(typeof(T)).List<T>();
+                }
                 return session.CreateSQLQuery(text).AddEntity(typeof(T)).SetParameter(0, value).List<T>();
             }
         }
@@ -415,6 +420,12 @@ namespace BRIRATEC
         /// <summary>The rows of T whose two properties have the two values.</summary>
         public static IList<T> GetAll<T>(string property1, object value1, string property2, object value2)
         {
+            // A clause with its rest as value1 ("WHERE 1=1", DXAJXCJCListForm), its rows kept where property2 equals value2.
+            if (!Regex.IsMatch(property1.Trim(), @"^\w+$"))
+            {
+                System.Reflection.PropertyInfo filter = typeof(T).GetProperty(property2);
+                return GetAll<T>(property1, value1).Where(o => Equals(filter.GetValue(o, null), value2)).ToList();
+            }
             using (ISession session = OpenSession())
             {
                 return session.CreateCriteria(typeof(T)).Add(Restrictions.Eq(property1, value1)).Add(Restrictions.Eq(property2, value2)).List<T>();
@@ -425,7 +436,7 @@ namespace BRIRATEC
         public static DataSet GetDataSet(string sql)
         {
             DataSet set = new DataSet();
-            set.Tables.Add(ExecuteSelect(sql));
+            set.Tables.Add(sql.StartsWith("SJFL:") || sql.StartsWith("GetSJFLInfo:") ? GetDataCategories(sql) : ExecuteSelect(sql));
             return set;
         }
 
@@ -508,6 +519,72 @@ namespace BRIRATEC
                 }
                 tx.Commit();
             }
+        }
+
+        /// <summary>The sync windows pass the range as the dates' strings (DateTime.ToString).</summary>
+        public static IList<T> GetAllBetweenDate<T>(string start, string end)
+        {
+            return GetAllBetweenDate<T>(DateTime.Parse(start), DateTime.Parse(end));
+        }
+
+        /// <summary>The model named "NYZFModel.X" or "NYZFModel.X,NYZFModel" (the sync windows' type names).</summary>
+        private static Type ModelType(string typeName)
+        {
+            Type type = typeof(NHDBHelper).Assembly.GetType(typeName.Split(',')[0].Trim());
+            if (type == null)
+            {
+                throw new ArgumentException("No model type " + typeName);
+            }
+            return type;
+        }
+
+        /// <summary>The named model's row with this ID, or null.</summary>
+        public static object GetObjectByID(string typeName, string id)
+        {
+            using (ISession session = OpenSession())
+            {
+                return session.Get(ModelType(typeName), id);
+            }
+        }
+
+        /// <summary>The named model's first row belonging to the document (its DocID), or null.</summary>
+        public static object GetObjectByDocID(string typeName, string docId)
+        {
+            return GetObjectByPropertyName("DocID", docId, typeName);
+        }
+
+        /// <summary>The named model's first row whose property has the value, or null.</summary>
+        public static object GetObjectByPropertyName(string propertyName, object value, string typeName)
+        {
+            using (ISession session = OpenSession())
+            {
+                return session.CreateCriteria(ModelType(typeName)).Add(Restrictions.Eq(propertyName, value)).SetMaxResults(1).UniqueResult();
+            }
+        }
+
+        /// <summary>Inserts the entity (GetOrUpload's downloaded users and ledgers).</summary>
+        public static void Save<T>(T o)
+        {
+            using (ISession session = OpenSession())
+            using (ITransaction tx = session.BeginTransaction())
+            {
+                session.Save(o);
+                tx.Commit();
+            }
+        }
+
+        /// <summary>
+        /// The category browser's (BRIRATEC.Product.Browse.ProductBrowseForm) queries on the SJFL table:
+        /// "SJFL:" followed by its search conditions (" and column like '...'", from PublicObj.GetWhereSql)
+        /// gives the matching categories; "GetSJFLInfo:xh" the one with that XH.
+        /// </summary>
+        private static DataTable GetDataCategories(string command)
+        {
+            if (command.StartsWith("GetSJFLInfo:"))
+            {
+                return Run("select * from SJFL where XH = @xh", Load, "@xh", Convert.ToInt32(command.Substring("GetSJFLInfo:".Length)));
+            }
+            return ExecuteSelect("select * from SJFL where 1=1" + command.Substring("SJFL:".Length));
         }
     }
 }

@@ -15,7 +15,7 @@ namespace LayoutHelpers
 {
     internal partial class LayoutForm : DevExpress.XtraEditors.XtraForm
     {
-        TemplateRecord template;
+        NYZFModel.TemplateRecord template;
         System.ComponentModel.IContainer components;
         internal WriterControl WriterControl;
         ContextMenuStrip emptyDocument;
@@ -224,9 +224,9 @@ namespace LayoutHelpers
             InitializeComponent();
             // template is loaded once here and every handler uses it, so the form needs a valid id
             // for a record that exists.
-            template = BRIRATEC.NHDBHelper.FindById<TemplateRecord>(id);
+            template = BRIRATEC.NHDBHelper.FindById<NYZFModel.TemplateRecord>(id);
             // The title keeps the designer text and appends the template's id and name.
-            Text = string.Concat(new string[] { Text, "رam|ߥn||O|||灨|怶ং|Ｙ尴|ُ籈ﯸ뾪ﰵ뾊||吾j٨ļ憿Ͱￓ|ﺆ쿓ﭞ뾴㵈꩝", template.Id, "ՖƗ㱞ྴ", template.Name });
+            Text = string.Concat(new string[] { Text, "رam|ߥn||O|||灨|怶ং|Ｙ尴|ُ籈ﯸ뾪ﰵ뾊||吾j٨ļ憿Ͱￓ|ﺆ쿓ﭞ뾴㵈꩝", template.ID, "ՖƗ㱞ྴ", template.WSMC });
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void LoadTemplateContent(object sender, EventArgs e)
@@ -237,14 +237,14 @@ namespace LayoutHelpers
             WriterControl.CommandControler.Start();
             // An empty or null Content is a new template: the editor stays blank, but the command
             // controller was already started above, so commands still work.
-            if ( string.IsNullOrEmpty(template.Content) )
+            if ( string.IsNullOrEmpty(template.WSNR) )
             {
                 return;
             }
             // Saved content is Base64 text of the bytes the writer produced in SaveTemplate, so it
             // is decoded back to those bytes before loading. The load format named here must match
             // the save command used there or the round trip breaks.
-            MemoryStream stream = new MemoryStream( Convert.FromBase64String(template.Content) );
+            MemoryStream stream = new MemoryStream( Convert.FromBase64String(template.WSNR) );
             WriterControl.LoadDocument(stream, "ؗӊ߫僌ធ垘");
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -318,7 +318,7 @@ namespace LayoutHelpers
                 return;
             }
             DCSoft.Writer.Dom.XTextInputFieldElement field = e.Element as DCSoft.Writer.Dom.XTextInputFieldElement;
-            new BRIRATEC.Template.InsertTextField(template.Id, template.Name, WriterControl,
+            new BRIRATEC.Template.InsertTextField(template.ID, template.WSMC, WriterControl,
                 field).ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -348,19 +348,19 @@ namespace LayoutHelpers
                     // The stream's full byte contents become the stored value.
                     WriterControl.ExecuteCommand("纲（耓", false, writer);
                     content = Convert.ToBase64String(stream.ToArray());
-                    template.Content = content;
+                    template.WSNR = content;
                     // The time is stored as text in the current culture's default format and in
                     // local time.
-                    template.ModifyTime = DateTime.Now.ToString();
+                    template.MODIFY_TIME = DateTime.Now.ToString();
                     // record refers to the same object as template, so the increment changes the
                     // instance that is saved below.
-                    TemplateRecord record = template;
+                    NYZFModel.TemplateRecord record = template;
                     // The counter goes up by one on every save, even when the content has not
                     // changed. For example, three saves raise it from 5 to 8.
-                    record.DXAJDBCI = record.DXAJDBCI + 1;
+                    record.Version = record.Version + 1;
                     // The record is written only after content, time and counter are all set, so
                     // they reach the database together.
-                    BRIRATEC.NHDBHelper.SaveOrUpdate<TemplateRecord>(template);
+                    BRIRATEC.NHDBHelper.SaveOrUpdate<NYZFModel.TemplateRecord>(template);
                     // The confirmation is shown only after SaveOrUpdate returns. An exception
                     // there skips the message, but the finally blocks still dispose the writer and
                     // the stream.
@@ -397,19 +397,19 @@ namespace LayoutHelpers
         {
             // The dialog gets the number 0 instead of an existing field. The two handlers below
             // pass 1 and 2 in the same way.
-            new BRIRATEC.Template.InsertTextField(template.Id, template.Name, WriterControl,
+            new BRIRATEC.Template.InsertTextField(template.ID, template.WSMC, WriterControl,
                 0).ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void OnInsertSecondFieldClick(Object sender, EventArgs e)
         {
-            new BRIRATEC.Template.InsertTextField(template.Id, template.Name, WriterControl,
+            new BRIRATEC.Template.InsertTextField(template.ID, template.WSMC, WriterControl,
                 1).ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void OnInsertThirdFieldClick(Object sender, EventArgs e)
         {
-            new BRIRATEC.Template.InsertTextField(template.Id, template.Name, WriterControl,
+            new BRIRATEC.Template.InsertTextField(template.ID, template.WSMC, WriterControl,
                 2).ShowDialog();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

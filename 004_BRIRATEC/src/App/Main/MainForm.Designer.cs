@@ -43,6 +43,11 @@ namespace App.Main
         private BarButtonItem itemInputSampling;
         private BarButtonItem itemInputSamplingSync;
         private BarButtonItem itemProductSampling;
+        private BarButtonItem itemCaseFiles;
+        private BarButtonItem itemProductBrowse;
+        private BarButtonItem itemProductSearch;
+        private BarButtonItem itemCloudSync;
+        private BarButtonItem itemUnitSync;
         private BarStaticItem itemVersionCaption;
         private BarButtonItem[] menuItems;
         private BarButtonItem[] folderItems;
@@ -72,6 +77,8 @@ namespace App.Main
             this.itemBdwxx = NewItem("本单位信息", GetResourceThree(), this.OpenBdwxxForm);
             this.itemCheckObject = NewItem("检查对象", GetResourceFour(), this.ShowCheckObjectListForm);
             this.itemSync = NewItem("数据同步", GetResourceFive(), this.OpenPendingForm);
+            this.itemUnitSync = NewItem("同步单位信息", GetResourceThree(), (s, e) => ShowControl(new BRIRATEC.SyncNet.DWXXSyncForm()));
+            this.itemCloudSync = NewItem("数据上传", GetResourceFive(), (s, e) => ShowControl(new BRIRATEC.Sync.SyncForm()));
             this.itemBackup = NewItem("数据备份", GetDataBackupResource(), this.SaveDocumentAs);
             this.itemRestore = NewItem("数据恢复", GetResourceSix(), this.OpenDocumentFile);
             this.itemCrystalReport = NewItem("现场检查", GetOnSiteInspectionResource(), this.OpenNytrpcyDocForm);
@@ -84,6 +91,9 @@ namespace App.Main
             this.itemInputSamplingSync = NewItem("农资抽样上报", GetFertilizerResource(), (s, e) => ShowControl(new BRIRATEC.Check.NYTRPCJFormNet()));
             this.itemProductSampling = NewItem("农产品抽样", GetAgriculturalProductResource(), (s, e) => ShowControl(new BRIRATEC.Check.AddOrEditCheckNCPDocForm()));
             this.itemTemplates = NewItem("文书模板", GetOverprintTemplateResource(), (s, e) => ShowControl(new BRIRATEC.Template.XZCFTemplateListForm()));
+            this.itemCaseFiles = NewItem("电子卷宗", GetOverprintTemplateResource(), (s, e) => ShowControl(new BRIRATEC.Template.DXAJ.DXAJXCJCListForm()));
+            this.itemProductBrowse = NewItem("产品浏览", GetProductImage(), (s, e) => ShowControl(new BRIRATEC.Product.ProductMainWindow()));
+            this.itemProductSearch = NewItem("产品查询", GetProductImage(), (s, e) => ShowControl(new BRIRATEC.Product.ZZForm()));
             SetBarItemCaption(this.listSource, "皮肤");
             SetBarItemGlyph(this.listSource, GetSkinResource());
             AddBarListItemClickHandler(this.listSource, new ListItemClickEventHandler(this.ExportSelectedItem));
@@ -132,7 +142,7 @@ namespace App.Main
                 this.itemUsers, this.itemBdwxx, this.itemCheckObject, this.itemSync, this.itemBackup, this.itemRestore,
                 this.listSource, this.itemUpdate, this.itemAbout, this.itemExit, this.itemCrystalReport,
                 this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport, this.itemGeneralCases, this.itemSimpleCase, this.itemTemplates,
-                this.itemInputSampling, this.itemInputSamplingSync, this.itemProductSampling
+                this.itemInputSampling, this.itemInputSamplingSync, this.itemProductSampling, this.itemCaseFiles, this.itemProductBrowse, this.itemProductSearch, this.itemCloudSync, this.itemUnitSync
             });
             AddBarItems(GetRibbonItems(this.ribbon), this.menuItems);
             AddBarItems(GetRibbonItems(this.ribbon), this.folderItems);
@@ -210,12 +220,12 @@ namespace App.Main
         {
             AddRibbonPages(GetRibbonPages(this.ribbon), new RibbonPage[]
             {
-                NewPage("系统", NewGroup("系统管理", this.itemUsers, this.itemBdwxx, this.itemCheckObject, this.itemSync),
+                NewPage("系统", NewGroup("系统管理", this.itemUsers, this.itemBdwxx, this.itemCheckObject, this.itemSync, this.itemCloudSync, this.itemUnitSync),
                     NewGroup("数据", this.itemBackup, this.itemRestore),
                     NewGroup("界面", this.listSource, this.itemUpdate, this.itemAbout, this.itemExit)),
                 NewPage("报表", NewGroup("报表", this.itemCrystalReport, this.itemDateRangeReport, this.itemDateRangeReport2, this.itemDateRangeExport)),
                 NewPage("基础资料", NewGroup("基础资料", this.menuItems), NewGroup("资源目录", this.folderItems)),
-                NewPage("业务窗口", NewGroup("案件", this.itemGeneralCases, this.itemSimpleCase), NewGroup("抽样", this.itemInputSampling, this.itemInputSamplingSync, this.itemProductSampling), NewGroup("文书", this.itemTemplates), NewGroup("业务窗口", this.noticeItems))
+                NewPage("业务窗口", NewGroup("案件", this.itemGeneralCases, this.itemSimpleCase), NewGroup("抽样", this.itemInputSampling, this.itemInputSamplingSync, this.itemProductSampling), NewGroup("文书", this.itemTemplates, this.itemCaseFiles), NewGroup("产品", this.itemProductBrowse, this.itemProductSearch), NewGroup("业务窗口", this.noticeItems))
             });
             ApplySkinContainers();
             try

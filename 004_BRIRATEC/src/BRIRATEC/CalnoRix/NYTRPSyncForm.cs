@@ -105,7 +105,7 @@ namespace BRIRATEC.CalnoRix
                         TBAppendMsg("保存远程办公档案" + cd.QZ1 + "*" + cd.QZ2 + "*" + cd.CheckNum1 + "*" + cd.CheckNum2);
                         NHDBHelper.SaveOrUpdate(ncc);
                     }
-                    CheckObjectForDoc _proii = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("CheckProductDocID", cd.ID);
+                    CheckObjectForDoc _proii = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", cd.ID);
                     if (_proii != null)
                     {
                         CheckObjectForDoc pii = (CheckObjectForDoc)proxy.CheckAndDownloadCheckObjectForDoc(_proii.ID, _proii.Version, SyncPublic.GetAccessToken());
@@ -132,7 +132,7 @@ namespace BRIRATEC.CalnoRix
                         }
                     }
 
-                    CheckProduct _snxwtj = NHDBHelper.GetObjectByPropertyName<CheckProduct>("CheckProductDocID", cd.ID);
+                    CheckProduct _snxwtj = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", cd.ID);
                     if (_snxwtj != null)
                     {
                         CheckProduct pii = (CheckProduct)proxy.CheckAndDownloadCheckProduct(_snxwtj.ID, _snxwtj.Version, SyncPublic.GetAccessToken());
@@ -165,7 +165,7 @@ namespace BRIRATEC.CalnoRix
                 // remote copy. If no local record exists, the remote one is downloaded by document
                 // ID. Upload IDs go to uploadList and download IDs go to list for the document
                 // sync that follows.
-                CHOUYANGDAN _sbcyd = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("CheckProductDocID", cd.ID);
+                CHOUYANGDAN _sbcyd = NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("DocID", cd.ID);
                 if (_sbcyd != null)
                 {
                     CHOUYANGDAN rscib = (CHOUYANGDAN)proxy.CheckAndDownloadCHOUYANGDAN(_sbcyd.ID, _sbcyd.Version, SyncPublic.GetAccessToken());
@@ -192,7 +192,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CHOUYANGQRD _sbcyqrd = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("CheckProductDocID", cd.ID);
+                CHOUYANGQRD _sbcyqrd = NHDBHelper.GetObjectByPropertyName<CHOUYANGQRD>("DocID", cd.ID);
                 if (_sbcyqrd != null)
                 {
                     CHOUYANGQRD rscib = (CHOUYANGQRD)proxy.CheckAndDownloadCHOUYANGQRD(_sbcyqrd.ID, _sbcyqrd.Version, SyncPublic.GetAccessToken());
@@ -219,7 +219,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CheckDocument2 _ncp = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("CheckProductDocID", cd.ID);
+                CheckDocument2 _ncp = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("DocID", cd.ID);
                 if (_ncp != null)
                 {
                     CheckDocument2 rncp = (CheckDocument2)proxy.CheckAndDownloadNCPNYWTJYXYS(_ncp.ID, _ncp.Version, SyncPublic.GetAccessToken());
@@ -246,7 +246,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CheckDocument5 _zs = NHDBHelper.GetObjectByPropertyName<CheckDocument5>("CheckProductDocID", cd.ID);
+                CheckDocument5 _zs = NHDBHelper.GetObjectByPropertyName<CheckDocument5>("DocID", cd.ID);
                 if (_zs != null)
                 {
                     CheckDocument5 rzs = (CheckDocument5)proxy.CheckAndDownloadZZWTJYXYS(_zs.ID, _zs.Version, SyncPublic.GetAccessToken());
@@ -273,7 +273,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CheckDocument _flj = NHDBHelper.GetObjectByPropertyName<CheckDocument>("CheckProductDocID", cd.ID);
+                CheckDocument _flj = NHDBHelper.GetObjectByPropertyName<CheckDocument>("DocID", cd.ID);
                 if (_flj != null)
                 {
                     CheckDocument rflj = (CheckDocument)proxy.CheckAndDownloadFLWTJYXYS(_flj.ID, _flj.Version, SyncPublic.GetAccessToken());
@@ -300,7 +300,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CheckDocument4 _xcp = NHDBHelper.GetObjectByPropertyName<CheckDocument4>("CheckProductDocID", cd.ID);
+                CheckDocument4 _xcp = NHDBHelper.GetObjectByPropertyName<CheckDocument4>("DocID", cd.ID);
                 if (_xcp != null)
                 {
                     CheckDocument4 rxcp = (CheckDocument4)proxy.CheckAndDownloadXCPSYSLWTJYXYS(_xcp.ID, _xcp.Version, SyncPublic.GetAccessToken());
@@ -327,7 +327,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                DocumentRecord _zljj = NHDBHelper.GetObjectByPropertyName<DocumentRecord>("CheckProductDocID", cd.ID);
+                DocumentRecord _zljj = NHDBHelper.GetObjectByPropertyName<DocumentRecord>("DocNoStr", cd.DocNoStr);
                 if (_zljj != null)
                 {
                     DocumentRecord rzljj = (DocumentRecord)proxy.CheckAndDownloadZLJDCCJGTZD(_zljj.ID, _zljj.Version, SyncPublic.GetAccessToken());
@@ -354,7 +354,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CPQRTZSForCheck _cpqrtzs = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("CheckProductDocID", cd.ID);
+                CPQRTZSForCheck _cpqrtzs = NHDBHelper.GetObjectByPropertyName<CPQRTZSForCheck>("DocID", cd.ID);
                 if (_cpqrtzs != null)
                 {
                     CPQRTZSForCheck rcpqrtzs = (CPQRTZSForCheck)proxy.CheckAndDownloadCPQRTZSForCheck(_cpqrtzs.ID, _cpqrtzs.Version, SyncPublic.GetAccessToken());

@@ -226,7 +226,7 @@ namespace BRIRATEC.Check
         private static void SetUnionType(CheckObjectForDoc obj, string value) { obj.XB = value; }
         private static void SetUnionTypeId(CheckObjectForDoc obj, string value) { obj.NL = value; }
         private static void SetUnionTypeNumber(CheckObjectForDoc obj, string value) { obj.SFZ = value; }
-        private static void SetCheckObjectId(CheckObjectForDoc obj, string value) { obj.ID = value; }
+        private static void SetCheckObjectId(CheckObjectForDoc obj, string value) { obj.CheckObjectId = value; }
 
         private static string GetObjectName(CheckObject obj) { return obj.QYMDMC; }
         private static string GetObjectAddress(CheckObject obj) { return obj.DZ; }

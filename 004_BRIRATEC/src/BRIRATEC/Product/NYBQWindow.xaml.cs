@@ -9,6 +9,7 @@ using System.Windows.Media.Imaging;
 using System.Windows.Shapes;
 using System.Windows.Forms;
 using System.Drawing.Printing;
+using BRIRATEC.Common;
 
 namespace BRIRATEC.Product
 {

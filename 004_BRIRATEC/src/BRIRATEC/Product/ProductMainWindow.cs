@@ -81,7 +81,7 @@ namespace BRIRATEC.Product
 
         private void navBarItem28_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
-            Listing.ProductBrowser form = new Listing.ProductBrowser();
+            ItemBrowse.ProductBrowser form = new ItemBrowse.ProductBrowser();
             this.Text = "液晶屏界面";
             panel1.Controls.Clear();
             // Dock is set after the control is added, unlike the first handler, so the panel

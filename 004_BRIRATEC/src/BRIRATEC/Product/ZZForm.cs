@@ -1,6 +1,8 @@
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using Product.Lookup2;
+using Product.Lookup;
+using App.Product.Query;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -49,6 +51,12 @@ namespace BRIRATEC.Product
         private static string GetString(int id)
         {
             return (string) Resources2.ResourceLookup.Lookup3(id);
+        }
+
+        /// <summary>The form paints double-buffered, so the views swapped into pnlMain do not flicker.</summary>
+        private static void SetControlStyle(ZZForm form)
+        {
+            form.SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ namespace BRIRATEC.Sync
             basicHttpBinding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
             basicHttpBinding.ReaderQuotas.MaxArrayLength = int.MaxValue;
             chanFactory = new ChannelFactory<ICheckUsed>(basicHttpBinding);
+            CloudKnownTypes.Apply(chanFactory.Endpoint);
             ic = chanFactory.CreateChannel(address);
 
             this.dwxs = sn;

@@ -27,9 +27,9 @@ namespace BRIRATEC.Sync
             // The start defaults to 11 November of the current year, not 1 January. The string is
             // built as "yyyy-11-11" and read with the current culture's parsing rules.
             this.dtpBeginDateTime.DateTime = DateTime.Parse(DateTime.Now.Year + "-11-11");
-			// Flag is "" after construction and "-" once the form has loaded. Every upload window
-			// gets whichever value is set when its button is clicked.
-			this.Flag = "-";
+			// Flag is "" after construction and the cloud sync server's address (settings) once the form
+			// has loaded. Every upload window gets whichever value is set when its button is clicked.
+			this.Flag = System.Configuration.ConfigurationManager.AppSettings["CloudSyncServer"];
 		}
 
         /// <summary>

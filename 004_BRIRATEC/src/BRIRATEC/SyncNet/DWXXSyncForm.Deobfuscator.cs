@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using NYZFModel;
-using SF.PublicCommon;
 using BRIRATEC.Common;
 using BRIRATEC.Public;
 namespace BRIRATEC.SyncNet

@@ -79,7 +79,7 @@ namespace BRIRATEC.SyncNet
             foreach (KeyValuePair<String, String> jy in dic)
             {
                 //1、根据主键查找检验检测数据
-                NYZFModel.InspectionBasicInfo jyjbx = Public.NHDBHelper.FindById<NYZFModel.InspectionBasicInfo>(jy.Key);
+                NYZFModel.InspectionBasicInfo jyjbx = NHDBHelper.FindById<NYZFModel.InspectionBasicInfo>(jy.Key);
                 // jyjbx is dereferenced here before the null check below, so a key with no local
                 // record throws and the catch in DoSync ends the whole sync.
                 setinfo(String.Format("开始同步检验检测数据:[{0}-{1}-{2}-{3}]", jyjbx.XZQHJC, jyjbx.CFJGJC, jyjbx.NF, jyjbx.XH));
@@ -87,7 +87,7 @@ namespace BRIRATEC.SyncNet
                 {
                     setinfo(String.Format("开始检查检验检测数据[{0}-{1}-{2}-{3}]", jyjbx.XZQHJC, jyjbx.CFJGJC, jyjbx.NF, jyjbx.XH));
                     //1.1、对这条检疫数据与WebService检查并下载（如果有新版本的话）-有则更新或上传，没有新版本或没有则返回值为null
-                    NYZFModel.InspectionBasicInfo newJYJBXX = proxy.CheckAndDownloadJYCXJBXX(jyjbx.ID, jyjbx.Version, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.InspectionBasicInfo newJYJBXX = proxy.CheckAndDownloadJYCXJBXX(jyjbx.ID, jyjbx.Version, SyncPublic.GetAccessToken());
 
                     // A null reply means the server has no newer version, so the local record is
                     // pushed; otherwise the server copy overwrites the local one.
@@ -95,82 +95,82 @@ namespace BRIRATEC.SyncNet
                     {
                         //1.2、如果返回值是null，就直接把整体数据上传
                         setinfo(String.Format("开始上传检验检测数据[{0}-{1}-{2}-{3}]", jyjbx.XZQHJC, jyjbx.CFJGJC, jyjbx.NF, jyjbx.XH));
-                        proxy.UploadJYCXJBXX(jyjbx, Public.SyncPublic.GetAccessToken());
+                        proxy.UploadJYCXJBXX(jyjbx, SyncPublic.GetAccessToken());
                     }
                     else
                     {
                         //1.3、如果webService返回了新版本，就更新本地的数据
                         setinfo(String.Format("开始更新检验检测数据[{0}-{1}-{2}-{3}]", jyjbx.XZQHJC, jyjbx.CFJGJC, jyjbx.NF, jyjbx.XH));
-                        Public.NHDBHelper.SaveOrUpdate(newJYJBXX);
+                        NHDBHelper.SaveOrUpdate(newJYJBXX);
                     }
                 }
                 //2、上传与这条检疫数据相关的检疫对象(因为我无法判断在服务器上该对象是否已经存在，所以不知道是先上传检疫对象，还是先上传检疫检测数据)
-                NYZFModel.CheckObject checkObject = Public.NHDBHelper.FindById<NYZFModel.CheckObject>(jyjbx.DSRID);
+                NYZFModel.CheckObject checkObject = NHDBHelper.FindById<NYZFModel.CheckObject>(jyjbx.DSRID);
                 //2.1、根据委托人主键查找是否有对应的委托人信息，如果没有的话就下载
                 if (checkObject!=null)
                 {
                     //2.1、对这条检疫对象相关信息与WebService检查并下载（如果有新版本的话）-有则更新或上传，没有新版本或没有则返回值为null
-                    NYZFModel.CheckObject newCheckObject = proxy.CheckAndDownloadCheckObjectForJYCX(checkObject.ID, jyjbx.Version, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.CheckObject newCheckObject = proxy.CheckAndDownloadCheckObjectForJYCX(checkObject.ID, jyjbx.Version, SyncPublic.GetAccessToken());
                     // The client check passes the inspection record's Version, not the client's
                     // own, so the comparison is against that number.
                     if (newCheckObject == null)
                     {
                         //2.2、如果返回值是null，就直接把整体数据上传
                         setinfo(String.Format("开始上传委托人信息"));
-                        proxy.UploadCheckObjectForJYCX(checkObject, Public.SyncPublic.GetAccessToken());
+                        proxy.UploadCheckObjectForJYCX(checkObject, SyncPublic.GetAccessToken());
 
                     }
                     else
                     {
                         //2.3、如果webService返回了新版本，就更新本地的数据
                         setinfo(String.Format("开始更新委托人信息"));
-                        Public.NHDBHelper.SaveOrUpdate(newCheckObject);
+                        NHDBHelper.SaveOrUpdate(newCheckObject);
                     }
                 }
                 else
                 {
                     //3、也有可能webService服务器上有这条数据而本地还没有所以需要下载
-                    NYZFModel.CheckObject cotswsj = proxy.DownloadCheckObject(jy.Key, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.CheckObject cotswsj = proxy.DownloadCheckObject(jy.Key, SyncPublic.GetAccessToken());
                     if (cotswsj!=null)
                     {
-                        Public.NHDBHelper.SaveOrUpdate(cotswsj);
+                        NHDBHelper.SaveOrUpdate(cotswsj);
                     }
                 }
                 //4、上传与这条检疫数据相关的证书附录(已经更新的要通知对方已经更新,还没有的直接上传)
                 //4.1、先从本地更新符合条件的数据
-                IList<NYZFModel.ServiceRecord> zfws = Public.NHDBHelper.GetAll<NYZFModel.ServiceRecord>("from ZFWS zfws where zfws.LinkGUID = ?",jy.Key);
+                IList<NYZFModel.ServiceRecord> zfws = NHDBHelper.GetAll<NYZFModel.ServiceRecord>("from ZFWS zfws where zfws.LinkGUID = ?",jy.Key);
                 //4.2、定义服务器对应健与服务器有同样版本的键的映射
                 List<String> localkey = new List<String>();
                 // Each local attachment is checked against the server first, and its ID is then
                 // recorded so the server listing below skips it.
                 foreach (NYZFModel.ServiceRecord zfw in zfws)
                 {
-                    NYZFModel.ServiceRecord newzfws = proxy.CheckAndDownloadZFWS(zfw.ID, zfw.Version, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.ServiceRecord newzfws = proxy.CheckAndDownloadZFWS(zfw.ID, zfw.Version, SyncPublic.GetAccessToken());
                     if (newzfws == null)
                     {
                         setinfo("开始上传证书附录"+zfw.WSMC);
-                        proxy.UploadZFWS(zfw, Public.SyncPublic.GetAccessToken());
+                        proxy.UploadZFWS(zfw, SyncPublic.GetAccessToken());
                     }
                     else
                     {
                         setinfo("开始更新证书附录"+zfw.WSMC);
-                        Public.NHDBHelper.SaveOrUpdate(newzfws);
+                        NHDBHelper.SaveOrUpdate(newzfws);
                     }
                     //检查更新证书附录以后，把相应的id放入本地的集合中方便与服务器对比下载
                     localkey.Add(zfw.ID);
                 }
                 //4.3、查找webservice数据库中关联此id的证书附录用于下载
                 //循环得到需要下载的关于此机构的证书附录列表
-                foreach (string wsfl in proxy.DownloadCheckZFWS(jy.Key, Public.SyncPublic.GetAccessToken()))
+                foreach (string wsfl in proxy.DownloadCheckZFWS(jy.Key, SyncPublic.GetAccessToken()))
                 {
                     //如果此证书附录的主键存在于本地就不作操作，否则就下载
                     if (!localkey.Contains(wsfl))
                     {
                         //如果本地没有的话,就下载
-                        NYZFModel.ServiceRecord wsy = proxy.DownloadZFWS(wsfl, Public.SyncPublic.GetAccessToken());
+                        NYZFModel.ServiceRecord wsy = proxy.DownloadZFWS(wsfl, SyncPublic.GetAccessToken());
                         // Only attachment IDs that exist on the server but not locally reach this
                         // download.
-                        Public.NHDBHelper.SaveOrUpdate(wsy);
+                        NHDBHelper.SaveOrUpdate(wsy);
                         setinfo("开始更新证书附录" + wsy.WSMC);
                     }
                 }
@@ -178,13 +178,13 @@ namespace BRIRATEC.SyncNet
             setinfo("开始下载检验检测相关数据");
             //5、下载这个机构(也就是本地的DWXX)涉及的下载时间内容更新和新增的证书附录、检疫对象、检疫检测数据
             //5.1、检查服务器是否有这个机构涉及到此时间段的新的检疫检测数据
-            IList<string> ids = proxy.CheckNewJYCXJBXX(this.dt1, this.dt2, Public.SyncPublic.GetAccessToken());
+            IList<string> ids = proxy.CheckNewJYCXJBXX(this.dt1, this.dt2, SyncPublic.GetAccessToken());
             if (ids != null && ids.Count > 0)
             {
 
                 List<string> updatainfo = ids.ToList();
                 //5.2、找到所有本地需要更新的数据
-                foreach (NYZFModel.InspectionBasicInfo jybg in Public.NHDBHelper.GetAllBetweenDate<NYZFModel.InspectionBasicInfo>(this.dt1, this.dt2))
+                foreach (NYZFModel.InspectionBasicInfo jybg in NHDBHelper.GetAllBetweenDate<NYZFModel.InspectionBasicInfo>(this.dt1, this.dt2))
                 {
                     // Remove does nothing when the ID is absent, so local records the server did
                     // not list are harmless.
@@ -195,24 +195,24 @@ namespace BRIRATEC.SyncNet
                 {
                     //5.4、下载检验检测数据
                     setinfo("正在查找是否有可以下载的检验检测数据");
-                    NYZFModel.InspectionBasicInfo xzsj1 = proxy.DownloadJYCXJBXX(xzsj, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.InspectionBasicInfo xzsj1 = proxy.DownloadJYCXJBXX(xzsj, SyncPublic.GetAccessToken());
                     if (xzsj1 != null)
                     {
                         setinfo(String.Format("开始下载检验检测数据[{0}-{1}-{2}-{3}]", xzsj1.XZQHJC, xzsj1.CFJGJC, xzsj1.NF, xzsj1.XH));
-                        Public.NHDBHelper.SaveOrUpdate(xzsj1);
+                        NHDBHelper.SaveOrUpdate(xzsj1);
                     }
                     //5.5、下载其对应的检疫对象数据并更新或者新增
                     setinfo("正在查找是否有可以下载的相关委托人信息");
                     // The client is fetched with the inspection record ID, the same key used in
                     // step 3.
-                    NYZFModel.CheckObject xzsj2 = proxy.DownloadCheckObject(xzsj, Public.SyncPublic.GetAccessToken());
+                    NYZFModel.CheckObject xzsj2 = proxy.DownloadCheckObject(xzsj, SyncPublic.GetAccessToken());
                     if (xzsj2!=null)
                     {
-                        Public.NHDBHelper.SaveOrUpdate(xzsj2);
+                        NHDBHelper.SaveOrUpdate(xzsj2);
                     }
                     setinfo("正在查找是否有可以下载的相关证书附录");
                     //5.6、检查与这个检验检测数据关联的所有证书附录的ID集
-                    IList<string> xzjl = proxy.DownloadCheckZFWS(xzsj, Public.SyncPublic.GetAccessToken());
+                    IList<string> xzjl = proxy.DownloadCheckZFWS(xzsj, SyncPublic.GetAccessToken());
                     // Count is read without a null check, so a null attachment list from the
                     // server throws here.
                     setinfo(String.Format("找到：[{0}]份需要下载的证书附录", xzjl.Count));
@@ -221,7 +221,7 @@ namespace BRIRATEC.SyncNet
                     {
                         // Every listed attachment is saved without checking for null, unlike the
                         // record and client downloads above.
-                        Public.NHDBHelper.SaveOrUpdate(proxy.DownloadZFWS(xzjlgl, Public.SyncPublic.GetAccessToken()));
+                        NHDBHelper.SaveOrUpdate(proxy.DownloadZFWS(xzjlgl, SyncPublic.GetAccessToken()));
                     }
                 }
             }

@@ -15,7 +15,7 @@ namespace BRIRATEC.SyncNet
     public class SendDWDataForm : DevExpress.XtraEditors.XtraForm
     {
         SetShowInfo ShowInfo;
-        private BDWXX obj;
+        private UnitInfo obj;
         private string jbxxID;
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TextBox txtSyncInfo;
@@ -23,10 +23,10 @@ namespace BRIRATEC.SyncNet
         public SendDWDataForm()
         {
             InitializeComponent();
-            obj = new BDWXX();
+            obj = new UnitInfo();
             jbxxID = "";
         }
-        public SendDWDataForm(BDWXX obj, string jbxxID)
+        public SendDWDataForm(UnitInfo obj, string jbxxID)
         {
             InitializeComponent();
             ShowInfo = new SetShowInfo(ShowInfoA);

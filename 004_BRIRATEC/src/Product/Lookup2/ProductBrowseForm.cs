@@ -7,7 +7,6 @@ using System.Data;
 using BRIRATEC;
 using BRIRATEC.Product;
 using BRIRATEC.Common;
-using TORROVIKModel;
 
 namespace Product.Lookup2
 {

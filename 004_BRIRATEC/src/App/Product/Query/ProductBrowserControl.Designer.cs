@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using BRIRATEC;
 using BRIRATEC.Common;
+using BRIRATEC.Product;
 
 namespace App.Product.Query
 {

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 
-using DataControl;
 using BRIRATEC.Common;
 
 using System.Xml.Serialization;
@@ -22,9 +21,8 @@ using Aspose.Cells;
 using DevExpress.Data;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Menu;
-using TORROVIKModel.Entities;
 using BRIRATEC.Product;
-using BRIRATEC.Product.MessageTips;
+using BRIRATEC;
 
 
 namespace App.Product.Query
@@ -97,11 +95,11 @@ namespace App.Product.Query
 
             if (!string.IsNullOrEmpty(strWhereSql))
             {
-                ls_filter = string.Format(strWhereSql, "SFZH");
+                ls_filter = string.Format(strWhereSql, "CYZGH");
             }
             if (!string.IsNullOrEmpty(strWhereSql1))
             {
-                ls_filter1 = string.Format(strWhereSql1, "CYZGH");
+                ls_filter1 = string.Format(strWhereSql1, "SFZH");
             }
 
             System.Data.DataTable dt = DBHelper.GetDataSet(string.Format("SELECT a.ID,XM,SFZH,CYZGH,YHKH,CYKD,YBL AS LXDH,CZSJ AS BLSJ,YHS AS TSCS FROM VIEW_GZTX_BZBY a WHERE 0=0 {0} {1} ORDER BY CZSJ", ls_filter, ls_filter1)).Tables[0];

@@ -33,6 +33,7 @@ namespace App.Sync.AltCloudClient
             httpBinding.SendTimeout = new TimeSpan(0, 10, 0);
 
             this.channelFactory = new ChannelFactory<IAltCloudSync>(httpBinding);
+            BRIRATEC.Sync.CloudKnownTypes.Apply(this.channelFactory.Endpoint);
             this.server = channelFactory.CreateChannel(this.address);
         }
 

@@ -71,6 +71,7 @@ namespace App.Sync.Cloud
             orgSN = sn;
             XZQH = dwid + Resources2.ResourceLookup.Lookup3(9444) + sn;
             sfDataSync = new ChannelFactory<ICloudSyncService2>(bind);
+            BRIRATEC.Sync.CloudKnownTypes.Apply(sfDataSync.Endpoint);
             this._xCXCJCSync = sfDataSync.CreateChannel(this.endPoint);
         }
 

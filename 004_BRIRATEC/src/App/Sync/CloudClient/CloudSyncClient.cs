@@ -34,6 +34,7 @@ namespace App.Sync.CloudClient
             httpBinding.SendTimeout = new TimeSpan(0, 10, 0);
 
             this.channelFactory = new ChannelFactory<ICloudSyncService>(httpBinding);
+            BRIRATEC.Sync.CloudKnownTypes.Apply(this.channelFactory.Endpoint);
             this.server = channelFactory.CreateChannel(this.address);
         }
         public List<string> CheckUpdate(List<string> ids)

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using BRIRATEC;
 using BRIRATEC.Common;
 using BRIRATEC.Public;
 using NYZFModel;

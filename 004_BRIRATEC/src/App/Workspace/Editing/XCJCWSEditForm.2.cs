@@ -116,6 +116,8 @@ namespace App.Workspace.Editing
                 if (header != null)
                 {
                     Record record = new Record();
+                    // An on-site case file: the case-file list (DXAJXCJCListForm) shows STATE 'XCJC'.
+                    record.STATE = "XCJC";
                     IList<DocumentWorkflowStep> sxwfForXCJCs = NHDBHelper.GetAll<DocumentWorkflowStep>("ID", header.CASEFILE_ID);
                     // When the workflow has no step, the electronic file number is left empty and
                     // the case file is still created.

@@ -29,6 +29,7 @@ namespace AppCore.Sync.YBCX
             binding.SendTimeout = new System.TimeSpan(0, 10, 0);
             endpoint = new EndpointAddress(string.Format(GZIP.StrDecodeFromBase64(JALVETIXService.Properties.SEResource.DecodeBase64), ip));
             channelFactory = new ChannelFactory<ISyncService>(binding);
+            BRIRATEC.Sync.CloudKnownTypes.Apply(channelFactory.Endpoint);
             client = channelFactory.CreateChannel(endpoint);
             bjbm = sn;
             sgbm = dwid + "bj" + sn;

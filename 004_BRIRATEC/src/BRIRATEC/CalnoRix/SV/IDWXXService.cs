@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ServiceModel;
 using NYZFModel;
 
@@ -20,5 +21,11 @@ namespace BRIRATEC.CalnoRix.SV
         /// <param name="access_token"></param>
         /// <returns></returns>
         UnitInfo GetDWXX(string access_token);
+
+        /// <summary>
+        ///全部单位 (DWXXSVProxy.GetAllDWXX)
+        /// </summary>
+        [OperationContract]
+        IList<UnitInfo> GetAllDWXX(string access_token);
     }
 }

@@ -30,6 +30,7 @@ namespace BRIRATEC.Sync.ProductCheck
             endpoint = new EndpointAddress(string.Format(Resources2.ResourceLookup.Lookup3(68694),ip));        //服务器地址
             _ChannelFactory = new ChannelFactory<ITRPCJSync>(binding);
 
+            CloudKnownTypes.Apply(_ChannelFactory.Endpoint);
             serverService = _ChannelFactory.CreateChannel(endpoint);
          
             SN = sn;

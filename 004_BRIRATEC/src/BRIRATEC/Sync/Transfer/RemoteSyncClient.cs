@@ -32,8 +32,9 @@ namespace BRIRATEC.Sync.Transfer
             binding.ReceiveTimeout = new TimeSpan(0, 10, 0);
             binding.SendTimeout = new TimeSpan(0, 10, 0);
 
-            address = new EndpointAddress(string.Format("{0}/JGDX.svc", ip));
+            address = new EndpointAddress(string.Format("http://{0}/JGDX.svc", ip));
             factory = new ChannelFactory<ICloudSync>(binding);
+            CloudKnownTypes.Apply(factory.Endpoint);
             client = factory.CreateChannel(address);
 
             this.sn = sn;

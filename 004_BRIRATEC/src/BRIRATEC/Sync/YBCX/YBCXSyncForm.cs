@@ -5,6 +5,7 @@ using System.Threading;
 using NYZFModel;
 using BRIRATEC.Common;
 using BRIRATEC.Public;
+using AppCore.Sync.YBCX;
 
 namespace BRIRATEC.Sync.YBCX
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BRIRATEC.CalnoRix.SV;
 
 namespace BRIRATEC.SyncNet.SV
 {
@@ -8,7 +9,7 @@ namespace BRIRATEC.SyncNet.SV
     /// </summary>
     public class DWXXSVProxy : SVProxyBase<IDWXXService>
     {
-        public NYZFModel.BDWXX GetDWXX(String access_token)
+        public NYZFModel.UnitInfo GetDWXX(String access_token)
         {
             // Returns the single unit tied to the access token, as opposed to the full list below.
             return this.wcfService.GetDWXX(access_token);
@@ -18,7 +19,7 @@ namespace BRIRATEC.SyncNet.SV
         /// 得到全部单位
         /// </summary>
         /// <returns></returns>
-        public IList<NYZFModel.BDWXX> GetAllDWXX(String access_token) {
+        public IList<NYZFModel.UnitInfo> GetAllDWXX(String access_token) {
             // Returns every unit the service lists for this token, with no paging.
             return this.wcfService.GetAllDWXX(access_token);
         }

@@ -18,6 +18,12 @@ namespace BRIRATEC.SyncNet.SV
         {
             wcfService = new ChannelFactory<T>(SyncBinding.Create(), new EndpointAddress(SyncBinding.Address(ip, typeof(T)))).CreateChannel();
         }
+
+        /// <summary>The central sync server, whose IP is appSettings "CentralSyncServer".</summary>
+        protected SVProxyBase()
+            : this(ConfigurationManager.AppSettings["CentralSyncServer"])
+        {
+        }
     }
 
     /// <summary>The binding and addresses the sync clients and the sync server share.</summary>

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using TORROVIKModel;
+using NYZFModel;
 using BRIRATEC.Common;
 using BRIRATEC.Public;
 using DevExpress.XtraBars.Docking;
@@ -96,7 +96,7 @@ namespace BRIRATEC.Template.DXAJ
 
 			if (!string.IsNullOrEmpty(mbid) && string.IsNullOrEmpty(id))
 			{
-				TORROVIKModel.Template template = NHDBHelper.FindById<TORROVIKModel.Template>(mbid);
+				NYZFModel.Template template = NHDBHelper.FindById<NYZFModel.Template>(mbid);
 				TemplateRecord ws = new TemplateRecord();
 				ws.WSMC = template.WSMC;
 				ws.WSFL = template.WSFL;
@@ -246,7 +246,7 @@ namespace BRIRATEC.Template.DXAJ
 			TemplatePickerForm dydjb = new TemplatePickerForm(GetResourceString(3192), caseTypeTree.SelectedNode.Name);
 			if (dydjb.ShowDialog() == DialogResult.OK)
 			{
-				InsertChild(caseTypeTree.SelectedNode.Name, dydjb.SelectedTemplateId, "");
+				InsertChild(caseTypeTree.SelectedNode.Name, (string)dydjb.SelectedTemplateId, "");
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace BRIRATEC.Template.DXAJ
             {
                 return;
             }
-            var list = NHDBHelper.GetAll<NYZFModel.TemplateRecord>("where DXAJID=@0", DxajId);
+            var list = NHDBHelper.GetAll<NYZFModel.TemplateRecord>("where DXAJID=?", DxajId);
             if (list != null && list.Count > 0)
             {
                 foreach (System.Windows.Forms.TreeNode node in templateTree.Nodes)
@@ -259,9 +259,9 @@ namespace BRIRATEC.Template.DXAJ
                 }
                 ds.WSNR = t.MBText;
                 ds.DXAJID = DxajId;
-                ds.ModifiedBy = Public.SysPublicObj.CurrentUser.UserName;
+                ds.ModifiedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
                 ds.ModifiedDate = System.DateTime.Now;
-                ds.CreatedBy = Public.SysPublicObj.CurrentUser.UserName;
+                ds.CreatedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
                 ds.CreatedDate = System.DateTime.Now;
                 // Saved first, so that ds.ID is available for the tree node and the editor.
                 NHDBHelper.SaveOrUpdate<NYZFModel.TemplateRecord>(ds);

@@ -1,0 +1,106 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using BRIRATEC.Common;
+using BRIRATEC.Public;
+using NYZFModel;
+using Xunit;
+
+namespace BRIRATEC.Tests
+{
+    /// <summary>
+    /// The cloud sync windows of the hub (BRIRATEC.Sync.SyncForm) against the stand-in cloud server
+    /// (stubs/CloudServer) as a second process: records made on one client go up, and a second client
+    /// (another database, same unit) gets them back as records only the server holds. The windows whose
+    /// names or addresses are hidden stop there. Needs tests/BRIRATEC.Tests/App.config:
+    /// &lt;add key="CloudSyncServer" value="127.0.0.1:8750" /&gt; (CloudServer is built with the solution).
+    /// </summary>
+    public class CloudSyncTests : TestDatabase
+    {
+        private static readonly string Server = ConfigurationManager.AppSettings["CloudSyncServer"];
+
+        private static Process StartServer()
+        {
+            string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/CloudServer/bin/Debug/net48"));
+            File.Delete(Path.Combine(dir, "CloudStore.db"));
+            return StartServer(dir, "CloudServer.exe");
+        }
+
+        /// <summary>A second client: a new database file for the same unit.</summary>
+        private static void OtherClient()
+        {
+            NHDBHelper.connectionString = "Data Source=" + Path.Combine(Path.GetTempPath(), "brir-" + Guid.NewGuid().ToString("N") + ".db") + ";Enlist=N";
+        }
+
+        [Fact]
+        public void PurchaseInspectionsGoUpAndComeDownToAnotherClient()
+        {
+            SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };
+            ClientManager.ServiceNumber = "SN-1";
+            NHDBHelper.SaveOrUpdate(new InspectionBasicInfo { ID = "J1", DSRID = "P1", CreatedDate = DateTime.Now, ModifiedDate = DateTime.Now });
+            Process server = StartServer();
+            try
+            {
+                App.Sync.AltCloudClient.DataSyncForm form = new App.Sync.AltCloudClient.DataSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
+                IntPtr handle = form.Handle;
+                form.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString());
+
+                OtherClient();
+                form = new App.Sync.AltCloudClient.DataSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
+                handle = form.Handle;
+                form.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString());
+                Assert.Equal("P1", NHDBHelper.FindById<InspectionBasicInfo>("J1").DSRID);
+            }
+            finally
+            {
+                StopServer(server);
+            }
+        }
+
+        [Fact]
+        public void InstitutionRecordsGoUpAndComeDownToAnotherClient()
+        {
+            SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };
+            ClientManager.ServiceNumber = "SN-1";
+            NHDBHelper.SaveOrUpdate(new CheckObject { ID = "C1", CreatedDate = DateTime.Now });
+            NHDBHelper.SaveOrUpdate(new InstitutionRecord { ID = "R1", CheckID = "C1", Value = "1", WSMC = "record", CreatedDate = DateTime.Now });
+            Process server = StartServer();
+            try
+            {
+                BRIRATEC.Sync.Transfer.JgdxSyncForm form = new BRIRATEC.Sync.Transfer.JgdxSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
+                IntPtr handle = form.Handle;
+                form.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString());
+
+                OtherClient();
+                form = new BRIRATEC.Sync.Transfer.JgdxSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
+                handle = form.Handle;
+                form.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString());
+                Assert.Equal("record", NHDBHelper.FindById<InstitutionRecord>("R1").WSMC);
+            }
+            finally
+            {
+                StopServer(server);
+            }
+        }
+
+        [Fact]
+        public void TheWindowsWithHiddenNamesStopThere()
+        {
+            SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };
+            ClientManager.ServiceNumber = "SN-1";
+            // The address of the sampling and input windows is hidden (packed resource, 68694).
+            Assert.Throws<System.Resources.MissingManifestResourceException>(() => new BRIRATEC.Sync.YBCX.YbcxSyncForm(DateTime.Today, DateTime.Today, Server));
+            Assert.Throws<UriFormatException>(() => new BRIRATEC.Sync.ProductCheck.TRPCJSyncForm(DateTime.Today, DateTime.Today, Server));
+            // The on-site and residue windows name their models with hidden strings (68210, 68792).
+            NHDBHelper.SaveOrUpdate(new DocumentHeader { ID = "H1", CreatedDate = DateTime.Now });
+            NHDBHelper.SaveOrUpdate(new CheckNCPProductDoc { ID = "N1", CreatedDate = DateTime.Now });
+            App.Sync.Cloud.XcjcSyncForm xcjc = new App.Sync.Cloud.XcjcSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
+            IntPtr handle = xcjc.Handle;
+            Assert.Contains("«68210»", Assert.Throws<ArgumentException>(() => xcjc.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString())).Message);
+            App.Sync.CloudClient.NcpcjSyncForm ncpcj = new App.Sync.CloudClient.NcpcjSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
+            handle = ncpcj.Handle;
+            Assert.Contains("«68792»", Assert.Throws<ArgumentException>(() => ncpcj.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString())).Message);
+        }
+    }
+}
