@@ -19,20 +19,6 @@ namespace NYZFModel
             get { return _id; }
             set { _id = value; }
         }
-        protected string _PDocId;
-        [DataMemberAttribute]
-        public virtual string PDocId
-        {
-            get { return _PDocId; }
-            set { _PDocId = value; }
-        }
-        protected string _ADMINCODE;
-        [DataMemberAttribute]
-        public virtual string ADMINCODE
-        {
-            get { return _ADMINCODE; }
-            set { _ADMINCODE = value; }
-        }
         protected int _Version;
         [DataMemberAttribute]
         public virtual int Version

@@ -26,13 +26,6 @@ namespace NYZFModel
             get { return _CheckProductDocID; }
             set { _CheckProductDocID = value; }
         }
-        protected string _PDocId;
-        [DataMemberAttribute]
-        public virtual string PDocId
-        {
-            get { return _PDocId; }
-            set { _PDocId = value; }
-        }
         protected string _ADMINCODE;
         [DataMemberAttribute]
         public virtual string ADMINCODE

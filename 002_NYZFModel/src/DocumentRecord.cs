@@ -26,19 +26,12 @@ namespace NYZFModel
             get { return _CheckProductDocID; }
             set { _CheckProductDocID = value; }
         }
-        protected string _PDocId;
+        protected string _DocID;
         [DataMemberAttribute]
-        public virtual string PDocId
+        public virtual string DocID
         {
-            get { return _PDocId; }
-            set { _PDocId = value; }
-        }
-        protected string _ADMINCODE;
-        [DataMemberAttribute]
-        public virtual string ADMINCODE
-        {
-            get { return _ADMINCODE; }
-            set { _ADMINCODE = value; }
+            get { return _DocID; }
+            set { _DocID = value; }
         }
         protected int _Version;
         [DataMemberAttribute]

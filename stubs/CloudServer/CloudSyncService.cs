@@ -34,7 +34,8 @@ namespace CloudServer
 
         public CloudSyncService(string storeFile, string idProperty, string compareProperty, string uploadMarker, string downloadMarker)
         {
-            this.connection = "Data Source=" + storeFile;
+            // Opening a ServiceHost on Mono leaves an ambient transaction on the thread: the store enlists in none.
+            this.connection = "Data Source=" + storeFile + ";Enlist=N";
             this.idProperty = idProperty;
             this.compareProperty = compareProperty;
             this.uploadMarker = uploadMarker;
@@ -122,6 +123,12 @@ namespace CloudServer
                 }
             }
             return found;
+        }
+
+        /// <summary>The model's objects stored under the unit key, or under a key "dwid_" + that key (the upload service's calls by serial number).</summary>
+        public List<object> Held(string sn, string model)
+        {
+            return Select("select Type, Data from CloudObject where Model=@m and (UnitKey=@u or substr(UnitKey, length(UnitKey) - length(@u))='_' || @u) order by ID", "@m", model, "@u", sn);
         }
 
         private static object Read(object o, string property)

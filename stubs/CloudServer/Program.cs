@@ -27,6 +27,11 @@ namespace CloudServer
                 Host(baseAddress + "NCPCJSync.svc", typeof(TORROVIKCloudSync.ICloudSyncService), new CloudSyncService(store, "ArchID", "ID", Hidden(68264), Hidden(68270))),
                 Host(baseAddress + "JGDX.svc", typeof(NYZFCloudSync.ICloudSync), new CloudSyncService(store, "ID", "Value", "True", "False")),
             };
+            // The tree's own file service (NYZFSService.FileService) and the upload service stand-in, over NetTcp as
+            // DataSync.DataSyncClient calls them (net.tcp://{FileServiceServer}/FileService.svc, {UploadServiceServer}/UploadService.svc;
+            // Mono's NetTcp listens on one port per host).
+            hosts.Add(TcpHost("net.tcp://127.0.0.1:" + ConfigurationManager.AppSettings["FileServicePort"] + "/FileService.svc", typeof(NYZFIService.IFileServcie), new ServiceHost(typeof(NYZFSService.FileService))));
+            hosts.Add(TcpHost("net.tcp://127.0.0.1:" + ConfigurationManager.AppSettings["UploadServicePort"] + "/UploadService.svc", typeof(NYZFIService.IUploadService), new ServiceHost(new UploadService(store, int.Parse(ConfigurationManager.AppSettings["UploadPageSize"])))));
             Console.WriteLine("Store: " + store);
             Console.WriteLine("Press Enter to stop.");
             if (Console.ReadLine() == null)
@@ -43,6 +48,19 @@ namespace CloudServer
         private static string Hidden(int id)
         {
             return (string)Resources2.ResourceLookup.Lookup3(id);
+        }
+
+        private static ServiceHost TcpHost(string address, Type contract, ServiceHost host)
+        {
+            NetTcpBinding binding = new NetTcpBinding(SecurityMode.None);
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferSize = int.MaxValue;
+            binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
+            binding.ReceiveTimeout = binding.SendTimeout = TimeSpan.FromMinutes(10);
+            CloudKnownTypes.Apply(host.AddServiceEndpoint(contract, binding, new Uri(address)));
+            host.Open();
+            Console.WriteLine(address);
+            return host;
         }
 
         private static ServiceHost Host(string address, Type contract, object service)

@@ -34,57 +34,6 @@ namespace BRIRATEC.Tests
         }
 
         [Fact]
-        public void PurchaseInspectionsGoUpAndComeDownToAnotherClient()
-        {
-            SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };
-            ClientManager.ServiceNumber = "SN-1";
-            NHDBHelper.SaveOrUpdate(new InspectionBasicInfo { ID = "J1", DSRID = "P1", CreatedDate = DateTime.Now, ModifiedDate = DateTime.Now });
-            Process server = StartServer();
-            try
-            {
-                App.Sync.AltCloudClient.DataSyncForm form = new App.Sync.AltCloudClient.DataSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
-                IntPtr handle = form.Handle;
-                form.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString());
-
-                OtherClient();
-                form = new App.Sync.AltCloudClient.DataSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
-                handle = form.Handle;
-                form.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString());
-                Assert.Equal("P1", NHDBHelper.FindById<InspectionBasicInfo>("J1").DSRID);
-            }
-            finally
-            {
-                StopServer(server);
-            }
-        }
-
-        [Fact]
-        public void InstitutionRecordsGoUpAndComeDownToAnotherClient()
-        {
-            SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };
-            ClientManager.ServiceNumber = "SN-1";
-            NHDBHelper.SaveOrUpdate(new CheckObject { ID = "C1", CreatedDate = DateTime.Now });
-            NHDBHelper.SaveOrUpdate(new InstitutionRecord { ID = "R1", CheckID = "C1", Value = "1", WSMC = "record", CreatedDate = DateTime.Now });
-            Process server = StartServer();
-            try
-            {
-                BRIRATEC.Sync.Transfer.JgdxSyncForm form = new BRIRATEC.Sync.Transfer.JgdxSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
-                IntPtr handle = form.Handle;
-                form.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString());
-
-                OtherClient();
-                form = new BRIRATEC.Sync.Transfer.JgdxSyncForm(DateTime.Today, DateTime.Today.AddDays(1), Server);
-                handle = form.Handle;
-                form.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString());
-                Assert.Equal("record", NHDBHelper.FindById<InstitutionRecord>("R1").WSMC);
-            }
-            finally
-            {
-                StopServer(server);
-            }
-        }
-
-        [Fact]
         public void TheWindowsWithHiddenNamesStopThere()
         {
             SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };

@@ -33,8 +33,8 @@ namespace DataSync
         public DataSyncClient()
         {
             NetTcpBinding netBinding = new NetTcpBinding();
-            this.endpointAddress = new EndpointAddress(string.Format("net.tcp://{0}:8924/FileService.svc", "server.example"));
-            this.uploadEndpointAddress = new EndpointAddress(string.Format("net.tcp://{0}:8924/UploadService.svc", "server.example"));
+            this.endpointAddress = new EndpointAddress(string.Format("net.tcp://{0}/FileService.svc", System.Configuration.ConfigurationManager.AppSettings["FileServiceServer"]));
+            this.uploadEndpointAddress = new EndpointAddress(string.Format("net.tcp://{0}/UploadService.svc", System.Configuration.ConfigurationManager.AppSettings["UploadServiceServer"]));
             netBinding.Security.Mode = SecurityMode.None;
             netBinding.ReceiveTimeout = new TimeSpan(0, 10, 0);
             netBinding.SendTimeout = new TimeSpan(0, 10, 0);
@@ -47,6 +47,7 @@ namespace DataSync
             this.fileChannelfactory = new ChannelFactory<ISFileServcie>(netBinding);
             this.fileServices = fileChannelfactory.CreateChannel(endpointAddress as EndpointAddress);
             this.uploadChannelfactory = new ChannelFactory<IUploadService>(netBinding);
+            BRIRATEC.Sync.CloudKnownTypes.Apply(this.uploadChannelfactory.Endpoint);
             this.objService = uploadChannelfactory.CreateChannel(uploadEndpointAddress as EndpointAddress);
 
             this.serviceKey = "";
@@ -83,7 +84,7 @@ namespace DataSync
             {
                 this.loadingForm.Show();
                 //从服务器获取单位信息，如果存在则保存到本地
-                DWXX dwXX=((IUploadService)objService).GetDWXX(ClientManager.ServiceNumber) as DWXX;
+                UnitInfo dwXX=((IUploadService)objService).GetDWXX(ClientManager.ServiceNumber) as UnitInfo;
                 if(dwXX!=null)
                 {
                     IList<UnitInfo> dwxxList=BRIRATEC.NHDBHelper.GetAll<UnitInfo>();
@@ -140,7 +141,7 @@ namespace DataSync
 
                 if (usersList != null && usersList.Count > 0)
                 {
-                    string deleteUser = "delete from USER ";
+                    string deleteUser = "delete from USERS ";
                     BRIRATEC.NHDBHelper.ExecuteNonQuery(deleteUser);
                     foreach (var user in usersList)
                     {

@@ -25,7 +25,7 @@ namespace NYZFIService
     [ServiceKnownType(typeof(DocumentWorkflowStep))]
     [ServiceKnownType(typeof(CheckObjectForDoc))]
     [ServiceKnownType(typeof(DWUser))]
-    [ServiceKnownType(typeof(DWXX))]
+    [ServiceKnownType(typeof(UnitInfo))]
     [ServiceKnownType(typeof(CheckProductDoc))]
     [ServiceKnownType(typeof(CHOUYANGDAN))]
     public interface IUploadService

@@ -128,11 +128,11 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                // Each related document is looked up by PDocId, which is the inspection form's ID.
+                // Each related document is looked up by DocID, which is the inspection form's ID.
                 // If a local copy exists, it goes through the same check, upload or overwrite step
                 // as the form. If none exists, one is downloaded by the form's ID and saved only
                 // when the cloud returns it.
-                CheckObjectForDoc cofd = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("PDocId", d.ID);
+                CheckObjectForDoc cofd = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", d.ID);
                 if (cofd != null)
                 {
                     CheckObjectForDoc cloudObject = client.CheckAndDownloadCheckObjectForDoc(cofd.ID, cofd.Version, BRIRATEC.SyncNet.SyncPublic.GetAccessToken());
@@ -162,7 +162,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CheckProduct cp = NHDBHelper.GetObjectByPropertyName<CheckProduct>("PDocId", d.ID);
+                CheckProduct cp = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", d.ID);
                 if (cp != null)
                 {
                     CheckProduct cloudObject = client.CheckAndDownloadCheckProduct(cp.ID, cp.Version, BRIRATEC.SyncNet.SyncPublic.GetAccessToken());
@@ -189,7 +189,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CheckDocument3 cp1 = NHDBHelper.GetObjectByPropertyName<CheckDocument3>("PDocId", d.ID);
+                CheckDocument3 cp1 = NHDBHelper.GetObjectByPropertyName<CheckDocument3>("DocID", d.ID);
                 if(cp1 != null)
                 {
                     CheckDocument3 cloudObject = client.CheckAndDownloadNCPZLAQJDCCCYGZD(cp1.ID, cp1.Version, BRIRATEC.SyncNet.SyncPublic.GetAccessToken());
@@ -220,7 +220,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                DocumentRecord cp2 = NHDBHelper.GetObjectByPropertyName<DocumentRecord>("PDocId", d.ID);
+                DocumentRecord cp2 = NHDBHelper.GetObjectByPropertyName<DocumentRecord>("DocID", d.ID);
                 if(cp2 != null)
                 {
                     DocumentRecord cloudObject = client.CheckAndDownloadZLJDCCJGTZD(cp2.ID, cp2.Version, BRIRATEC.SyncNet.SyncPublic.GetAccessToken());
@@ -249,7 +249,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CheckDocument2 cp3 = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("PDocId", d.ID);
+                CheckDocument2 cp3 = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("DocID", d.ID);
                 if(cp3 != null)
                 {
                     CheckDocument2 cloudObject = client.CheckAndDownloadNCPNYWTJYXYS(cp3.ID, cp3.Version, BRIRATEC.SyncNet.SyncPublic.GetAccessToken());
@@ -278,7 +278,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                CheckDocument4 cp4 = NHDBHelper.GetObjectByPropertyName<CheckDocument4>("PDocId", d.ID);
+                CheckDocument4 cp4 = NHDBHelper.GetObjectByPropertyName<CheckDocument4>("DocID", d.ID);
                 if(cp4 != null)
                 {
                     CheckDocument4 cloudObject = client.CheckAndDownloadXCPSYSLWTJYXYS(cp4.ID, cp4.Version, BRIRATEC.SyncNet.SyncPublic.GetAccessToken());
@@ -308,7 +308,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 }
 
-                ProductDoc cp5 = NHDBHelper.GetObjectByPropertyName<ProductDoc>("PDocId", d.ID);
+                ProductDoc cp5 = NHDBHelper.GetObjectByPropertyName<ProductDoc>("DocID", d.ID);
                 if(cp5 != null)
                 {
                     ProductDoc cloudObject = client.CheckAndDownloadNCPSJYPWTD(cp5.ID, cp5.Version, BRIRATEC.SyncNet.SyncPublic.GetAccessToken());
@@ -339,12 +339,12 @@ namespace BRIRATEC.CalnoRix
                 }
 
                 appendInfo(string.Format("上传监督检查执法文书基础信息。"));
-                // A ServiceRecord is keyed by PDocId, which here is the related document's ID, not
+                // A ServiceRecord is keyed by DocID, which here is the related document's ID, not
                 // the inspection form's. Upload follows the same null-means-absent rule as the
                 // documents.
                 foreach (string i in upZFWSIDList)
                 {
-                    ServiceRecord z = NHDBHelper.GetObjectByPropertyName<ServiceRecord>("PDocId", i);
+                    ServiceRecord z = NHDBHelper.GetObjectByPropertyName<ServiceRecord>("DocID", i);
                     if (z != null)
                     {
                         ServiceRecord cloudObject = client.CheckAndDownloadZFWS(z.ID, z.Version, BRIRATEC.SyncNet.SyncPublic.GetAccessToken());

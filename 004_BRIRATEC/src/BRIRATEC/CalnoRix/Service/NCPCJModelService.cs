@@ -411,9 +411,9 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 下载指定行政区划的 ServiceRecord 标识列表
+        /// 下载指定文书的 ServiceRecord 标识列表
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">文书的标识</param>
         /// <param name="access_token">标识符</param>
         public IList<string> DownloadCheckZFWS(string id, string access_token)
         {
@@ -421,13 +421,13 @@ namespace BRIRATEC.CalnoRix.Service
             // so the client sees a SOAP fault rather than an empty list.
             if (NHDBHelper.CheckSN(access_token))
             {
-                // An empty list, not null, is returned when no ServiceRecord has this ADMINCODE,
+                // An empty list, not null, is returned when no ServiceRecord has this DocID,
                 // so callers can iterate without a null check.
                 IList<string> list = new List<string>();
 
                 // Only IDs are sent back; the client fetches each record separately, for example
                 // through DownloadZFWS or CheckAndDownloadZFWS.
-                foreach (ServiceRecord item in NHDBHelper.GetAll<ServiceRecord>("ADMINCODE", id))
+                foreach (ServiceRecord item in NHDBHelper.GetAll<ServiceRecord>("DocID", id))
                 {
                     list.Add(item.ID);
                 }
@@ -508,18 +508,18 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 按行政区划下载 CheckProduct
+        /// 按检验单下载 CheckProduct
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">检验单的标识</param>
         /// <param name="access_token">标识符</param>
         public CheckProduct DownloadCheckProduct(string id, string access_token)
         {
             //进行权限验证
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Here id is matched against ADMINCODE, not the primary key. Only a single object
-                // is returned, even if several records share a region code.
-                return NHDBHelper.GetObjectByProperty<CheckProduct>("ADMINCODE", id);
+                // Here id is matched against DocID, the notice's ID, not the primary key. Only a single object
+                // is returned, even if several records share a notice.
+                return NHDBHelper.GetObjectByProperty<CheckProduct>("DocID", id);
             }
             else
             {
@@ -528,17 +528,17 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 按行政区划下载 CheckObjectForDoc
+        /// 按检验单下载 CheckObjectForDoc
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">检验单的标识</param>
         /// <param name="access_token">标识符</param>
         public CheckObjectForDoc DownloadCheckObjectForDoc(string id, string access_token)
         {
             //进行权限验证
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Looks up by ADMINCODE and returns a single object.
-                return NHDBHelper.GetObjectByProperty<CheckObjectForDoc>("ADMINCODE", id);
+                // Looks up by DocID and returns a single object.
+                return NHDBHelper.GetObjectByProperty<CheckObjectForDoc>("DocID", id);
             }
             else
             {
@@ -547,17 +547,17 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 按行政区划下载 CheckDocument2
+        /// 按检验单下载 CheckDocument2
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">检验单的标识</param>
         /// <param name="access_token">标识符</param>
         public CheckDocument2 DownloadNCPNYWTJYXYS(string id, string access_token)
         {
             //进行权限验证
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Looks up by ADMINCODE and returns a single object.
-                return NHDBHelper.GetObjectByProperty<CheckDocument2>("ADMINCODE", id);
+                // Looks up by DocID and returns a single object.
+                return NHDBHelper.GetObjectByProperty<CheckDocument2>("DocID", id);
             }
             else
             {
@@ -566,17 +566,17 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 按行政区划下载 CheckDocument4
+        /// 按检验单下载 CheckDocument4
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">检验单的标识</param>
         /// <param name="access_token">标识符</param>
         public CheckDocument4 DownloadXCPSYSLWTJYXYS(string id, string access_token)
         {
             //进行权限验证
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Looks up by ADMINCODE and returns a single object.
-                return NHDBHelper.GetObjectByProperty<CheckDocument4>("ADMINCODE", id);
+                // Looks up by DocID and returns a single object.
+                return NHDBHelper.GetObjectByProperty<CheckDocument4>("DocID", id);
             }
             else
             {
@@ -585,17 +585,17 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 按行政区划下载 ProductDoc
+        /// 按检验单下载 ProductDoc
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">检验单的标识</param>
         /// <param name="access_token">标识符</param>
         public ProductDoc DownloadNCPSJYPWTD(string id, string access_token)
         {
             //进行权限验证
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Looks up by ADMINCODE and returns a single object.
-                return NHDBHelper.GetObjectByProperty<ProductDoc>("ADMINCODE", id);
+                // Looks up by DocID and returns a single object.
+                return NHDBHelper.GetObjectByProperty<ProductDoc>("DocID", id);
             }
             else
             {
@@ -604,17 +604,17 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 按行政区划下载 CheckDocument3
+        /// 按检验单下载 CheckDocument3
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">检验单的标识</param>
         /// <param name="access_token">标识符</param>
         public CheckDocument3 DownloadNCPZLAQJDCCCYGZD(string id, string access_token)
         {
             //进行权限验证
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Looks up by ADMINCODE and returns a single object.
-                return NHDBHelper.GetObjectByProperty<CheckDocument3>("ADMINCODE", id);
+                // Looks up by DocID and returns a single object.
+                return NHDBHelper.GetObjectByProperty<CheckDocument3>("DocID", id);
             }
             else
             {
@@ -623,17 +623,17 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 按行政区划下载 DocumentRecord
+        /// 按检验单下载 DocumentRecord
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">检验单的标识</param>
         /// <param name="access_token">标识符</param>
         public DocumentRecord DownloadZLJDCCJGTZD(string id, string access_token)
         {
             //进行权限验证
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Looks up by ADMINCODE and returns a single object.
-                return NHDBHelper.GetObjectByProperty<DocumentRecord>("ADMINCODE", id);
+                // Looks up by DocID and returns a single object.
+                return NHDBHelper.GetObjectByProperty<DocumentRecord>("DocID", id);
             }
             else
             {
@@ -642,18 +642,18 @@ namespace BRIRATEC.CalnoRix.Service
         }
 
         /// <summary>
-        /// 按行政区划下载 ServiceRecord
+        /// 按文书下载 ServiceRecord
         /// </summary>
-        /// <param name="id">行政区划的标识</param>
+        /// <param name="id">文书的标识</param>
         /// <param name="access_token">标识符</param>
         public ServiceRecord DownloadZFWS(string id, string access_token)
         {
             //进行权限验证
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Returns one ServiceRecord for the region; DownloadCheckZFWS returns the IDs of
+                // Returns one ServiceRecord for the document; DownloadCheckZFWS returns the IDs of
                 // all of them.
-                return NHDBHelper.GetObjectByProperty<ServiceRecord>("ADMINCODE", id);
+                return NHDBHelper.GetObjectByProperty<ServiceRecord>("DocID", id);
             }
             else
             {

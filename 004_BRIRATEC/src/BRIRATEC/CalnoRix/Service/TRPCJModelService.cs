@@ -124,9 +124,9 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                // Download methods for most record types look up by the ID property instead of
-                // FindById; both paths take the same id string the client sent.
-                return NHDBHelper.GetObjectByProperty<CheckProduct>(Property.ID, id);
+                // Download methods for the notice's records look up by DocID: the client sends the
+                // notice's ID.
+                return NHDBHelper.GetObjectByProperty<CheckProduct>(Property.DocID, id);
             }
             else
             {
@@ -170,7 +170,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<CheckObjectForDoc>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<CheckObjectForDoc>(Property.DocID, id);
             }
             else
             {
@@ -214,7 +214,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<CHOUYANGDAN>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<CHOUYANGDAN>(Property.DocID, id);
             }
             else
             {
@@ -257,7 +257,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<CHOUYANGQRD>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<CHOUYANGQRD>(Property.DocID, id);
             }
             else
             {
@@ -299,7 +299,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<CheckDocument2>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<CheckDocument2>(Property.DocID, id);
             }
             else
             {
@@ -341,7 +341,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<CheckDocument5>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<CheckDocument5>(Property.DocID, id);
             }
             else
             {
@@ -383,7 +383,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<CheckDocument>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<CheckDocument>(Property.DocID, id);
             }
             else
             {
@@ -425,7 +425,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<CheckDocument4>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<CheckDocument4>(Property.DocID, id);
             }
             else
             {
@@ -467,7 +467,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<DocumentRecord>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<DocumentRecord>(Property.DocID, id);
             }
             else
             {
@@ -509,7 +509,7 @@ namespace BRIRATEC.CalnoRix.Service
         {
             if (NHDBHelper.CheckSN(access_token))
             {
-                return NHDBHelper.GetObjectByProperty<CPQRTZSForCheck>(Property.ID, id);
+                return NHDBHelper.GetObjectByProperty<CPQRTZSForCheck>(Property.DocID, id);
             }
             else
             {
