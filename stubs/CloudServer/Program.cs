@@ -57,10 +57,7 @@ namespace CloudServer
             binding.MaxBufferSize = int.MaxValue;
             binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
             binding.ReceiveTimeout = binding.SendTimeout = TimeSpan.FromMinutes(10);
-            CloudKnownTypes.Apply(host.AddServiceEndpoint(contract, binding, new Uri(address)));
-            host.Open();
-            Console.WriteLine(address);
-            return host;
+            return Open(host, contract, binding, address);
         }
 
         private static ServiceHost Host(string address, Type contract, object service)
@@ -70,7 +67,12 @@ namespace CloudServer
             binding.MaxBufferSize = int.MaxValue;
             binding.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
             binding.ReceiveTimeout = binding.SendTimeout = TimeSpan.FromMinutes(10);
-            ServiceHost host = new ServiceHost(service);
+            return Open(new ServiceHost(service), contract, binding, address);
+        }
+
+        /// <summary>Opens the host on the contract's endpoint, with the cloud models as known types, and names its address.</summary>
+        private static ServiceHost Open(ServiceHost host, Type contract, System.ServiceModel.Channels.Binding binding, string address)
+        {
             CloudKnownTypes.Apply(host.AddServiceEndpoint(contract, binding, new Uri(address)));
             host.Open();
             Console.WriteLine(address);

@@ -5,24 +5,13 @@ using NYZFModel;
 namespace NYZFCloudSync
 {
     /// <summary>
-    /// The cloud sync exchange the BRIRATEC.Sync and AppCore.Sync clients make: compare keys, push objects,
-    /// pull the updated and the new ones. The objects travel as object; their types are added to each
-    /// operation's serializer (BRIRATEC.Sync.CloudKnownTypes), which Mono needs.
+    /// The cloud sync exchange the BRIRATEC.Sync and AppCore.Sync clients make: the operations of the tree's model
+    /// service contract (compare keys, push objects, pull the updated and the new ones). The objects travel as
+    /// object; their types are added to each operation's serializer (BRIRATEC.Sync.CloudKnownTypes), which Mono needs.
     /// </summary>
     [ServiceContract]
-    public interface ISyncService
+    public interface ISyncService : NYZFIService.IModelService
     {
-        [OperationContract]
-        List<string> CheckUpdate(string sn, List<string> ids);
-
-        [OperationContract]
-        void SaveOrUpdateObject(string sn, List<object> objs);
-
-        [OperationContract]
-        List<object> GetUpdatedData(string sn, List<string> ids);
-
-        [OperationContract]
-        List<object> GetNewData(string sn, string d1, string d2, List<string> ids);
     }
 
     /// <summary>The supervised-units exchange (BRIRATEC.Sync.Transfer.RemoteSyncClient, JGDX.svc).</summary>
