@@ -51,5 +51,71 @@ namespace BRIRATEC.Tests
             handle = ncpcj.Handle;
             Assert.Contains("«68792»", Assert.Throws<ArgumentException>(() => ncpcj.SyncData(DateTime.Today.ToString(), DateTime.Today.AddDays(1).ToString())).Message);
         }
+            /// <summary>Opens a window from the hub as its button does (the window syncs on its own thread) and closes it at its last message.</summary>
+        private static string RunFromHub(string handler, params string[] last)
+        {
+            BRIRATEC.Sync.SyncForm hub = new BRIRATEC.Sync.SyncForm();
+            Call(hub, "frmSync_Load", hub, EventArgs.Empty);
+            string log = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
+                {
+                    string text = f.Modal ? Field<DevExpress.XtraEditors.MemoEdit>(f, "memoEdit1").Text : "";
+                    if (Array.Exists(last, text.Contains))
+                    {
+                        log = text;
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            Click(hub, handler);
+            timer.Dispose();
+            return log;
+        }
+
+        [Fact]
+        public void SimpleProcedureCasesGoUpAndComeDownToAnotherClient()
+        {
+            SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };
+            ClientManager.ServiceNumber = "SN-1";
+            Process server = StartServer();
+            try
+            {
+                NHDBHelper.SaveOrUpdate(new InspectionBasicInfo { ID = "I1", CreatedDate = DateTime.Now, ModifiedDate = DateTime.Now, LastSyncDate = DateTime.Now, WFXW = "sold fake seed" });
+                Assert.Contains("同步完成！", RunFromHub("btnJYCXSync_Click", "同步完成！", "失败"));
+                OtherClient();
+                Assert.Contains("同步完成！", RunFromHub("btnJYCXSync_Click", "同步完成！", "失败"));
+                Assert.Equal("sold fake seed", NHDBHelper.FindById<InspectionBasicInfo>("I1").WFXW);
+            }
+            finally
+            {
+                StopServer(server);
+            }
+        }
+
+        [Fact]
+        public void InstitutionRecordsGoUpAndComeDownToAnotherClient()
+        {
+            SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };
+            ClientManager.ServiceNumber = "SN-1";
+            Process server = StartServer();
+            try
+            {
+                NHDBHelper.SaveOrUpdate(new CheckObject { ID = "C1", CreatedDate = DateTime.Now });
+                NHDBHelper.SaveOrUpdate(new InstitutionRecord { ID = "R1", CheckID = "C1", Value = "1", CreateTime = DateTime.Now, CreateDate = DateTime.Now, CreatedDate = DateTime.Now, UpdateTime = DateTime.Now, ModifiedDate = DateTime.Now });
+                Assert.Contains("最后同步完成！", RunFromHub("btnJGDXSync_Click", "最后同步完成！", "重连"));
+                OtherClient();
+                Assert.Contains("最后同步完成！", RunFromHub("btnJGDXSync_Click", "最后同步完成！", "重连"));
+                Assert.Equal("C1", NHDBHelper.FindById<InstitutionRecord>("R1").CheckID);
+            }
+            finally
+            {
+                StopServer(server);
+            }
+        }
     }
 }

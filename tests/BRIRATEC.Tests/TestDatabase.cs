@@ -16,6 +16,14 @@ namespace BRIRATEC.Tests
     {
         private readonly string file = Path.Combine(Path.GetTempPath(), "brir-" + Guid.NewGuid().ToString("N") + ".db");
 
+        static TestDatabase()
+        {
+            // Tests call sync proxies on the thread that made the windows (the program calls them on a window's
+            // own thread). Under Mono, a WCF call on a thread holding the WinForms context can wait for ever: its
+            // reply is posted to that thread, which is waiting for it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         protected TestDatabase()
         {
             NHDBHelper.connectionString = "Data Source=" + file + ";Enlist=N";
