@@ -87,9 +87,19 @@ namespace BRIRATEC.Tests
             {
                 NHDBHelper.SaveOrUpdate(new InspectionBasicInfo { ID = "I1", CreatedDate = DateTime.Now, ModifiedDate = DateTime.Now, LastSyncDate = DateTime.Now, WFXW = "sold fake seed" });
                 Assert.Contains("同步完成！", RunFromHub("btnJYCXSync_Click", "同步完成！", "失败"));
+                string first = NHDBHelper.connectionString;
                 OtherClient();
                 Assert.Contains("同步完成！", RunFromHub("btnJYCXSync_Click", "同步完成！", "失败"));
-                Assert.Equal("sold fake seed", NHDBHelper.FindById<InspectionBasicInfo>("I1").WFXW);
+                InspectionBasicInfo copy = NHDBHelper.FindById<InspectionBasicInfo>("I1");
+                Assert.Equal("sold fake seed", copy.WFXW);
+                // A later change on the second client goes up, and the first client, holding an older copy, takes it.
+                copy.WFXW = "sold fake fertiliser";
+                copy.LastSyncDate = copy.LastSyncDate.AddMinutes(1);
+                NHDBHelper.SaveOrUpdate(copy);
+                RunFromHub("btnJYCXSync_Click", "同步完成！", "失败");
+                NHDBHelper.connectionString = first;
+                Assert.Contains("同步完成！", RunFromHub("btnJYCXSync_Click", "同步完成！", "失败"));
+                Assert.Equal("sold fake fertiliser", NHDBHelper.FindById<InspectionBasicInfo>("I1").WFXW);
             }
             finally
             {
