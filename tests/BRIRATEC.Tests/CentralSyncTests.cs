@@ -21,49 +21,11 @@ namespace BRIRATEC.Tests
     {
         private const string Token = "DW1|SN-C1|U1";
         private Process server;
-        private string serverDb;
-
-        /// <summary>Makes the server's database with one registered device (plus what fill adds) and starts the server.</summary>
-        private void StartServer(Action fill)
-        {
-            string client = NHDBHelper.connectionString;
-            string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_BRIRATEC/SyncServer/bin/Debug/net48"));
-            serverDb = "Data Source=" + Path.Combine(dir, "NYZFServer.db") + ";Enlist=N";
-            File.Delete(Path.Combine(dir, "NYZFServer.db"));
-            // The data layer keeps its session factory for the last database it opened: open the client's first,
-            // so the new server file gets its schema.
-            NHDBHelper.GetAll<UnitInfo>();
-            NHDBHelper.connectionString = serverDb;
-            NHDBHelper.ExecuteNonQuery("insert into tbl_ServiceNumberSetting (EquipCode, LAST_SYNC_DT, DEL_FG) values ('SN-C1', '127.0.0.1', 0)");
-            fill();
-            NHDBHelper.connectionString = client;
-            server = StartServer(dir, "SyncServer.exe");
-        }
-
-        private T OnServer<T>(Func<T> read)
-        {
-            string client = NHDBHelper.connectionString;
-            NHDBHelper.connectionString = serverDb;
-            try { return read(); }
-            finally { NHDBHelper.connectionString = client; }
-        }
-
-        /// <summary>Shows the window (its Load starts the sync thread) and waits for its last log line.</summary>
-        private static string RunWindow(Form form, string box, string last)
-        {
-            form.Show();
-            DateTime end = DateTime.Now.AddSeconds(60);
-            while (!Field<TextBox>(form, box).Text.Contains(last) && DateTime.Now < end)
-            {
-                Application.DoEvents();
-            }
-            return Field<TextBox>(form, box).Text;
-        }
 
         [Fact]
         public void UnitIsFetchedAndUsersArePagedFromTheServer()
         {
-            StartServer(() =>
+            server = StartSyncServer("SN-C1", () =>
             {
                 NHDBHelper.SaveOrUpdate(new UnitInfo { ID = "DW-SRV", DWMC = "server unit" });
                 NHDBHelper.SaveOrUpdate(new User { ID = "U1", UserName = "one" });
@@ -97,17 +59,17 @@ namespace BRIRATEC.Tests
         [Fact]
         public void GeneralProcedureCaseStopsAtTheTokenAndTheServerTakesIt()
         {
-            StartServer(() => { NHDBHelper.SaveOrUpdate(new DocumentDraft { ID = "D9", DSRID = "P9", AJMC = "server copy", CreatedDate = DateTime.Now, Version = 7 }); });
+            server = StartSyncServer("SN-C1", () => { NHDBHelper.SaveOrUpdate(new DocumentDraft { ID = "D9", DSRID = "P9", AJMC = "server copy", CreatedDate = DateTime.Now, Version = 7 }); });
             try
             {
                 NHDBHelper.SaveOrUpdate(new DocumentDraft { ID = "D1", DSRID = "P1", XZQHJC = "京", NF = "2024", XH = 1, CreatedDate = DateTime.Now, Version = 2 });
                 string log = RunWindow(new YBCXSyncForm(new Dictionary<string, string> { { "D1", "" } }, DateTime.Today, DateTime.Today.AddDays(1)), "textBox1", "同步时出现错误");
 
                 Assert.Contains("开始检测京", log);
-                Assert.Null(OnServer(() => NHDBHelper.FindById<DocumentDraft>("D1")));
+                Assert.Null(OnDatabase(SyncServerDb, () => NHDBHelper.FindById<DocumentDraft>("D1")));
                 YBCXSVProxy proxy = new YBCXSVProxy();
                 Assert.True(proxy.UploadYBCXJBXX(NHDBHelper.FindById<DocumentDraft>("D1"), Token));
-                Assert.Equal(2, OnServer(() => NHDBHelper.FindById<DocumentDraft>("D1")).Version);
+                Assert.Equal(2, OnDatabase(SyncServerDb, () => NHDBHelper.FindById<DocumentDraft>("D1")).Version);
                 Assert.Equal("server copy", proxy.CheckAndDownloadYBCXJBXX("D9", 1, Token).AJMC);
             }
             finally
@@ -119,7 +81,7 @@ namespace BRIRATEC.Tests
         [Fact]
         public void SamplingNoticeSyncStopsAtTheTokenAndTheServerTakesTheNotice()
         {
-            StartServer(() => { });
+            server = StartSyncServer("SN-C1", () => { });
             try
             {
                 NHDBHelper.SaveOrUpdate(new CheckProductDoc { ID = "N1", QZ1 = "q", CreateDate = DateTime.Now, Version = 1 });
@@ -127,7 +89,7 @@ namespace BRIRATEC.Tests
                 SyncServiceProxy proxy = new SyncServiceProxy("127.0.0.1");
                 Assert.True(proxy.UploadCheckProductDoc(NHDBHelper.FindById<CheckProductDoc>("N1"), Token));
                 Assert.True(proxy.UploadCHOUYANGDAN(NHDBHelper.GetObjectByPropertyName<CHOUYANGDAN>("DocID", "N1"), Token));
-                Assert.Equal("N1", OnServer(() => NHDBHelper.FindById<CHOUYANGDAN>("C1")).DocID);
+                Assert.Equal("N1", OnDatabase(SyncServerDb, () => NHDBHelper.FindById<CHOUYANGDAN>("C1")).DocID);
                 string log = RunWindow(new NYTRPSyncForm("127.0.0.1", DateTime.Today, DateTime.Today.AddDays(1)), "tbMsg", "令牌验证失败");
                 Assert.Contains("本地办公档案q", log);
                 Assert.Equal(new[] { "N1" }, proxy.CheckNewCheckProductDoc(DateTime.Today, DateTime.Today.AddDays(1), Token));

@@ -27,12 +27,6 @@ namespace BRIRATEC.Tests
             return StartServer(dir, "CloudServer.exe");
         }
 
-        /// <summary>A second client: a new database file for the same unit.</summary>
-        private static void OtherClient()
-        {
-            NHDBHelper.connectionString = "Data Source=" + Path.Combine(Path.GetTempPath(), "brir-" + Guid.NewGuid().ToString("N") + ".db") + ";Enlist=N";
-        }
-
         [Fact]
         public void TheWindowsWithHiddenNamesStopThere()
         {
@@ -88,7 +82,7 @@ namespace BRIRATEC.Tests
                 NHDBHelper.SaveOrUpdate(new InspectionBasicInfo { ID = "I1", CreatedDate = DateTime.Now, ModifiedDate = DateTime.Now, LastSyncDate = DateTime.Now, WFXW = "sold fake seed" });
                 Assert.Contains("同步完成！", RunFromHub("btnJYCXSync_Click", "同步完成！", "失败"));
                 string first = NHDBHelper.connectionString;
-                OtherClient();
+                UseNewDatabase();
                 Assert.Contains("同步完成！", RunFromHub("btnJYCXSync_Click", "同步完成！", "失败"));
                 InspectionBasicInfo copy = NHDBHelper.FindById<InspectionBasicInfo>("I1");
                 Assert.Equal("sold fake seed", copy.WFXW);
@@ -118,7 +112,7 @@ namespace BRIRATEC.Tests
                 NHDBHelper.SaveOrUpdate(new CheckObject { ID = "C1", CreatedDate = DateTime.Now });
                 NHDBHelper.SaveOrUpdate(new InstitutionRecord { ID = "R1", CheckID = "C1", Value = "1", CreateTime = DateTime.Now, CreateDate = DateTime.Now, CreatedDate = DateTime.Now, UpdateTime = DateTime.Now, ModifiedDate = DateTime.Now });
                 Assert.Contains("最后同步完成！", RunFromHub("btnJGDXSync_Click", "最后同步完成！", "重连"));
-                OtherClient();
+                UseNewDatabase();
                 Assert.Contains("最后同步完成！", RunFromHub("btnJGDXSync_Click", "最后同步完成！", "重连"));
                 Assert.Equal("C1", NHDBHelper.FindById<InstitutionRecord>("R1").CheckID);
             }

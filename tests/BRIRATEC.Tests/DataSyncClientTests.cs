@@ -25,10 +25,7 @@ namespace BRIRATEC.Tests
         {
             File.Delete(Path.Combine(ServerDir, "CloudStore.db"));
             File.Delete(Path.Combine(ServerDir, "CloudServer.db"));
-            string client = NHDBHelper.connectionString;
-            NHDBHelper.connectionString = "Data Source=" + Path.Combine(ServerDir, "CloudServer.db") + ";Enlist=N";
-            NHDBHelper.ExecuteNonQuery("insert into tSystemDictionary (sCode, sValue) values (@c, 1)", "@c", "D1_SN-1");
-            NHDBHelper.connectionString = client;
+            OnDatabase("Data Source=" + Path.Combine(ServerDir, "CloudServer.db") + ";Enlist=N", () => NHDBHelper.ExecuteNonQuery("insert into tSystemDictionary (sCode, sValue) values (@c, 1)", "@c", "D1_SN-1"));
             return StartServer(ServerDir, "CloudServer.exe");
         }
 
@@ -50,7 +47,7 @@ namespace BRIRATEC.Tests
         /// <summary>A second client: a new database file with its own unit row, same unit and serial number.</summary>
         private static void OtherClient()
         {
-            NHDBHelper.connectionString = "Data Source=" + Path.Combine(Path.GetTempPath(), "brir-" + Guid.NewGuid().ToString("N") + ".db") + ";Enlist=N";
+            UseNewDatabase();
             SysPublicObj.DWInfo = NHDBHelper.SaveOrUpdate(new UnitInfo { ID = "L1", DWID = "D1", DWMC = "old", CreatedDate = DateTime.Now });
         }
 

@@ -21,17 +21,11 @@ namespace BRIRATEC.Tests
         [Fact]
         public void NcpNoticeAndItsDocumentGoUpAndServerCopiesComeDownByTheNotice()
         {
-            string client = NHDBHelper.connectionString;
-            string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_BRIRATEC/SyncServer/bin/Debug/net48"));
-            string serverDb = "Data Source=" + Path.Combine(dir, "NYZFServer.db") + ";Enlist=N";
-            File.Delete(Path.Combine(dir, "NYZFServer.db"));
-            NHDBHelper.GetAll<UnitInfo>();
-            NHDBHelper.connectionString = serverDb;
-            NHDBHelper.ExecuteNonQuery("insert into tbl_ServiceNumberSetting (EquipCode, LAST_SYNC_DT, DEL_FG) values ('SN-C1', '127.0.0.1', 0)");
-            NHDBHelper.SaveOrUpdate(new CheckObjectForDoc { ID = "O9", DocID = "N1", QYMDMC = "server party", Version = 5 });
-            NHDBHelper.SaveOrUpdate(new CHOUYANGDAN { ID = "C9", DocID = "T1", Version = 3 });
-            NHDBHelper.connectionString = client;
-            Process server = StartServer(dir, "SyncServer.exe");
+            Process server = StartSyncServer("SN-C1", () =>
+            {
+                NHDBHelper.SaveOrUpdate(new CheckObjectForDoc { ID = "O9", DocID = "N1", QYMDMC = "server party", Version = 5 });
+                NHDBHelper.SaveOrUpdate(new CHOUYANGDAN { ID = "C9", DocID = "T1", Version = 3 });
+            });
             UnitInfo unit = Public.SysPublicObj.DWInfo;
             User user = Public.SysPublicObj.CurrentUser;
             try
@@ -42,24 +36,14 @@ namespace BRIRATEC.Tests
                 NHDBHelper.SaveOrUpdate(new CheckNCPProductDoc { ID = "N1", QZ1 = "q", CreatedDate = DateTime.Now, Version = 1 });
                 NHDBHelper.SaveOrUpdate(new CheckProduct { ID = "P1", DocID = "N1", ProductName = "rice", Version = 1 });
 
-                NcpSyncForm form = new NcpSyncForm("127.0.0.1", DateTime.Today, DateTime.Today.AddDays(1));
-                form.Show();
-                DateTime end = DateTime.Now.AddSeconds(60);
-                while (!Field<TextBox>(form, "textBox1").Text.Contains("无效的身份验证") && DateTime.Now < end)
-                {
-                    Application.DoEvents();
-                }
-                string log = Field<TextBox>(form, "textBox1").Text;
+                string log = RunWindow(new NcpSyncForm("127.0.0.1", DateTime.Today, DateTime.Today.AddDays(1)), "textBox1", "无效的身份验证");
                 Assert.Contains("[上传检验单][q,", log);
                 Assert.Contains("无效的身份验证", log);
 
                 NcpSyncProxy proxy = new NcpSyncProxy("127.0.0.1");
                 Assert.True(proxy.UploadCheckNCPProductDoc(NHDBHelper.FindById<CheckNCPProductDoc>("N1"), Token));
                 Assert.True(proxy.UploadCheckProduct(NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", "N1"), Token));
-                NHDBHelper.connectionString = serverDb;
-                CheckProduct onServer = NHDBHelper.FindById<CheckProduct>("P1");
-                NHDBHelper.connectionString = client;
-                Assert.Equal("N1", onServer.DocID);
+                Assert.Equal("N1", OnDatabase(SyncServerDb, () => NHDBHelper.FindById<CheckProduct>("P1")).DocID);
                 Assert.Equal("rice", proxy.DownloadCheckProduct("N1", Token).ProductName);
                 Assert.Equal("server party", proxy.DownloadCheckObjectForDoc("N1", Token).QYMDMC);
                 Assert.Equal(3, new SyncServiceProxy("127.0.0.1").DownloadCHOUYANGDAN("T1", Token).Version);
@@ -68,7 +52,6 @@ namespace BRIRATEC.Tests
             {
                 Public.SysPublicObj.DWInfo = unit;
                 Public.SysPublicObj.CurrentUser = user;
-                NHDBHelper.connectionString = client;
                 StopServer(server);
             }
         }

@@ -18,13 +18,8 @@ namespace BRIRATEC.Tests
         [Fact]
         public void RegisteredDeviceUploadsAndDownloadsThroughTheServer()
         {
-            string dir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_BRIRATEC/SyncServer/bin/Debug/net48"));
-            string db = Path.Combine(dir, "NYZFServer.db");
-            File.Delete(db);
             // The server's database, made by the same data layer, with one registered device.
-            NHDBHelper.connectionString = "Data Source=" + db + ";Enlist=N";
-            NHDBHelper.ExecuteNonQuery("insert into tbl_ServiceNumberSetting (EquipCode, LAST_SYNC_DT, DEL_FG) values ('SN-SRV-1', '127.0.0.1', 0)");
-            Process server = StartServer(dir, "SyncServer.exe");
+            Process server = StartSyncServer("SN-SRV-1", () => { });
             try
             {
                 SyncServiceProxy3 proxy = new SyncServiceProxy3("127.0.0.1");

@@ -52,6 +52,18 @@ namespace BRIRATEC.Tests
             Call(form, handler, form, EventArgs.Empty);
         }
 
+        /// <summary>Shows the window (its Load starts the sync thread) and waits for its last log line.</summary>
+        protected static string RunWindow(Form form, string box, string last)
+        {
+            form.Show();
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!Field<TextBox>(form, box).Text.Contains(last) && DateTime.Now < end)
+            {
+                Application.DoEvents();
+            }
+            return Field<TextBox>(form, box).Text;
+        }
+
         /// <summary>Closes the dialogs a job shows (the timer ticks inside their modal loop).</summary>
         protected static Timer CloseDialogs()
         {
@@ -65,6 +77,51 @@ namespace BRIRATEC.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        /// <summary>The LAN sync server program's folder and its own database.</summary>
+        protected static readonly string SyncServerDir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_BRIRATEC/SyncServer/bin/Debug/net48"));
+        protected static readonly string SyncServerDb = "Data Source=" + Path.Combine(SyncServerDir, "NYZFServer.db") + ";Enlist=N";
+
+        /// <summary>Points the data layer at another new database file: a second client.</summary>
+        protected static void UseNewDatabase()
+        {
+            NHDBHelper.connectionString = "Data Source=" + Path.Combine(Path.GetTempPath(), "brir-" + Guid.NewGuid().ToString("N") + ".db") + ";Enlist=N";
+        }
+
+        /// <summary>Runs data-layer calls on another database (a server's), then points the data layer back.</summary>
+        protected static T OnDatabase<T>(string connection, Func<T> run)
+        {
+            string client = NHDBHelper.connectionString;
+            NHDBHelper.connectionString = connection;
+            try
+            {
+                return run();
+            }
+            finally
+            {
+                NHDBHelper.connectionString = client;
+            }
+        }
+
+        protected static void OnDatabase(string connection, Action run)
+        {
+            OnDatabase(connection, () => { run(); return true; });
+        }
+
+        /// <summary>Makes the sync server's database with one registered device (plus what fill adds) and starts the server.</summary>
+        protected static Process StartSyncServer(string device, Action fill)
+        {
+            File.Delete(Path.Combine(SyncServerDir, "NYZFServer.db"));
+            // The data layer keeps its session factory for the last database it opened: open the client's first,
+            // so the new server file gets its schema.
+            NHDBHelper.GetAll<NYZFModel.UnitInfo>();
+            OnDatabase(SyncServerDb, () =>
+            {
+                NHDBHelper.ExecuteNonQuery("insert into tbl_ServiceNumberSetting (EquipCode, LAST_SYNC_DT, DEL_FG) values (@e, '127.0.0.1', 0)", "@e", device);
+                fill();
+            });
+            return StartServer(SyncServerDir, "SyncServer.exe");
         }
 
         /// <summary>Starts a server program of the solution in its build folder and waits until it listens.</summary>
