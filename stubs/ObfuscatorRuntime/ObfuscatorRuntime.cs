@@ -1,6 +1,9 @@
 // Stand-in for the obfuscator's runtime (the original build's hidden-string table, start-up hook
 // and metadata-token resolver). It decodes nothing: a hidden string shows as a visible placeholder
-// built from its number, and the original build's tokens cannot be resolved here.
+// built from its number. The original build's metadata tokens cannot be resolved here: like a hidden
+// string, every token stands for one placeholder, the empty type Metadata.UnresolvedType (no members).
+// Its resource set (UnresolvedType.resx, embedded as Metadata.UnresolvedType.resources) is empty, so a
+// resource manager built from the placeholder finds no key and answers null.
 using System;
 
 namespace Resources2
@@ -28,12 +31,17 @@ namespace Startup2
 
 namespace Metadata
 {
+    /// <summary>The placeholder every original-build token stands for; it has no members.</summary>
+    public sealed class UnresolvedType
+    {
+    }
+
     public static class TokenResolver
     {
-        /// <summary>The original build's metadata tokens name types of that build and cannot be resolved.</summary>
+        /// <summary>The original build's metadata tokens name types of that build: each stands for the placeholder.</summary>
         public static RuntimeTypeHandle ResolveHandle(int token)
         {
-            throw new NotSupportedException("Metadata token 0x" + token.ToString("X8") + " belongs to the original build and cannot be resolved.");
+            return typeof(UnresolvedType).TypeHandle;
         }
     }
 }

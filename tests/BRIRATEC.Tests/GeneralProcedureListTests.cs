@@ -1,21 +1,51 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using App.Main;
+using App.Records.Editing;
+using BRIRATEC.Public;
+using DevExpress.XtraBars.Ribbon;
 using Xunit;
 
 namespace BRIRATEC.Tests
 {
     /// <summary>
-    /// The general-procedure case list (RecordQuery.RecordQueryForm). Its designer code builds its
-    /// resource manager from the original build's type token 0x0200002A, so the window stops there
-    /// before listing; past it, the list SQL (20432), the row id column (10120), the delete SQL
-    /// (21032) and the export filter (21124) are hidden too.
+    /// The general-procedure case list (RecordQuery.RecordQueryForm): its resources come from the placeholder
+    /// type that the original build's token stands for, so it opens; its Load stops at the hidden start date
+    /// (21176), its query at hidden SQL (20432); 新增 opens the case workspace.
     /// </summary>
     public class GeneralProcedureListTests : TestDatabase
     {
         [Fact]
-        public void TheListWindowStopsAtTheTypeTokenOfItsResources()
+        public void TheListOpensFromTheMainWindowAndNewOpensTheCaseWorkspace()
         {
-            NotSupportedException failure = Assert.Throws<NotSupportedException>(() => new RecordQuery.RecordQueryForm());
-            Assert.Contains("0200002A", failure.Message);
+            SysPublicObj.DWInfo = new NYZFModel.UnitInfo(); // as the login sets it
+            Exception loadStop = null;
+            ThreadExceptionEventHandler report = (s, e) => loadStop = loadStop ?? e.Exception;
+            Application.ThreadException += report;
+            try
+            {
+                using (MainForm main = new MainForm())
+                {
+                    Field<RibbonControl>(main, "ribbon").Items.Single(i => i.Caption == "一般程序案件").PerformClick();
+                    RecordQuery.RecordQueryForm list = Application.OpenForms.OfType<RecordQuery.RecordQueryForm>().Single();
+                    Assert.IsType<FormatException>(loadStop);
+                    TargetInvocationException query = Assert.Throws<TargetInvocationException>(() => Click(list, "btnQuery_Click"));
+                    Assert.Contains("\u00AB20432\u00BB", query.InnerException.Message);
+                    Click(list, "btnAdd_Click");
+                    Assert.False(Application.OpenForms.OfType<YBCXWSEditForm>().Single().IsDisposed);
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+                    {
+                        f.Close();
+                    }
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= report;
+            }
         }
     }
 }

@@ -85,8 +85,6 @@ namespace BRIRATEC.Tests
                 Assert.Throws<ObjectDisposedException>(() => Click(form, "检查对象"));
                 Assert.Throws<ObjectDisposedException>(() => Click(form, "现场检查"));
                 Assert.Equal(new[] { typeof(Reports.Check.Doc.Other.DateRangeReportForm2) }, Click(form, "日期段报表二"));
-                // The general-procedure case list builds its resources from a hidden type token (33554474).
-                Assert.Throws<NotSupportedException>(() => Click(form, "一般程序案件"));
                 BRIRATEC.Public.SysPublicObj.DWInfo = new NYZFModel.UnitInfo { XZQHJC = "渝" };
                 Assert.Equal(new[] { typeof(App.CheckQuery.BasicInfoForm) }, Click(form, "简易程序案件"));
                 Assert.Equal(new[] { typeof(BRIRATEC.Template.XZCFTemplateListForm) }, Click(form, "文书模板"));
@@ -96,7 +94,8 @@ namespace BRIRATEC.Tests
                 Assert.Throws<FormatException>(() => Click(form, "产品查询"));
                 Assert.Empty(Click(form, "基础资料一"));
                 Assert.IsType<BRIRATEC.Common.MenuItemOneForm>(Assert.Single(form.MdiChildren));
-                Assert.Throws<NotSupportedException>(() => Item(form, "窗口一").PerformClick());
+                // The token items stand for the placeholder type, which is no window.
+                Assert.Throws<NullReferenceException>(() => Item(form, "窗口一").PerformClick());
                 Assert.Throws<ArgumentException>(() => Item(form, "数据备份").PerformClick());
             }
         }
