@@ -14,16 +14,18 @@ using Mono.Data.Sqlite;
 namespace CloudServer
 {
     /// <summary>
-    /// One family of cloud sync windows (one endpoint). Each uploaded object is stored by unit key (the
-    /// session key the client sends), model and ID, with its compare field. CheckUpdate compares the client's
-    /// "model|ID|compare" keys with what is stored; GetUpdatedData returns the stored objects named by
-    /// keys; GetNewData returns the unit's stored objects dated in the range whose ID the client does not send.
+    /// One family of cloud sync windows (one endpoint). Each uploaded object is stored by the endpoint's name, unit key
+    /// (the session key the client sends), model and ID, with its compare field; the endpoint answers from its own objects
+    /// only. CheckUpdate compares the client's "model|ID|compare" keys with what is stored; GetUpdatedData returns the
+    /// stored objects named by keys; GetNewData returns the unit's stored objects dated in the range whose ID the client
+    /// does not send.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true)]
     public class CloudSyncService : TORROVIKCloudSync.IAltCloudSync, TORROVIKCloudSync.ICloudSyncService, TORROVIKCloudSync.ICloudSyncService2,
         NYZFCloudSync.ICloudSync, NYZFCloudSync.ITRPCJSync
     {
         private readonly string connection;
+        private readonly string endpoint;
         private readonly string idProperty;
         private readonly string compareProperty;
         private readonly string uploadMarker;
@@ -32,15 +34,16 @@ namespace CloudServer
         /// <summary>The model name a key gave each ID that CheckUpdate asked the client to upload (unit key|ID).</summary>
         private readonly Dictionary<string, string> asked = new Dictionary<string, string>();
 
-        public CloudSyncService(string storeFile, string idProperty, string compareProperty, string uploadMarker, string downloadMarker)
+        public CloudSyncService(string storeFile, string endpoint, string idProperty, string compareProperty, string uploadMarker, string downloadMarker)
         {
             // Opening a ServiceHost on Mono leaves an ambient transaction on the thread: the store enlists in none.
             this.connection = "Data Source=" + storeFile + ";Enlist=N";
+            this.endpoint = endpoint;
             this.idProperty = idProperty;
             this.compareProperty = compareProperty;
             this.uploadMarker = uploadMarker;
             this.downloadMarker = downloadMarker;
-            Run("create table if not exists CloudObject (UnitKey text not null, Model text not null, ID text not null, Compare text, Date text, Type text not null, Data text not null, primary key (UnitKey, Model, ID))", cmd => cmd.ExecuteNonQuery());
+            Run("create table if not exists CloudObject (Endpoint text not null, UnitKey text not null, Model text not null, ID text not null, Compare text, Date text, Type text not null, Data text not null, primary key (Endpoint, UnitKey, Model, ID))", cmd => cmd.ExecuteNonQuery());
         }
 
         public List<string> CheckUpdate(string sn, List<string> ids)
@@ -53,7 +56,7 @@ namespace CloudServer
                 {
                     continue;
                 }
-                object stored = Run("select Compare from CloudObject where UnitKey=@u and Model=@m and ID=@i", cmd => cmd.ExecuteScalar(), "@u", sn, "@m", parts[0], "@i", parts[1]);
+                object stored = Run("select Compare from CloudObject where Endpoint=@e and UnitKey=@u and Model=@m and ID=@i", cmd => cmd.ExecuteScalar(), "@e", endpoint, "@u", sn, "@m", parts[0], "@i", parts[1]);
                 int order = stored == null ? 1 : CompareValues(parts[2], Convert.ToString(stored));
                 if (order > 0)
                 {
@@ -89,8 +92,8 @@ namespace CloudServer
                         break;
                     }
                 }
-                Run("insert or replace into CloudObject (UnitKey, Model, ID, Compare, Date, Type, Data) values (@u, @m, @i, @c, @d, @t, @x)", cmd => cmd.ExecuteNonQuery(),
-                    "@u", sn, "@m", model, "@i", id, "@c", compare, "@d", date, "@t", type.AssemblyQualifiedName, "@x", Write(o));
+                Run("insert or replace into CloudObject (Endpoint, UnitKey, Model, ID, Compare, Date, Type, Data) values (@e, @u, @m, @i, @c, @d, @t, @x)", cmd => cmd.ExecuteNonQuery(),
+                    "@e", endpoint, "@u", sn, "@m", model, "@i", id, "@c", compare, "@d", date, "@t", type.AssemblyQualifiedName, "@x", Write(o));
             }
         }
 
@@ -104,7 +107,7 @@ namespace CloudServer
                 {
                     continue;
                 }
-                found.AddRange(Select("select Type, Data from CloudObject where UnitKey=@u and Model=@m and ID=@i", "@u", sn, "@m", parts[0], "@i", parts[1]));
+                found.AddRange(Select("select Type, Data from CloudObject where Endpoint=@e and UnitKey=@u and Model=@m and ID=@i", "@e", endpoint, "@u", sn, "@m", parts[0], "@i", parts[1]));
             }
             return found;
         }
@@ -115,7 +118,7 @@ namespace CloudServer
             List<object> found = new List<object>();
             string from = DateTime.Parse(d1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             string to = DateTime.Parse(d2).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-            foreach (object o in Select("select Type, Data from CloudObject where UnitKey=@u and Date between @a and @b", "@u", sn, "@a", from, "@b", to))
+            foreach (object o in Select("select Type, Data from CloudObject where Endpoint=@e and UnitKey=@u and Date between @a and @b", "@e", endpoint, "@u", sn, "@a", from, "@b", to))
             {
                 if (!held.Contains(Convert.ToString(Read(o, idProperty))))
                 {
@@ -128,7 +131,7 @@ namespace CloudServer
         /// <summary>The model's objects stored under the unit key, or under a key "dwid_" + that key (the upload service's calls by serial number).</summary>
         public List<object> Held(string sn, string model)
         {
-            return Select("select Type, Data from CloudObject where Model=@m and (UnitKey=@u or substr(UnitKey, length(UnitKey) - length(@u))='_' || @u) order by ID", "@m", model, "@u", sn);
+            return Select("select Type, Data from CloudObject where Endpoint=@e and Model=@m and (UnitKey=@u or substr(UnitKey, length(UnitKey) - length(@u))='_' || @u) order by ID", "@e", endpoint, "@m", model, "@u", sn);
         }
 
         private static object Read(object o, string property)

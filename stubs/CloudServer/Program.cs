@@ -22,10 +22,10 @@ namespace CloudServer
             // through the same lookup (placeholders); TRPCJ's and YBCX's addresses are hidden, so no path is known for them.
             List<ServiceHost> hosts = new List<ServiceHost>
             {
-                Host(baseAddress + "JYCXSync.svc", typeof(TORROVIKCloudSync.IAltCloudSync), new CloudSyncService(store, "ID", "LastSyncDate", "Upload", "Download")),
-                Host(baseAddress + "XCJCSync.asmx", typeof(TORROVIKCloudSync.ICloudSyncService2), new CloudSyncService(store, Hidden(10120), Hidden(1036), Hidden(68264), Hidden(68270))),
-                Host(baseAddress + "NCPCJSync.svc", typeof(TORROVIKCloudSync.ICloudSyncService), new CloudSyncService(store, "ArchID", "ID", Hidden(68264), Hidden(68270))),
-                Host(baseAddress + "JGDX.svc", typeof(NYZFCloudSync.ICloudSync), new CloudSyncService(store, "ID", "Value", "True", "False")),
+                Host(baseAddress + "JYCXSync.svc", typeof(TORROVIKCloudSync.IAltCloudSync), new CloudSyncService(store, "JYCXSync.svc", "ID", "LastSyncDate", "Upload", "Download")),
+                Host(baseAddress + "XCJCSync.asmx", typeof(TORROVIKCloudSync.ICloudSyncService2), new CloudSyncService(store, "XCJCSync.asmx", Hidden(10120), Hidden(1036), Hidden(68264), Hidden(68270))),
+                Host(baseAddress + "NCPCJSync.svc", typeof(TORROVIKCloudSync.ICloudSyncService), new CloudSyncService(store, "NCPCJSync.svc", "ArchID", "ID", Hidden(68264), Hidden(68270))),
+                Host(baseAddress + "JGDX.svc", typeof(NYZFCloudSync.ICloudSync), new CloudSyncService(store, "JGDX.svc", "ID", "Value", "True", "False")),
             };
             // The tree's own file service (NYZFSService.FileService) and the upload service stand-in, over NetTcp as
             // DataSync.DataSyncClient calls them (net.tcp://{FileServiceServer}/FileService.svc, {UploadServiceServer}/UploadService.svc;

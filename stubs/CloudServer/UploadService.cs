@@ -17,7 +17,7 @@ namespace CloudServer
 
         public UploadService(string storeFile, int pageSize)
         {
-            this.store = new CloudSyncService(storeFile, "ID", "ID", null, null);
+            this.store = new CloudSyncService(storeFile, "UploadService.svc", "ID", "ID", null, null);
             this.pageSize = pageSize;
         }
 

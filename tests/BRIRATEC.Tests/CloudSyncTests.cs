@@ -32,7 +32,7 @@ namespace BRIRATEC.Tests
         {
             SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1" };
             ClientManager.ServiceNumber = "SN-1";
-            // The address of the sampling and input windows is hidden (packed resource, 68694).
+            // YBCX's address is in a resource the tree lacks (SEResource); TRPCJ's address is hidden (68694).
             Assert.Throws<System.Resources.MissingManifestResourceException>(() => new BRIRATEC.Sync.YBCX.YbcxSyncForm(DateTime.Today, DateTime.Today, Server));
             Assert.Throws<UriFormatException>(() => new BRIRATEC.Sync.ProductCheck.TRPCJSyncForm(DateTime.Today, DateTime.Today, Server));
             // The on-site and residue windows name their models with hidden strings (68210, 68792).
@@ -113,6 +113,9 @@ namespace BRIRATEC.Tests
                 NHDBHelper.SaveOrUpdate(new InstitutionRecord { ID = "R1", CheckID = "C1", Value = "1", CreateTime = DateTime.Now, CreateDate = DateTime.Now, CreatedDate = DateTime.Now, UpdateTime = DateTime.Now, ModifiedDate = DateTime.Now });
                 Assert.Contains("最后同步完成！", RunFromHub("btnJGDXSync_Click", "最后同步完成！", "重连"));
                 UseNewDatabase();
+                // The purchase-inspection window on the new client brings down none of them.
+                Assert.Contains("同步完成！", RunFromHub("btnJYCXSync_Click", "同步完成！", "失败"));
+                Assert.Null(NHDBHelper.FindById<InstitutionRecord>("R1"));
                 Assert.Contains("最后同步完成！", RunFromHub("btnJGDXSync_Click", "最后同步完成！", "重连"));
                 Assert.Equal("C1", NHDBHelper.FindById<InstitutionRecord>("R1").CheckID);
             }
