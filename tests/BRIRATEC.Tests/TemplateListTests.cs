@@ -79,7 +79,7 @@ namespace BRIRATEC.Tests
                 form.Show();
 
                 // New: the dialog files the template under the category and document picked.
-                Call(form, "OnNewClick", form, null);
+                Call(form, "OpenNewTemplate", form, null);
                 NYZFModel.Template created = NHDBHelper.GetAll<NYZFModel.Template>().Single();
                 Assert.Equal(new[] { "分组1", "分组1-1", "分组1-1", "备注一", "U1", "u01", "tester" },
                     new[] { created.WSFL, created.WSMC, created.MBMC, created.BZ, created.DWID, created.CreatedBy, created.CreatedByName });
@@ -87,11 +87,11 @@ namespace BRIRATEC.Tests
 
                 // The tree's leaf lists it.
                 TreeNode leaf = Field<TreeView>(form, "treeView").Nodes[0].Nodes[0];
-                Call(form, "OnTreeNodeClick", form, new TreeNodeMouseClickEventArgs(leaf, MouseButtons.Left, 1, 0, 0));
+                Call(form, "OnCategoryNodeClick", form, new TreeNodeMouseClickEventArgs(leaf, MouseButtons.Left, 1, 0, 0));
                 Assert.Equal(created.ID, ((System.Collections.Generic.IList<NYZFModel.Template>)Field<GridControl>(form, "gridControl").DataSource).Single().ID);
 
                 // Edit: the writer opens on it; text and a named field are added and saved.
-                Call(form, "OnEditClick", form, null);
+                Call(form, "EditTemplate", form, null);
                 Form editor = Application.OpenForms.Cast<Form>().Single(f => f.GetType().FullName == "TemplateEditing.TemplateEditorForm");
                 Assert.EndsWith(" - 分组1-分组1-1-分组1-1", editor.Text);
                 WriterControl writer = Field<WriterControl>(editor, "WriterControl");
@@ -107,17 +107,17 @@ namespace BRIRATEC.Tests
                 Assert.False(string.IsNullOrEmpty(saved.HostIP));
 
                 // Export writes the row to <folder>\<MBMC>.bct; import stores it again as a new template.
-                Call(form, "OnTreeNodeClick", form, new TreeNodeMouseClickEventArgs(leaf, MouseButtons.Left, 1, 0, 0));
-                Call(form, "OnExportClick", form, null);
+                Call(form, "OnCategoryNodeClick", form, new TreeNodeMouseClickEventArgs(leaf, MouseButtons.Left, 1, 0, 0));
+                Call(form, "ExportTemplate", form, null);
                 Assert.True(File.Exists(exported));
-                Call(form, "OnImportClick", form, null);
+                Call(form, "ImportTemplate", form, null);
                 NYZFModel.Template imported = NHDBHelper.GetAll<NYZFModel.Template>().Single(t => t.ID != created.ID);
                 Assert.Equal(new[] { "分组1", "分组1-1", saved.MBText, "u01", "tester" },
                     new[] { imported.WSFL, imported.WSMC, imported.MBText, imported.CreatedBy, imported.CreatedByName });
                 Assert.Equal(0, imported.Version);
 
                 // A saved template reopens in the editor with its text.
-                Call(form, "OnEditClick", form, null);
+                Call(form, "EditTemplate", form, null);
                 editor = Application.OpenForms.Cast<Form>().Single(f => f.GetType().FullName == "TemplateEditing.TemplateEditorForm");
                 Assert.Contains("抽样单正文", Field<WriterControl>(editor, "WriterControl").Text);
                 timer.Stop();

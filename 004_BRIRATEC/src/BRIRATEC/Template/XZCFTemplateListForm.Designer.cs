@@ -205,7 +205,7 @@ namespace BRIRATEC.Template
             this.newButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("newButton.LargeGlyph")));
             this.newButton.Name = "newButton";
             this.newButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.newButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnNewClick);
+            this.newButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenNewTemplate);
             // 
             // refreshButton
             // 
@@ -215,7 +215,7 @@ namespace BRIRATEC.Template
             this.refreshButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("refreshButton.LargeGlyph")));
             this.refreshButton.Name = "refreshButton";
             this.refreshButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.refreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnRefreshClick);
+            this.refreshButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ReloadTemplateList);
             // 
             // editButton
             // 
@@ -225,7 +225,7 @@ namespace BRIRATEC.Template
             this.editButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("editButton.LargeGlyph")));
             this.editButton.Name = "editButton";
             this.editButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.editButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDeleteClick);
+            this.editButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DeleteTemplate);
             // 
             // closeButton
             // 
@@ -235,7 +235,7 @@ namespace BRIRATEC.Template
             this.closeButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("closeButton.LargeGlyph")));
             this.closeButton.Name = "closeButton";
             this.closeButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.closeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPreviewClick);
+            this.closeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OpenTemplateDetails);
             // 
             // exportButton
             // 
@@ -245,7 +245,7 @@ namespace BRIRATEC.Template
             this.exportButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("exportButton.LargeGlyph")));
             this.exportButton.Name = "exportButton";
             this.exportButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.exportButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportClick);
+            this.exportButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ExportTemplate);
             // 
             // importButton
             // 
@@ -255,7 +255,7 @@ namespace BRIRATEC.Template
             this.importButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("importButton.LargeGlyph")));
             this.importButton.Name = "importButton";
             this.importButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.importButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnImportClick);
+            this.importButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ImportTemplate);
             // 
             // deleteButton
             // 
@@ -265,7 +265,7 @@ namespace BRIRATEC.Template
             this.deleteButton.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("deleteButton.LargeGlyph")));
             this.deleteButton.Name = "deleteButton";
             this.deleteButton.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.deleteButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnCloseClick);
+            this.deleteButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CloseForm);
             // 
             // barDockLeft
             // 
@@ -577,7 +577,7 @@ namespace BRIRATEC.Template
             this.treeView.SelectedImageIndex = 0;
             this.treeView.Size = new System.Drawing.Size(301, 482);
             this.treeView.TabIndex = 0;
-            this.treeView.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnTreeNodeClick);
+            this.treeView.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnCategoryNodeClick);
             // 
             // iconList
             // 
@@ -591,7 +591,7 @@ namespace BRIRATEC.Template
             this.editItemButton.Caption = "退出";
             this.editItemButton.Id = 7;
             this.editItemButton.Name = "editItemButton";
-            this.editItemButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnEditClick);
+            this.editItemButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EditTemplate);
             // 
             // gridControl
             // 

@@ -5,39 +5,9 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 namespace BRIRATEC.Template
 {
-    public partial class XZCFTemplateListFormZJ : DevExpress.XtraEditors.XtraForm
+    public partial class XZCFTemplateListForm : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components;
-        private DevExpress.XtraBars.BarManager barManager;
-        private DevExpress.XtraBars.Bar mainBar;
-        private DevExpress.XtraBars.BarButtonItem newButton;
-        private DevExpress.XtraBars.BarButtonItem editButton;
-        private DevExpress.XtraBars.BarButtonItem deleteButton;
-        private DevExpress.XtraBars.BarDockControl topDock;
-        private DevExpress.XtraBars.BarDockControl bottomDock;
-        private DevExpress.XtraBars.BarDockControl leftDock;
-        private DevExpress.XtraBars.BarDockControl rightDock;
-        private DevExpress.XtraBars.BarButtonItem refreshButton;
-        private DevExpress.XtraBars.BarButtonItem exportButton;
-        private DevExpress.XtraBars.BarButtonItem importButton;
-        private DevExpress.XtraBars.BarButtonItem closeButton;
-        private DevExpress.XtraBars.Docking.DockManager dockManager;
-        private DevExpress.XtraBars.Docking.DockPanel treePanel;
-        private DevExpress.XtraBars.Docking.ControlContainer treeContainer;
-        private DevExpress.XtraGrid.GridControl templateGridControl;
-        private DevExpress.XtraGrid.Views.Grid.GridView templateGridView;
-        private System.Windows.Forms.TreeView categoryTree;
-        private DevExpress.XtraGrid.Columns.GridColumn nameColumn;
-        private DevExpress.XtraGrid.Columns.GridColumn descriptionColumn;
-        private DevExpress.XtraGrid.Columns.GridColumn createdColumn;
-        private DevExpress.XtraEditors.PanelControl mainPanel;
-        private DevExpress.XtraBars.BarButtonItem detailsButton;
-        private DevExpress.XtraGrid.Columns.GridColumn titleColumn;
-        private DevExpress.XtraGrid.Columns.GridColumn statusColumn;
-        private System.Windows.Forms.ImageList imageList;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit checkEditRepository;
-
-        public XZCFTemplateListFormZJ()
+        public XZCFTemplateListForm()
         {
             InitializeComponent();
         }
@@ -58,10 +28,10 @@ namespace BRIRATEC.Template
 
         private void EditTemplate(object sender, ItemClickEventArgs e)
         {
-            object focusedRowObject = templateGridView.GetFocusedRow();
+            object focusedRowObject = gridView.GetFocusedRow();
             if (focusedRowObject is NYZFModel.Template)
             {
-                TemplateEditing.TemplateEditorForm templateEditorForm = new TemplateEditing.TemplateEditorForm((string)(focusedRowObject as NYZFModel.Template).Id);
+                TemplateEditing.TemplateEditorForm templateEditorForm = new TemplateEditing.TemplateEditorForm((string)(focusedRowObject as NYZFModel.Template).ID);
                 // Show is modeless, and the grid is not refreshed after edits made in this editor.
                 templateEditorForm.Show();
             }
@@ -69,7 +39,7 @@ namespace BRIRATEC.Template
 
         private void DeleteTemplate(object sender, ItemClickEventArgs e)
         {
-            object focusedRowObject = templateGridView.GetFocusedRow();
+            object focusedRowObject = gridView.GetFocusedRow();
             if (focusedRowObject is NYZFModel.Template)
             {
                 // Any answer other than OK cancels the deletion and leaves the database untouched.
@@ -79,37 +49,37 @@ namespace BRIRATEC.Template
                 }
                 NYZFModel.Template template = focusedRowObject as NYZFModel.Template;
                 NHDBHelper.Delete<NYZFModel.Template>(template);
-                // The deleted object is still in memory, so its FileName and WorksheetCode can
+                // The deleted object is still in memory, so its WSFL and WSMC can
                 // reload the category it belonged to.
-                IList<NYZFModel.Template> all = NHDBHelper.GetAll<NYZFModel.Template>("FileName", template.FileName,
-                    "WorksheetCode", template.WorksheetCode);
-                templateGridControl.DataSource = all;
+                IList<NYZFModel.Template> all = NHDBHelper.GetAll<NYZFModel.Template>("WSFL", template.WSFL,
+                    "WSMC", template.WSMC);
+                gridControl.DataSource = all;
             }
         }
 
         private void ReloadTemplateList(object sender, ItemClickEventArgs e)
         {
-            dynamic focusedRowObject = templateGridView.GetFocusedRow();
+            dynamic focusedRowObject = gridView.GetFocusedRow();
             if (focusedRowObject is NYZFModel.Template)
             {
-                XZCFNewTemplateForm xZCFNewTemplateForm = new XZCFNewTemplateForm((string)(focusedRowObject as NYZFModel.Template).Id);
+                XZCFNewTemplateForm xZCFNewTemplateForm = new XZCFNewTemplateForm((string)(focusedRowObject as NYZFModel.Template).ID);
                 xZCFNewTemplateForm.ShowDialog();
                 // The dialog is modal, so the grid is refilled only after it closes, picking up
                 // any saved changes.
-                IList<NYZFModel.Template> data = NHDBHelper.GetAll<NYZFModel.Template>("FileName", focusedRowObject.FileName,
-                    "WorksheetCode", focusedRowObject.WorksheetCode);
-                templateGridControl.DataSource = data;
+                IList<NYZFModel.Template> data = NHDBHelper.GetAll<NYZFModel.Template>("WSFL", focusedRowObject.WSFL,
+                    "WSMC", focusedRowObject.WSMC);
+                gridControl.DataSource = data;
             }
         }
 
         private void OpenTemplateDetails(object sender, ItemClickEventArgs e)
         {
-            object focusedRowObject = templateGridView.GetFocusedRow();
+            object focusedRowObject = gridView.GetFocusedRow();
             if (focusedRowObject is NYZFModel.Template)
             {
                 // This opens the same dialog as the reload button, but the grid is left as it is
                 // afterwards.
-                XZCFNewTemplateForm xZCFNewTemplateForm = new XZCFNewTemplateForm((string)(focusedRowObject as NYZFModel.Template).Id);
+                XZCFNewTemplateForm xZCFNewTemplateForm = new XZCFNewTemplateForm((string)(focusedRowObject as NYZFModel.Template).ID);
                 xZCFNewTemplateForm.ShowDialog();
             }
         }
@@ -118,7 +88,7 @@ namespace BRIRATEC.Template
         {
             try
             {
-                object focusedRowObject = templateGridView.GetFocusedRow();
+                object focusedRowObject = gridView.GetFocusedRow();
                 if (focusedRowObject is NYZFModel.Template)
                 {
                     FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
@@ -126,11 +96,11 @@ namespace BRIRATEC.Template
                     {
                         string selectedPath = folderBrowserDialog.SelectedPath;
                         IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                        // The file is named after ModuleCode. FileMode.Create overwrites an
-                        // existing export with the same module code in that folder.
-                        using (System.IO.Stream serializationStream = new System.IO.FileStream(selectedPath + "\\" + (focusedRowObject as NYZFModel.Template).ModuleCode + ".bct", System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
+                        // The file is named after MBMC. FileMode.Create overwrites an
+                        // existing export with the same MBMC in that folder.
+                        using (System.IO.Stream serializationStream = new System.IO.FileStream(selectedPath + "\\" + (focusedRowObject as NYZFModel.Template).MBMC + ".bct", System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None))
                         {
-                            // The whole row object is written, including Id, Version and the
+                            // The whole row object is written, including ID, Version and the
                             // creation fields, which import later resets.
                             formatter.Serialize(serializationStream, focusedRowObject);
                         }
@@ -159,15 +129,15 @@ namespace BRIRATEC.Template
                     using (System.IO.Stream serializationStream = new System.IO.FileStream(openFileDialog.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read))
                     {
                         NYZFModel.Template template = (NYZFModel.Template)formatter.Deserialize(serializationStream);
-                        // Id and Version come from the exporting database. Clearing them lets the
+                        // ID and Version come from the exporting database. Clearing them lets the
                         // imported template be stored as a new record rather than matched to an
                         // existing one.
-                        template.Id = null;
+                        template.ID = null;
                         template.Version = 0;
                         // Creation fields are restamped with the importing user and time,
                         // replacing the values that were stored in the file.
-                        template.CreatedBy = NYZFModel.SystemSettings.GetCurrentUserOption().UserCode;
-                        template.CreatedByName = NYZFModel.SystemSettings.GetCurrentUserOption().RealName;
+                        template.CreatedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.Code;
+                        template.CreatedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
                         template.CreatedDate = System.DateTime.Now;
                         NHDBHelper.SaveOrUpdate<NYZFModel.Template>(template);
                     }
@@ -191,12 +161,12 @@ namespace BRIRATEC.Template
             // grid unchanged.
             if (e.Node.Nodes == null || e.Node.Nodes.Count == 0)
             {
-                // A leaf's parent node Name is used as FileName and the leaf's Text as
-                // WorksheetCode. The delete and reload handlers refilter the grid with this same
+                // A leaf's parent node Name is used as WSFL and the leaf's Text as
+                // WSMC. The delete and reload handlers refilter the grid with this same
                 // pair.
-                IList<NYZFModel.Template> all = NHDBHelper.GetAll<NYZFModel.Template>("FileName", e.Node.Parent.Name,
-                    "WorksheetCode", e.Node.Text);
-                templateGridControl.DataSource = all;
+                IList<NYZFModel.Template> all = NHDBHelper.GetAll<NYZFModel.Template>("WSFL", e.Node.Parent.Name,
+                    "WSMC", e.Node.Text);
+                gridControl.DataSource = all;
             }
         }
 
