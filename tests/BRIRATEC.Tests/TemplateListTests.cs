@@ -13,7 +13,7 @@ using Xunit;
 
 namespace BRIRATEC.Tests
 {
-    /// <summary>Document templates (BRIRATEC.Template.XZCFTemplateListForm): new, edit in the writer, save, export, import.</summary>
+    /// <summary>Document templates (BRIRATEC.Template.XZCFTemplateListForm): new, edit in the writer, save, export, import, delete.</summary>
     public class TemplateListTests : TestDatabase
     {
         private static T Private<T>(object owner, Type type, string name)
@@ -123,6 +123,33 @@ namespace BRIRATEC.Tests
                 timer.Stop();
             }
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void DeleteRemovesTheFocusedTemplateAndRelistsItsCategory()
+        {
+            NYZFModel.Template first = NHDBHelper.SaveOrUpdate(new NYZFModel.Template { WSFL = "分组1", WSMC = "分组1-1", MBMC = "一" });
+            NYZFModel.Template second = NHDBHelper.SaveOrUpdate(new NYZFModel.Template { WSFL = "分组1", WSMC = "分组1-1", MBMC = "二" });
+            using (Timer timer = new Timer { Interval = 100 })
+            using (XZCFTemplateListForm form = new XZCFTemplateListForm())
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        f.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                form.Show();
+                TreeNode leaf = Field<TreeView>(form, "treeView").Nodes[0].Nodes[0];
+                Call(form, "OnCategoryNodeClick", form, new TreeNodeMouseClickEventArgs(leaf, MouseButtons.Left, 1, 0, 0));
+                string focused = ((NYZFModel.Template)Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView").GetFocusedRow()).ID;
+                Call(form, "DeleteTemplate", form, null);
+                string left = focused == first.ID ? second.ID : first.ID;
+                Assert.Equal(new[] { left }, NHDBHelper.GetAll<NYZFModel.Template>().Select(t => t.ID));
+                Assert.Equal(new[] { left }, ((System.Collections.Generic.IList<NYZFModel.Template>)Field<GridControl>(form, "gridControl").DataSource).Select(t => t.ID));
+            }
         }
     }
 }
