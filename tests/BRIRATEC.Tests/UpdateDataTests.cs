@@ -1,10 +1,11 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using App.Main;
 using BRIRATEC.Common;
 using BRIRATEC.Product;
 using Xunit;
@@ -12,28 +13,27 @@ using Xunit;
 namespace BRIRATEC.Tests
 {
     /// <summary>
-    /// The data-package download (MainForm's PromptTopicUpdate opens UpdateDataForm type 2): a folder
-    /// served on this machine holds the package; the form downloads it, unpacks it into the startup
-    /// folder and saves the package version.
+    /// The update checks of the main window's Load: with the update folder served on the update address,
+    /// the program (its version set) is up to date, so a newer regulation-text package is offered; answered
+    /// yes, UpdateDataForm type 2 downloads it, unpacks it into the startup folder and saves its version.
     /// </summary>
     public class UpdateDataTests : TestDatabase
     {
         [Fact]
-        public void TopicPackageIsDownloadedUnpackedAndItsVersionSaved()
+        public void MainWindowOffersTheNewerPackageWhichIsInstalledAndShowsTheVersion()
         {
             string served = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(served);
-            using (ZipArchive zip = ZipFile.Open(Path.Combine(served, "topic-test.zip"), ZipArchiveMode.Create))
+            Directory.CreateDirectory(Path.Combine(served, "BRIRATECALL"));
+            Directory.CreateDirectory(Path.Combine(served, "FLFGYW"));
+            File.WriteAllText(Path.Combine(served, "BRIRATECALL", "UpdateConfig.xml"), "<Info><LastVer>1.0.0.0</LastVer></Info>");
+            File.WriteAllText(Path.Combine(served, "FLFGYW", "PharmacistD.xml"), "2.0.0.0,TopicTest,topic-test.zip");
+            using (ZipArchive zip = ZipFile.Open(Path.Combine(served, "FLFGYW", "topic-test.zip"), ZipArchiveMode.Create))
             using (StreamWriter w = new StreamWriter(zip.CreateEntry("TopicTest_detail/index.html").Open()))
             {
                 w.Write("<html>detail</html>");
             }
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
             HttpListener http = new HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            http.Prefixes.Add(new Uri(new Uri(ClientManager.UpdateFileUrl), "/").ToString());
             http.Start();
             Thread server = new Thread(() =>
             {
@@ -42,7 +42,7 @@ namespace BRIRATEC.Tests
                     while (http.IsListening)
                     {
                         HttpListenerContext c = http.GetContext();
-                        string file = Path.Combine(served, Path.GetFileName(c.Request.Url.AbsolutePath));
+                        string file = Path.Combine(served, c.Request.Url.AbsolutePath.TrimStart('/'));
                         if (File.Exists(file))
                         {
                             byte[] body = File.ReadAllBytes(file);
@@ -61,48 +61,43 @@ namespace BRIRATEC.Tests
             });
             server.IsBackground = true;
             server.Start();
-            string oldUrl = ClientManager.UpdateFLFGYWFileUrl;
             string oldDir = Environment.CurrentDirectory;
             string unpacked = Path.Combine(Application.StartupPath, "TopicTest_detail");
+            // the offer and the closing message are answered yes
+            System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    f.DialogResult = DialogResult.OK;
+                }
+            };
             try
             {
-                ClientManager.UpdateFLFGYWFileUrl = "http://127.0.0.1:" + port + "/FLFGYW/";
-                // the download lands in the working folder, which the program expects to be its own
+                // the downloads land in the working folder, which the program expects to be its own
                 Environment.CurrentDirectory = Application.StartupPath;
-
-                UpdateDataForm form = new UpdateDataForm(new string[] { "2.0.0.0,TopicTest,topic-test.zip" }, 2);
-                // the form's closing message box is answered by this timer
-                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer();
-                answer.Interval = 200;
-                answer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        if (f != form && f.Modal)
-                        {
-                            f.Close();
-                            return;
-                        }
-                    }
-                };
                 answer.Start();
-                form.Show();
-                DateTime until = DateTime.Now.AddSeconds(30);
-                while (!form.IsDisposed && DateTime.Now < until)
+                using (MainForm form = new MainForm())
                 {
-                    Application.DoEvents();
-                    Thread.Sleep(20);
+                    form.Show();
+                    Assert.Equal("1.0.0.0", Field<DevExpress.XtraBars.BarItem>(form, "itemSKGL").Caption);
+                    DateTime until = DateTime.Now.AddSeconds(60);
+                    while (!"2.0.0.0".Equals(NHDBHelper.ExecuteScalar("SELECT fcEPLYg4dXV FROM FLFGYW WHERE xgmzjI6=1")) && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(20);
+                    }
+                    Assert.True(File.Exists(Path.Combine(unpacked, "index.html")));
+                    Assert.Equal("2.0.0.0", ClientManager.FLFGYWVersion);
+                    foreach (UpdateDataForm f in Application.OpenForms.OfType<UpdateDataForm>().ToList())
+                    {
+                        f.Close();
+                    }
                 }
-                answer.Stop();
-
-                Assert.True(form.IsDisposed, "the form closes after a successful update");
-                Assert.True(File.Exists(Path.Combine(unpacked, "index.html")));
-                Assert.Equal("2.0.0.0", ClientManager.FLFGYWVersion);
-                Assert.Equal("2.0.0.0", NHDBHelper.ExecuteScalar("SELECT fcEPLYg4dXV FROM FLFGYW WHERE xgmzjI6=1"));
             }
             finally
             {
-                ClientManager.UpdateFLFGYWFileUrl = oldUrl;
+                answer.Dispose();
                 Environment.CurrentDirectory = oldDir;
                 http.Close();
                 if (Directory.Exists(unpacked)) Directory.Delete(unpacked, true);

@@ -31,7 +31,7 @@ namespace BRIRATEC.Common
         /// <summary>
         /// 软件版本号
         /// </summary>
-        public static string SoftVersion = "";
+        public static string SoftVersion = typeof(ClientManager).Assembly.GetName().Version.ToString();
         /// <summary>
         /// 本地数据库版本号
         /// </summary>
