@@ -83,6 +83,7 @@ namespace BRIRATEC.Tests
             SysPublicObj.CurrentUser = new User { ID = "u1", Code = "001", UserName = "张三" };
             SysPublicObj.DWInfo = new UnitInfo { ID = "d1", DWMC = "某县农业执法大队" };
             List<string> opened = new List<string>();
+            string date = DateTime.Today.Year + "-" + DateTime.Today.Month + "-" + DateTime.Today.Day;
             CheckProductDoc doc;
             using (Timer timer = Pick(opened))
             using (AddOrEditCheckDocForm form = new AddOrEditCheckDocForm())
@@ -93,7 +94,6 @@ namespace BRIRATEC.Tests
                 Assert.Equal("院长", Field<ButtonEdit>(form, "LocationButton").Text);
                 Assert.Equal("会签", Field<ComboBoxEdit>(form, "AreaCombo").Text);
                 Press(form, "D2h4rvoabXT", "OnDateFormatButtonPressed");
-                string date = DateTime.Today.Year + "-" + DateTime.Today.Month + "-" + DateTime.Today.Day;
                 Assert.Equal(date, Field<ButtonEdit>(form, "D2h4rvoabXT").Text);
                 Assert.Equal(date, Field<CheckProduct>(form, "checkProduct").SCRQ);
                 Press(form, "DocButton", "OnStandardButtonPressed");
@@ -135,7 +135,9 @@ namespace BRIRATEC.Tests
             using (Timer timer = Pick(opened))
             using (AddOrEditCheckDocForm form = new AddOrEditCheckDocForm(NHDBHelper.FindById<CheckProductDoc>(doc.ID)))
             {
-                Click(form, "OnFormLoad");
+                form.Show();
+                // The production-date editor shows the stored product's date.
+                Assert.Equal(date, Field<ButtonEdit>(form, "D2h4rvoabXT").Text);
                 List<CheckProduct> products = (List<CheckProduct>)Field<DevExpress.XtraGrid.GridControl>(form, "productGrid").DataSource;
                 Assert.Equal("农药A", Assert.Single(products).ProductName);
                 Assert.True(Field<SimpleButton>(form, "confirmButton").Enabled);

@@ -21,14 +21,35 @@ namespace BRIRATEC.Check
         }
 
         /// <summary>
-        /// The notice's controls: the picker fields of the product, the product and inspected-party
-        /// grids with their buttons, and the list of documents that belong to the notice.
+        /// Binds the editors to the notice and the production-date picker to the product, once a
+        /// constructor has set them; what is typed or picked reaches them at once.
+        /// </summary>
+        private void BindEditors(object sender, EventArgs e)
+        {
+            this.CodeText.DataBindings.Add(new Binding("EditValue", this.currentDoc, "DOCNAME", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.CheckDateEdit.DataBindings.Add(new Binding("EditValue", this.currentDoc, "DOCDATE", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.TitleText.DataBindings.Add(new Binding("EditValue", this.currentDoc, "COMPANYNAME", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.UnitCombo.DataBindings.Add(new Binding("EditValue", this.currentDoc, "ORGNO", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.CheckTypeCombo.DataBindings.Add(new Binding("EditValue", this.currentDoc, "ProductType", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.ClassCombo.DataBindings.Add(new Binding("EditValue", this.currentDoc, "CheckObjecType", false, DataSourceUpdateMode.OnPropertyChanged));
+            this.D2h4rvoabXT.DataBindings.Add(new Binding("EditValue", this.checkProduct, "SCRQ", false, DataSourceUpdateMode.OnPropertyChanged));
+        }
+
+        /// <summary>
+        /// The notice's controls: its own editors at the top, the picker fields of the product, the
+        /// product and inspected-party grids with their buttons, and the list of documents that
+        /// belong to the notice.
         /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
             this.topPanel = new PanelControl();
             this.titleLabel = new LabelControl();
+            this.CodeText = new TextEdit();
+            this.CheckDateEdit = new DateEdit();
+            this.TitleText = new TextEdit();
+            this.UnitCombo = new ComboBoxEdit();
+            this.CheckTypeCombo = new ComboBoxEdit();
             this.leftGroup = new GroupControl();
             this.ClassCombo = new ComboBoxEdit();
             this.GradeCombo = new ComboBoxEdit();
@@ -67,6 +88,19 @@ namespace BRIRATEC.Check
             this.topPanel.Size = new Size(900, 36);
             this.topPanel.Controls.Add(this.titleLabel);
             this.titleLabel.Location = new Point(12, 10);
+            // the notice's number, date, company, department code and check type
+            int x = 100;
+            foreach (BaseEdit edit in new BaseEdit[] { this.CodeText, this.CheckDateEdit, this.TitleText, this.UnitCombo, this.CheckTypeCombo })
+            {
+                edit.Location = new Point(x, 8);
+                edit.Size = new Size(150, 20);
+                this.topPanel.Controls.Add(edit);
+                x += 158;
+            }
+            foreach (ButtonEdit combo in new ButtonEdit[] { this.CheckDateEdit, this.UnitCombo, this.CheckTypeCombo })
+            {
+                combo.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
+            }
             // 
             // leftGroup: the product's picker fields
             // 
@@ -123,7 +157,7 @@ namespace BRIRATEC.Check
             this.sampleGridView.GridControl = this.ObjectGrid;
             this.buttonPanel.Location = new Point(4, 356);
             this.buttonPanel.Size = new Size(412, 40);
-            int x = 4;
+            x = 4;
             foreach (SimpleButton button in new[] { this.addButton, this.editButton, this.importButton, this.deleteButton })
             {
                 button.Location = new Point(x, 8);
@@ -180,6 +214,7 @@ namespace BRIRATEC.Check
             this.Controls.Add(this.rightGroup);
             this.Controls.Add(this.topPanel);
             this.Controls.Add(this.bottomPanel);
+            this.Load += new EventHandler(this.BindEditors);
             this.Load += new EventHandler(this.OnFormLoad);
             this.Load += new EventHandler(this.OnFormLoad2);
             this.ResumeLayout(false);
