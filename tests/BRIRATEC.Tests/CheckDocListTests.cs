@@ -23,8 +23,8 @@ namespace BRIRATEC.Tests
     /// general-procedure case up to the hidden table name (31890).
     /// The list reads the view V_CheckProductDoc (Schema.sql:
     /// "CREATE VIEW V_CheckProductDoc AS SELECT *, CreateDate AS CreatedDate FROM CheckProductDoc;").
-    /// Its SQL compares dates as the current culture writes them; SQLite compares text, so the
-    /// tests run under a culture that writes ISO dates.
+    /// Its SQL writes the dates as the current culture does; the tests run under the culture the
+    /// program is written for.
     /// </summary>
     public class CheckDocListTests : TestDatabase
     {
@@ -95,7 +95,7 @@ namespace BRIRATEC.Tests
         public void ANoticeTypedInFromTheItemIsSavedListedReopenedDeletedAndItsConversionStopsAtTheHiddenTableName()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("sv-SE");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");
             try
             {
                 Login();
@@ -112,7 +112,7 @@ namespace BRIRATEC.Tests
                     CheckProductDoc saved = NHDBHelper.FindById<CheckProductDoc>(doc.ID);
                     Assert.Equal("2024-001", saved.DOCNAME);
                     Assert.Equal("某农资店", saved.COMPANYNAME);
-                    Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), saved.DOCDATE);
+                    Assert.Equal(DateTime.Today, DateTime.Parse(saved.DOCDATE));
                     Assert.Equal("001", saved.ORGNO);
                     Assert.Equal("张三", saved.CheckPerson);
                     Assert.Equal("某县农业执法大队", saved.CheckOrgName);
@@ -168,6 +168,34 @@ namespace BRIRATEC.Tests
                         Assert.DoesNotContain(NHDBHelper.GetAll<CheckProduct>(), p => p.DocID == doc.ID);
                         Assert.DoesNotContain(NHDBHelper.GetAll<CheckObjectForDoc>(), o => o.DocID == doc.ID);
                         Assert.Single(NHDBHelper.GetAll<CheckProductDoc>());
+                    }
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        /// <summary>The date search, under zh-CN and the machine's culture: a range finds the notices in it and none outside.</summary>
+        [Fact]
+        public void TheDateSearchFindsOnlyTheNoticesOfItsRange()
+        {
+            NHDBHelper.SaveOrUpdate(new CheckProductDoc { ID = "today", CreateDate = DateTime.Today.AddHours(9) });
+            NHDBHelper.SaveOrUpdate(new CheckProductDoc { ID = "older", CreateDate = DateTime.Today.AddDays(-3).AddHours(15) });
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                foreach (CultureInfo searched in new[] { new CultureInfo("zh-CN"), culture })
+                {
+                    Thread.CurrentThread.CurrentCulture = searched;
+                    using (CheckDocListForm list = new CheckDocListForm())
+                    {
+                        Field<DateEdit>(list, "dtKSSJ").DateTime = DateTime.Today.AddDays(-1);
+                        Field<DateEdit>(list, "dtJSSJ").DateTime = DateTime.Today;
+                        Click(list, "simpleButton1_Click");
+                        DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gcZFJL").DataSource;
+                        Assert.Equal("today", Assert.Single(rows.Rows.Cast<DataRow>())["ID"]);
                     }
                 }
             }

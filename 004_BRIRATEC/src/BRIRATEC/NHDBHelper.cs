@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using ConfigurationManager = System.Configuration.ConfigurationManager;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -112,9 +113,19 @@ namespace BRIRATEC
             }
         }
 
-        /// <summary>The program's SQL is written for SQL Server: "db.[dbo]." goes, isnull is ifnull, "SELECT TOP n ..." becomes "... LIMIT n".</summary>
+        /// <summary>
+        /// The program's SQL is written for SQL Server: "db.[dbo]." goes, isnull is ifnull, "SELECT TOP n ..." becomes
+        /// "... LIMIT n", and a date literal as DateTime.ToString() writes it in the current culture, which SQL Server
+        /// compares as a date, is written as the stored dates are ("yyyy-MM-dd HH:mm:ss"), which SQLite compares as text.
+        /// </summary>
         protected static string ToSqlite(string sql)
         {
+            sql = Regex.Replace(sql, @"'([^']*)'", m =>
+            {
+                DateTime date;
+                return DateTime.TryParseExact(m.Groups[1].Value, new[] { "G", "d" }, CultureInfo.CurrentCulture, DateTimeStyles.None, out date)
+                    ? "'" + date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'" : m.Value;
+            });
             sql = Regex.Replace(sql, @"(\w+|\[\w+\])?\.\[dbo\]\.", "");
             sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
             Match top = Regex.Match(sql, @"^\s*SELECT\s+TOP\s+(\d+)\s+(.*?);?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
