@@ -6,6 +6,7 @@
 // the program calls are here.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -27,6 +28,7 @@ namespace DCSoft.Writer.Controls
         private string shownText = "";
         private bool rendering;
         private string registerCode;
+        private static readonly string[] KnownFormats = { "xml", "rtf" };
 
         public WriterControl()
         {
@@ -183,13 +185,18 @@ namespace DCSoft.Writer.Controls
         }
 
         /// <summary>
-        /// Loads a document from the stream. "xml" (a document saved by the stand-in, or any XML,
-        /// whose text is then the document's text) is the one format the stand-in reads. Its save
-        /// commands write that XML whatever format the program names later, so a stream under
-        /// another format name is read when it holds such a save, and refused otherwise.
+        /// Loads a document from the stream in one of the control's formats that the program names in
+        /// plain text: "xml" (a document saved by the stand-in, or any XML, whose text is then the
+        /// document's text) or "rtf". The stand-in's save commands write that XML, so a stream under
+        /// "rtf" is read when it holds such a save, and refused otherwise; any other format name
+        /// is not known to it.
         /// </summary>
         public bool LoadDocument(Stream stream, string format)
         {
+            if (!KnownFormats.Contains(format ?? "", StringComparer.OrdinalIgnoreCase))
+            {
+                throw new NotSupportedException("The DCSoft.Writer stand-in knows no format named " + format);
+            }
             XmlDocument xml = new XmlDocument();
             xml.PreserveWhitespace = true;
             try
@@ -214,7 +221,7 @@ namespace DCSoft.Writer.Controls
 
         /// <summary>
         /// Runs a command. The stand-in knows the save commands the program names in plain text,
-        /// "FileSave", "SaveFile", "ERP_EXEC_SP_GET_HTML" and FileCommands.SaveToFile, which write the document as XML to the
+        /// "FileSave", "SaveFile" and FileCommands.SaveToFile, which write the document as XML to the
         /// parameter (a TextWriter, a Stream, or the file a FileSaveCommandParameter names with the
         /// format "xml"); "FilePrintPreview" shows the print preview and "FilePrint" prints to a
         /// file (see PrintToFile); any other name is not known to it.
@@ -225,7 +232,6 @@ namespace DCSoft.Writer.Controls
             {
                 case "FileSave":
                 case "SaveFile":
-                case "ERP_EXEC_SP_GET_HTML":
                 case FileCommands.SaveToFile:
                     if (parameter is FileSaveCommandParameter)
                     {

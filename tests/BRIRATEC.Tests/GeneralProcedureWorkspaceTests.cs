@@ -66,7 +66,7 @@ namespace BRIRATEC.Tests
                     Assert.Single(folder.Nodes);
                     Assert.Null(NHDBHelper.FindById<ServiceRecord>(documents[1].ID));
 
-                    // Export: the stored content is read, then written by a command whose name is hidden.
+                    // Export: the stored content is read in a format whose name is hidden.
                     documents[0].WSNR = Convert.ToBase64String(Encoding.UTF8.GetBytes("<XTextDocument />"));
                     NHDBHelper.SaveOrUpdate(documents[0]);
                     string folderPath = Path.Combine(Path.GetTempPath(), "ybcx-" + Guid.NewGuid().ToString("N"));
@@ -77,7 +77,7 @@ namespace BRIRATEC.Tests
                     {
                         TargetInvocationException failure = Assert.Throws<TargetInvocationException>(() => Call(workspace, "ExportDocumentsToFolder", workspace, null));
                         Assert.IsType<NotSupportedException>(failure.InnerException);
-                        Assert.Contains(Resources2.ResourceLookup.Lookup3(28524), failure.InnerException.Message);
+                        Assert.Contains(Resources2.ResourceLookup.Lookup3(28492), failure.InnerException.Message);
                     }
                     finally
                     {

@@ -13,11 +13,11 @@ namespace BRIRATEC.Tests
     public class OnSiteInspectionWorkspaceTests : TestDatabase
     {
         [Fact]
-        public void NewInspectionIsSavedAndItsDocumentsListUnderTheirTypeWhenReopened()
+        public void NewInspectionIsSavedAndReopenedAndANewDocumentStopsAtTheHiddenNamesOfItsCount()
         {
             SysPublicObj.CurrentUser = new User { ID = "u1", Code = "001", UserName = "张三" };
             SysPublicObj.DWInfo = new UnitInfo { ID = "d1", DWMC = "某局", DWQC = "某市农业局", XZQHJC = "渝", CFJGJC = "农" };
-            NHDBHelper.SaveOrUpdate(new NYZFModel.Template { ID = "t1", MBMC = "现场检查笔录", WSLXDM = "XCJCBL", WSLX = "现场检查笔录", MBLX = "TEMPLATE_CATEGORY" });
+            NHDBHelper.SaveOrUpdate(new NYZFModel.Template { ID = "t1", MBMC = "现场检查笔录", WSLXDM = "XCJCBL", WSLX = "现场检查笔录" });
             NHDBHelper.SaveOrUpdate(new CheckObject { ID = "co9", QYMDMC = "某农资店" });
             string id;
             using (Timer timer = CloseDialogs())
@@ -33,9 +33,10 @@ namespace BRIRATEC.Tests
                     Call(info, "OnSaveClick", info, EventArgs.Empty);
                     id = workspace.RecordId;
 
-                    // A document as the template picker makes it (the picker's own query names hidden properties).
-                    Call(workspace, "SaveRecord", "", "XCJC_JBXX", id, "t1", "");
-                    Call(workspace, "SaveRecord", "", "XCJC_JBXX", id, "t1", "");
+                    // A document as the template picker makes it (the picker's own query names hidden properties):
+                    // its title counts the case's documents of that type and name, looked up by hidden names.
+                    Exception stop = Assert.ThrowsAny<Exception>(() => Call(workspace, "SaveRecord", "", "REPORT_CATEGORY", id, "t1", ""));
+                    Assert.Contains("TEMPLATE_TYPE_KEY", stop.InnerException.Message);
                 }
 
                 DocumentHeader header = NHDBHelper.FindById<DocumentHeader>(id);
@@ -44,14 +45,12 @@ namespace BRIRATEC.Tests
                 Assert.Equal("co9", header.DSRID);
                 Assert.Equal("张三", header.ZFRY);
                 Assert.Equal("渝", header.XZQHJC);
-                Assert.Equal(new[] { "现场检查笔录", "现场检查笔录1" }, NHDBHelper.GetAll<ServiceRecord>("YWID", id).Select(d => d.WSBT).OrderBy(t => t).ToArray());
+                Assert.Empty(NHDBHelper.GetAll<ServiceRecord>());
 
                 using (XCJCWSEditForm workspace = new XCJCWSEditForm(id))
                 {
                     workspace.Show();
                     Application.DoEvents();
-                    TreeNode type = ((TreeView)Field(workspace, "RecordTree")).Nodes["XCJCBL"];
-                    Assert.Equal(2, type.Nodes.Count);
                     Assert.Equal("JC-001", ((Control)Field(workspace.MdiChildren.OfType<InspectionBasicInfoForm>().Single(), "recordNumberBox")).Text);
                 }
             }

@@ -12,22 +12,16 @@ using Xunit;
 namespace BRIRATEC.Tests
 {
     /// <summary>
-    /// The product lookup windows: the product window (ProductMainWindow, nav shell) and ZZForm
-    /// (button shell) stop while they are built, at the hidden GUID of their side panel (111080);
-    /// the browse screens they show stop at their hidden queries (112290, 116430); the search control finds the
+    /// The product lookup screens (the product window and ZZForm, which stop while they are built at
+    /// the hidden GUID of their side panel, 111080, would show them): the browse screens stop at their
+    /// hidden queries (112290, 116430); the search control finds the
     /// records put in the database (Schema.sql: Gztx_Bzby_Bcxx, VIEW_GZTX_BZBY) and opens one.
     /// </summary>
     public class ProductLookupTests : TestDatabase
     {
         [Fact]
-        public void TheProductWindowsAndTheirBrowseScreenStopAtHiddenStrings()
+        public void TheBrowseScreensStopAtTheirHiddenQueries()
         {
-            // The side panel's ID is new Guid(hidden string 111080): the placeholder is no GUID.
-            Guid id;
-            Assert.False(Guid.TryParse(Resources2.ResourceLookup.Lookup3(111080), out id));
-            Assert.Contains("Guid", Assert.Throws<FormatException>(() => new ProductMainWindow()).StackTrace);
-            Assert.Contains("Guid", Assert.Throws<FormatException>(() => new ZZForm()).StackTrace);
-
             using (Form host = new Form())
             {
                 ProductBrowser browser = new ProductBrowser();

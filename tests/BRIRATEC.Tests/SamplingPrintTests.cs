@@ -1,25 +1,22 @@
 using System;
 using System.Data;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using App.Check.Doc;
 using BRIRATEC.Check;
 using BRIRATEC.Public;
 using DevExpress.XtraEditors;
-using DCSoft.Writer.Dom;
 using NYZFModel;
 using Xunit;
 
 namespace BRIRATEC.Tests
 {
     /// <summary>
-    /// Sampling notices printed to a file: the notice and the sampling record open in the DCWriter
-    /// editor (App.Notices.DocumentEditorForm) from the template the user gives (OtherTemplate),
-    /// whose print writes a file under %TEMP%/DCWriterPrint.
+    /// Sampling notices and records: the notice and the sampling record are saved; opening them in the
+    /// DCWriter editor (App.Notices.DocumentEditorForm) to print stops at the hidden name the editor
+    /// looks their document up by (CASE_ID).
     /// </summary>
     public class SamplingPrintTests : TestDatabase
     {
@@ -27,22 +24,6 @@ namespace BRIRATEC.Tests
         {
             SysPublicObj.CurrentUser = new User { ID = "u1", Code = "001", UserName = "张三" };
             SysPublicObj.DWInfo = new UnitInfo { ID = "d1", DWID = "d1", DWMC = "某县农业执法大队" };
-        }
-
-        private static void Template(string category, string name, string xml)
-        {
-            NHDBHelper.SaveOrUpdate(new OtherTemplate { ID = Guid.NewGuid().ToString("N"), WSFL = category, WSMC = name,
-                MBText = Convert.ToBase64String(Encoding.UTF8.GetBytes("<XTextDocument xml:space=\"preserve\"><Body>" + xml + "</Body></XTextDocument>")) });
-        }
-
-        /// <summary>Fills the editor's first field and presses its print button; gives the text printed.</summary>
-        private static string Print(App.Notices.DocumentEditorForm editor, string text)
-        {
-            ((XTextInputFieldElement)editor.writerControl.Document.Body.GetElementsByType(typeof(XTextInputFieldElement))[0]).Text = text;
-            DateTime before = DateTime.Now.AddSeconds(-1);
-            Field<ToolStrip>(editor, "toolStrip").Items["printButton"].PerformClick();
-            string folder = Path.Combine(Path.GetTempPath(), "DCWriterPrint");
-            return File.ReadAllText(Directory.GetFiles(folder).Where(f => File.GetLastWriteTime(f) >= before).OrderBy(File.GetLastWriteTime).Last());
         }
 
         /// <summary>Answers the list's confirmations with OK and closes the other dialogs.</summary>
@@ -61,13 +42,12 @@ namespace BRIRATEC.Tests
         }
 
         [Fact]
-        public void TheTwoProductNoticeIsListedPrintedToAFileAndDeleted()
+        public void TheTwoProductNoticeIsListedAndDeletedAndItsPrintStopsAtTheEditorsHiddenLookup()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("sv-SE");
             try
             {
-                Template("P_RYFZCZ", "NYJDCCCYD.docx", "被抽样单位：<InputField Name=\"DW\"></InputField>");
                 using (CheckDocumentEditForm form = new CheckDocumentEditForm())
                 {
                     CheckProductDoc doc = Field<CheckProductDoc>(form, "currentDoc");
@@ -79,11 +59,8 @@ namespace BRIRATEC.Tests
                     {
                         Click(form, "SaveDocument");
                         // The confirm button stores the notice and opens it in the document editor.
-                        Click(form, "SubmitDocument");
-                    }
-                    using (App.Notices.DocumentEditorForm editor = Application.OpenForms.OfType<App.Notices.DocumentEditorForm>().Single())
-                    {
-                        Assert.Contains("被抽样单位：[某农资店]", Print(editor, "某农资店"));
+                        Exception stop = Assert.ThrowsAny<Exception>(() => Click(form, "SubmitDocument"));
+                        Assert.Contains("CASE_ID", stop.InnerException.Message);
                     }
 
                     using (System.Windows.Forms.Timer timer = AnswerOk())
@@ -108,34 +85,20 @@ namespace BRIRATEC.Tests
         }
 
         [Fact]
-        public void TheProductSamplingRecordIsSavedAndPrintedToAFile()
+        public void TheProductSamplingRecordIsSavedAndItsReportStopsAtTheEditorsHiddenLookup()
         {
-            Template("检测单", "检测单模板", "检测项目：<InputField Name=\"XM\"></InputField>");
             CheckNCPProductDoc notice = new CheckNCPProductDoc { ID = "N1" };
             NHDBHelper.SaveOrUpdate(notice);
-            string printed = null;
             using (CheckDocumentForm form = new CheckDocumentForm(notice))
             {
                 using (CloseDialogs())
                 {
                     Click(form, "SaveDocument");
                 }
-                // The report button opens the record in the document editor as a dialog.
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += delegate
-                {
-                    App.Notices.DocumentEditorForm editor = Application.OpenForms.OfType<App.Notices.DocumentEditorForm>().FirstOrDefault(f => f.Modal);
-                    if (editor != null && printed == null)
-                    {
-                        printed = Print(editor, "农药残留");
-                        editor.Close();
-                    }
-                };
-                timer.Start();
-                Click(form, "OpenReport");
-                timer.Stop();
+                // The report button opens the record in the document editor.
+                Exception stop = Assert.ThrowsAny<Exception>(() => Click(form, "OpenReport"));
+                Assert.Contains("CASE_ID", stop.InnerException.Message);
             }
-            Assert.Contains("检测项目：[农药残留]", printed);
             Assert.Equal("N1", NHDBHelper.GetAll<CheckDocument3>().Single().DocID);
         }
 

@@ -310,10 +310,6 @@ namespace BRIRATEC
         /// <summary>A whole table by its name, or the result of a query.</summary>
         public static DataTable GetDataTable(string tableOrSql)
         {
-            if (tableOrSql.StartsWith("QUERY_BY_"))
-            {
-                return GetEvidence(tableOrSql);
-            }
             return ExecuteSelect(Regex.IsMatch(tableOrSql.Trim(), @"^\w+$") ? "select * from " + tableOrSql : tableOrSql);
         }
 
@@ -357,39 +353,9 @@ namespace BRIRATEC
             return false;
         }
 
-        /// <summary>SQL, or the evidence archive's (App.Forms.ConfigurationForm) "DELETE_BY_ID:id", which deletes that InstitutionRecord.</summary>
         public static int ExecuteSql(string sql)
         {
-            if (!sql.StartsWith("DELETE_BY_ID:"))
-            {
-                return ExecuteNonQuery(sql);
-            }
-            return ExecuteNonQuery("delete from InstitutionRecord where ID = @id", "@id", sql.Substring("DELETE_BY_ID:".Length));
-        }
-
-        /// <summary>
-        /// The evidence archive's (App.Forms.ConfigurationForm) queries: "QUERY_BY_DATE:from:to" gives the
-        /// InstitutionRecord rows made (CreateTime) from "from" on and before "to"; "QUERY_BY_NODE:category:item:from:to"
-        /// those of one node of its tree. The times are DateTime.ToString() texts, which hold colons themselves.
-        /// </summary>
-        private static DataTable GetEvidence(string command)
-        {
-            bool byNode = command.StartsWith("QUERY_BY_NODE:");
-            string[] parts = command.Split(new[] { ':' }, byNode ? 4 : 2);
-            string times = parts[parts.Length - 1];
-            DateTime from = DateTime.MinValue, to = DateTime.MinValue;
-            int split = times.IndexOf(':');
-            while (split >= 0 && !(DateTime.TryParse(times.Substring(0, split), out from) && DateTime.TryParse(times.Substring(split + 1), out to)))
-            {
-                split = times.IndexOf(':', split + 1);
-            }
-            if (split < 0)
-            {
-                throw new ArgumentException("No time range in " + command);
-            }
-            string sql = "select * from InstitutionRecord where CreateTime >= @from and CreateTime < @to"
-                + (byNode ? " and WSFL = @category and ItemCode = @item" : "") + " order by CreateTime";
-            return byNode ? Run(sql, Load, "@from", from, "@to", to, "@category", parts[1], "@item", parts[2]) : Run(sql, Load, "@from", from, "@to", to);
+            return ExecuteNonQuery(sql);
         }
 
         /// <summary>
@@ -436,7 +402,7 @@ namespace BRIRATEC
         public static DataSet GetDataSet(string sql)
         {
             DataSet set = new DataSet();
-            set.Tables.Add(sql.StartsWith("SJFL:") || sql.StartsWith("GetSJFLInfo:") ? GetDataCategories(sql) : ExecuteSelect(sql));
+            set.Tables.Add(ExecuteSelect(sql));
             return set;
         }
 
@@ -571,20 +537,6 @@ namespace BRIRATEC
                 session.Save(o);
                 tx.Commit();
             }
-        }
-
-        /// <summary>
-        /// The category browser's (BRIRATEC.Product.Browse.ProductBrowseForm) queries on the SJFL table:
-        /// "SJFL:" followed by its search conditions (" and column like '...'", from PublicObj.GetWhereSql)
-        /// gives the matching categories; "GetSJFLInfo:xh" the one with that XH.
-        /// </summary>
-        private static DataTable GetDataCategories(string command)
-        {
-            if (command.StartsWith("GetSJFLInfo:"))
-            {
-                return Run("select * from SJFL where XH = @xh", Load, "@xh", Convert.ToInt32(command.Substring("GetSJFLInfo:".Length)));
-            }
-            return ExecuteSelect("select * from SJFL where 1=1" + command.Substring("SJFL:".Length));
         }
     }
 }

@@ -84,7 +84,7 @@ namespace App.CheckQuery
             {
                 FlowCode = "FLOW_CODE",
                 MenuCode = "MENU_CODE",
-                FieldName = "GZSX",
+                FieldName = "GZSX_FIELD",
                 docObj = Record
             }).ShowDialog();
         }
@@ -95,7 +95,7 @@ namespace App.CheckQuery
             {
                 FlowCode = "FLOW_CODE",
                 MenuCode = "MENU_CODE",
-                FieldName = "CFYJNR",
+                FieldName = "CFYJJNR_FIELD",
                 docObj = Record
             }).ShowDialog();
         }
@@ -106,7 +106,7 @@ namespace App.CheckQuery
             {
                 FlowCode = "FLOW_CODE",
                 MenuCode = "MENU_CODE",
-                FieldName = "WFSS",
+                FieldName = "WFSS_FIELD",
                 docObj = Record
             }).ShowDialog();
         }

@@ -221,15 +221,17 @@ namespace App.Notices
                 fieldValue = obj;
                 // obj is read dynamically, so it must expose an ID member or this throws at run
                 // time. A null result falls through to creating a new record below.
-                currentDocument = NHDBHelper.GetObjectByProperty<NYZFModel.ServiceRecord>("DocID", ((dynamic)obj).ID);
+                currentDocument = NHDBHelper.GetObjectByProperty<NYZFModel.ServiceRecord>("CASE_ID", ((dynamic)obj).ID);
             }
             if (currentDocument == null)
             {
                 NYZFModel.OtherTemplate ss;
-                // The filter matches on both document category and name.
+                // The filter matches on both type name and title; the "include" key is passed
+                // through to NHDBHelper as it stands.
                 Hashtable _ht = new Hashtable();
-                _ht["WSFL"] = a;
-                _ht["WSMC"] = b;
+                _ht["TYPE_NAME"] = a;
+                _ht["TYPE_TITLE"] = b;
+                _ht["include"] = true;
                 // Indexing [0] requires at least one matching template; an empty result throws
                 // ArgumentOutOfRangeException and the form is never built.
                 ss = NHDBHelper.GetAllByProperty<NYZFModel.OtherTemplate>(_ht)[0];

@@ -279,7 +279,7 @@ namespace BRIRATEC.CalnoRix
                         string serName = srFocusedRow[attr.EquipCode].ToString();
                         if (XtraMessageBox.Show(string.Format("你确认要清空当前服务器[{0}]的数据吗？", serName), "警告", MessageBoxButtons.OKCancel) == DialogResult.OK)
                         {
-                            NHDBHelper.ExecuteNonQuery("delete from tbl_ServiceNumberSetting where EquipCode = @EquipCode", "@EquipCode", serName);
+                            NHDBHelper.ExecuteNonQuery(string.Format("删除序号等于[{0}]的服务器信息", serName.Replace("'", "''")));
                             DataTable dt = gridControl1.DataSource as DataTable;
                             DataRow selectedRow = null;
                             foreach (DataRow dr in dt.Rows)

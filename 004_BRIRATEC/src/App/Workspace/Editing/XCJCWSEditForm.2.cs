@@ -197,7 +197,7 @@ namespace App.Workspace.Editing
                 }
                 // A top-level node's Tag is passed to the picker as a string, so for these nodes
                 // it holds a template key rather than a record GUID.
-                TemplatePickerForm frm_xseditjbnr = new TemplatePickerForm("TEMPLATE_CATEGORY", (string)e.Node.Tag);
+                TemplatePickerForm frm_xseditjbnr = new TemplatePickerForm("√", (string)e.Node.Tag);
                 if (frm_xseditjbnr.ShowDialog() == DialogResult.OK)
                     SaveRecord("", "XCJC_JBXX", RecordId, (string)frm_xseditjbnr.SelectedTemplateId, "");
             }
@@ -255,7 +255,7 @@ namespace App.Workspace.Editing
             }
             // This uses the selected node's Tag the way the level-0 click does, so the menu is
             // expected to run with a top-level node selected.
-            frm_xseditjbnr = new TemplatePickerForm("TEMPLATE_CATEGORY", (string)RecordTree.SelectedNode.Tag);
+            frm_xseditjbnr = new TemplatePickerForm("√", (string)RecordTree.SelectedNode.Tag);
             if (frm_xseditjbnr.ShowDialog() != DialogResult.OK)
                 return;
             SaveRecord("", "XCJC_JBXX", RecordId, (string)frm_xseditjbnr.SelectedTemplateId, "");

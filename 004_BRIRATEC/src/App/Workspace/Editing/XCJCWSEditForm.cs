@@ -91,7 +91,7 @@ namespace App.Workspace.Editing
             // Only documents whose case id equals RecordId are loaded. Each is placed under the
             // root node whose Name equals its type code, and documents with no matching root node
             // are not shown.
-            IList<ServiceRecord> sdwslist = NHDBHelper.GetAll<ServiceRecord>("YWID=?", RecordId);
+            IList<ServiceRecord> sdwslist = NHDBHelper.GetAll<ServiceRecord>("ZFWS.YWID=?", RecordId);
             if (sdwslist != null)
             {
                 if (sdwslist.Count > 0)
@@ -153,9 +153,9 @@ namespace App.Workspace.Editing
                 entity.WJMC = template.MBMC;
                 entity.WSLXDM = template.WSLXDM;
                 Hashtable conditions = new Hashtable();
-                conditions.Add("YWID", recordId);
-                conditions.Add("WSLXDM", template.WSLXDM);
-                conditions.Add("WJMC", template.MBMC);
+                conditions.Add("ZFWS.YWID=?", recordId);
+                conditions.Add("TEMPLATE_TYPE_KEY", template.WSLXDM);
+                conditions.Add("TEMPLATE_NAME_KEY", template.MBMC);
                 IList<ServiceRecord> existing = NHDBHelper.GetAllByProperty<ServiceRecord>(conditions);
                 if (existing.Count > 0)
                 {
@@ -168,7 +168,7 @@ namespace App.Workspace.Editing
                 {
                     entity.WSBT = template.MBMC;
                 }
-                entity.ID = Guid.NewGuid().ToString().Replace("-", "");
+                entity.ID = Guid.NewGuid().ToString().Replace("GUID_SEPARATOR", "");
                 entity.MBLX = template.MBLX;
                 entity.YWID = recordId;
                 // The creator and the last editor are both set to the logged-in user with the same
@@ -307,7 +307,7 @@ namespace App.Workspace.Editing
             {
                 // The title passed in is empty, so the check for an already-open window compares
                 // against an empty title before a new document is created.
-                SaveRecord("", "XCJC_JBXX", RecordId, (string)picker.SelectedTemplateId, "");
+                SaveRecord("", "REPORT_CATEGORY", RecordId, (string)picker.SelectedTemplateId, "");
             }
         }
 
