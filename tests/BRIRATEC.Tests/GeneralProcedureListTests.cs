@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -22,8 +23,8 @@ namespace BRIRATEC.Tests
         public void TheListOpensFromTheMainWindowAndNewOpensTheCaseWorkspace()
         {
             SysPublicObj.DWInfo = new NYZFModel.UnitInfo(); // as the login sets it
-            Exception loadStop = null;
-            ThreadExceptionEventHandler report = (s, e) => loadStop = loadStop ?? e.Exception;
+            List<Exception> reported = new List<Exception>();
+            ThreadExceptionEventHandler report = (s, e) => reported.Add(e.Exception);
             Application.ThreadException += report;
             try
             {
@@ -31,7 +32,7 @@ namespace BRIRATEC.Tests
                 {
                     Field<RibbonControl>(main, "ribbon").Items.Single(i => i.Caption == "一般程序案件").PerformClick();
                     RecordQuery.RecordQueryForm list = Application.OpenForms.OfType<RecordQuery.RecordQueryForm>().Single();
-                    Assert.IsType<FormatException>(loadStop);
+                    Assert.Contains(reported, e => e is FormatException);
                     TargetInvocationException query = Assert.Throws<TargetInvocationException>(() => Click(list, "btnQuery_Click"));
                     Assert.Contains("\u00AB20432\u00BB", query.InnerException.Message);
                     Click(list, "btnAdd_Click");

@@ -1,28 +1,33 @@
 using System;
+using System.Reflection;
 using BRIRATEC.Public;
 using BRIRATEC.Template.SubTemplate;
+using BRIRATEC.Template.SubTemplate.Event.JYCX;
 using NYZFModel;
 using Xunit;
 
 namespace BRIRATEC.Tests
 {
-    /// <summary>A part of a simple-procedure case (告知事项), opened from the case's window in BRIRATEC.Template.SubTemplate.SubTemplateForm.</summary>
+    /// <summary>
+    /// A part of a simple-procedure case (告知事项), which the case's window opens in
+    /// BRIRATEC.Template.SubTemplate.SubTemplateForm (btnNoticeTemplate_Click). The window's Load is run
+    /// here directly: under Mono a dialog whose Load fails stays counted as open and breaks the next tests' dialogs.
+    /// </summary>
     public class SubTemplateFormTests : TestDatabase
     {
         [Fact]
         public void TheCasesTextPieceStopsAtItsHiddenFieldName()
         {
             SysPublicObj.CurrentUser = new User { Code = "u01", UserName = "tester" };
-            SysPublicObj.DWInfo = new UnitInfo { ID = "U1", DWID = "D1", XZQHJC = "渝" };
-            using (App.CheckQuery.BasicInfoForm info = new App.CheckQuery.BasicInfoForm())
+            InspectionBasicInfo record = new InspectionBasicInfo { ID = "J1" };
+            // as the case's window makes it: the piece is read from the case's property named by the hidden GZSX_FIELD
+            using (SubTemplateForm form = new SubTemplateForm(new GZSXWSEvent { FlowCode = "FLOW_CODE", MenuCode = "MENU_CODE", FieldName = "GZSX_FIELD", docObj = record }))
             {
-                info.Show();
-                // The piece's window reads it in its Load from the case's property named by the hidden
-                // GZSX_FIELD, which the case lacks: the Load fails and the window is gone.
-                Exception stop = Assert.ThrowsAny<Exception>(() => Click(info, "btnNoticeTemplate_Click")).InnerException;
-                Assert.Equal(typeof(SubTemplateForm).FullName, Assert.IsType<ObjectDisposedException>(stop).ObjectName);
-                Assert.Null(Field<InspectionBasicInfo>(info, "Record").GZSX);
+                TargetInvocationException stop = Assert.Throws<TargetInvocationException>(() => Call(form, "InterPreForm_Load", form, EventArgs.Empty));
+                // the case has no property of that name: the read of it finds none
+                Assert.Equal("RuntimeBinderException", stop.InnerException.GetType().Name);
             }
+            Assert.Null(record.GZSX);
         }
     }
 }
