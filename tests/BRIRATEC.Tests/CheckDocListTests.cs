@@ -66,23 +66,29 @@ namespace BRIRATEC.Tests
 
         /// <summary>
         /// Opens a new notice with the list's 新增 and types it in as a user does: number, company and
-        /// product type in their editors, the party's name in its grid; for each product 新增 and 编辑
-        /// (the product window opens), its name in the product grid, then 保存. The handlers are run
+        /// product type in their editors (the date emptied when it is ""), the party's name in its grid;
+        /// for each product 新增, its production date, 编辑 (the product window opens), its name in the
+        /// product grid, then 保存. The handlers are run
         /// directly: under Mono a modal dialog leaves the editor disabled while the list, stopped in
         /// its Load, is still counted as open.
         /// </summary>
-        private static CheckProductDoc SaveNotice(CheckDocListForm list, string number, string company, params string[] products)
+        private static CheckProductDoc SaveNotice(CheckDocListForm list, string number, string date, string company, params string[] products)
         {
             Click(list, "btnAdd_Click");
             using (AddOrEditCheckDocForm form = Application.OpenForms.OfType<AddOrEditCheckDocForm>().Single())
             {
                 Field<TextEdit>(form, "CodeText").Text = number;
+                if (date != null)
+                {
+                    Field<DateEdit>(form, "CheckDateEdit").Text = date;
+                }
                 Field<TextEdit>(form, "TitleText").Text = company;
                 Field<ComboBoxEdit>(form, "CheckTypeCombo").Text = "农药";
                 Field<GridView>(form, "sampleGridView").SetRowCellValue(0, "QYMDMC", company);
                 foreach (string product in products)
                 {
                     Click(form, "OnNewProduct");
+                    Field<ButtonEdit>(form, "D2h4rvoabXT").Text = "2024-05-01";
                     Click(form, "OnOpenProductDetail");
                     Field<GridView>(form, "productGridView").SetRowCellValue(0, "ProductName", product);
                     Click(form, "OnSaveClick");
@@ -107,7 +113,7 @@ namespace BRIRATEC.Tests
                     CheckProductDoc doc;
                     using (System.Windows.Forms.Timer timer = AnswerDialogs())
                     {
-                        doc = SaveNotice(list, "2024-001", "某农资店", "农药A", "农药B");
+                        doc = SaveNotice(list, "2024-001", null, "某农资店", "农药A", "农药B");
                     }
                     CheckProductDoc saved = NHDBHelper.FindById<CheckProductDoc>(doc.ID);
                     Assert.Equal("2024-001", saved.DOCNAME);
@@ -122,6 +128,7 @@ namespace BRIRATEC.Tests
                     Assert.Equal("农药B", product.ProductName);
                     Assert.Equal(doc.ID, product.DocID);
                     Assert.Equal("农药", product.ProductType);
+                    Assert.Equal("2024-05-01", product.SCRQ);
                     CheckObjectForDoc party = Assert.Single(NHDBHelper.GetAll<CheckObjectForDoc>());
                     Assert.Equal(doc.ID, party.DocID);
                     Assert.Equal("某农资店", party.QYMDMC);
@@ -129,13 +136,14 @@ namespace BRIRATEC.Tests
                     messages.Clear();
                     using (System.Windows.Forms.Timer timer = AnswerDialogs())
                     {
-                        // The same number, date, company and unit again is refused; an empty number is asked for.
-                        SaveNotice(list, "2024-001", "某农资店", "农药C");
-                        SaveNotice(list, "", "某农资店", "农药D");
+                        // The same number, date, company and unit again is refused; an empty number or date is asked for.
+                        SaveNotice(list, "2024-001", null, "某农资店", "农药C");
+                        SaveNotice(list, "", null, "某农资店", "农药D");
+                        SaveNotice(list, "2024-003", "", "某农资店", "农药E");
                         Assert.Single(NHDBHelper.GetAll<CheckProductDoc>());
-                        SaveNotice(list, "2024-002", "另一农资店", "化肥A");
+                        SaveNotice(list, "2024-002", null, "另一农资店", "化肥A");
                     }
-                    Assert.Equal(new[] { "文书已经存在", "请先输入文书编号", "保存成功！" }, messages);
+                    Assert.Equal(new[] { "文书已经存在", "请先输入文书编号", "请先输入文书编号", "保存成功！" }, messages);
 
                     using (System.Windows.Forms.Timer timer = AnswerDialogs())
                     {

@@ -27,12 +27,15 @@ namespace BRIRATEC.Check
         private void BindEditors(object sender, EventArgs e)
         {
             this.CodeText.DataBindings.Add(new Binding("EditValue", this.currentDoc, "DOCNAME", false, DataSourceUpdateMode.OnPropertyChanged));
-            this.CheckDateEdit.DataBindings.Add(new Binding("EditValue", this.currentDoc, "DOCDATE", false, DataSourceUpdateMode.OnPropertyChanged));
+            // An emptied date reaches the notice as null, so the save asks for it.
+            this.CheckDateEdit.DataBindings.Add(new Binding("EditValue", this.currentDoc, "DOCDATE", false, DataSourceUpdateMode.OnPropertyChanged) { DataSourceNullValue = null });
             this.TitleText.DataBindings.Add(new Binding("EditValue", this.currentDoc, "COMPANYNAME", false, DataSourceUpdateMode.OnPropertyChanged));
             this.UnitCombo.DataBindings.Add(new Binding("EditValue", this.currentDoc, "ORGNO", false, DataSourceUpdateMode.OnPropertyChanged));
             this.CheckTypeCombo.DataBindings.Add(new Binding("EditValue", this.currentDoc, "ProductType", false, DataSourceUpdateMode.OnPropertyChanged));
             this.ClassCombo.DataBindings.Add(new Binding("EditValue", this.currentDoc, "CheckObjecType", false, DataSourceUpdateMode.OnPropertyChanged));
-            this.D2h4rvoabXT.DataBindings.Add(new Binding("EditValue", this.checkProduct, "SCRQ", false, DataSourceUpdateMode.OnPropertyChanged));
+            // The production date goes to the product that is current when it changes: the product's 新增 replaces it.
+            this.D2h4rvoabXT.EditValue = this.checkProduct.SCRQ;
+            this.D2h4rvoabXT.EditValueChanged += (s, a) => this.checkProduct.SCRQ = this.D2h4rvoabXT.EditValue as string;
         }
 
         /// <summary>
