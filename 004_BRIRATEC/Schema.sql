@@ -28,7 +28,7 @@ CREATE TABLE D_BASE_SB_TYPE (DISNAME TEXT);
 CREATE TABLE FLFG_YJ (ID TEXT, 序号 TEXT, 类型 TEXT, 违法条款 TEXT, 违法行为 TEXT, 处罚依据 TEXT, 处罚自由裁量幅度 TEXT, 处罚种类 TEXT, 参考依据 TEXT);
 -- The workflow log whose rows go with a deleted on-site case file (DXAJXCJCListForm).
 CREATE TABLE TBWF_LCRZ (TASKID TEXT);
--- The data categories the category browser reads through its SJFL:/GetSJFLInfo: queries (BRIRATEC.Product.Browse.ProductBrowseForm, NHDBHelper.GetDataSet).
+-- The data categories the category browser shows (BRIRATEC.Product.Browse.ProductBrowseForm); its queries are the hidden SJFL:/GetSJFLInfo: commands, which NHDBHelper.GetDataSet does not answer, so it stops there.
 CREATE TABLE SJFL (XH INT PRIMARY KEY, NBFL TEXT, LBMC TEXT, NBLBH TEXT, GGBH TEXT, GBBH TEXT, GGBB TEXT, GGBZ TEXT, GGDJR TEXT, GGDJSJ TEXT, GBMC TEXT, BZ TEXT);
 -- The check items, their categories and input tables the GMP picker searches (ProductSelectForm), and the fertiliser products the shipment picker fills a product from (ShipmentView).
 CREATE TABLE NYZF_CheckProduct (PName TEXT, PCode TEXT, CategoryID TEXT, AreaID INT, IsDeleted INT, Description TEXT);
