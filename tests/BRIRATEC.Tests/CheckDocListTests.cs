@@ -68,9 +68,8 @@ namespace BRIRATEC.Tests
         /// Opens a new notice with the list's 新增 and types it in as a user does: number, company and
         /// product type in their editors (the date emptied when it is ""), the party's name in its grid;
         /// for each product 新增, its production date, 编辑 (the product window opens), its name in the
-        /// product grid, then 保存. The handlers are run
-        /// directly: under Mono a modal dialog leaves the editor disabled while the list, stopped in
-        /// its Load, is still counted as open.
+        /// product grid, then 保存. The handlers are run directly: under Mono a modal dialog leaves the
+        /// editor disabled while the list, stopped in its Load, is still counted as open.
         /// </summary>
         private static CheckProductDoc SaveNotice(CheckDocListForm list, string number, string date, string company, params string[] products)
         {
