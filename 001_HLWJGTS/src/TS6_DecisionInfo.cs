@@ -48,12 +48,14 @@ namespace HLWJGTS
             wf = NHDBHelper.GetObjectByPropertyName<WFQK>("NO",ybcxjbxx.WFXWCode);
             if (wf!=null)
             {
-                 // The statute lookup result is used without a null check, so a violation pointing
-                 // to a missing FGYJ row throws.
+                 // When the violation points to a missing FGYJ row, both basis fields stay unset.
                  fg = NHDBHelper.GetObjectByPropertyName<FGYJ>("NO",wf.FGYJ);
 
-                item.illegalBasis = fg.WFFG;
-                item.punishBasis = fg.CFYJ;
+                if (fg != null)
+                {
+                    item.illegalBasis = fg.WFFG;
+                    item.punishBasis = fg.CFYJ;
+                }
             }
             
 
@@ -132,8 +134,11 @@ namespace HLWJGTS
             {
                 fg = NHDBHelper.GetObjectByPropertyName<FGYJ>("NO", wf.FGYJ);
 
-                item.illegalBasis = fg.WFFG;
-                item.punishBasis = fg.CFYJ;
+                if (fg != null)
+                {
+                    item.illegalBasis = fg.WFFG;
+                    item.punishBasis = fg.CFYJ;
+                }
             }
             
             item.decisionType = sendRecord.JDLB.Replace("予以处罚", "01").Replace("不予处罚", "02");
