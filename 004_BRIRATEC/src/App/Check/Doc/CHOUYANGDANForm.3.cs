@@ -268,7 +268,7 @@ namespace App.Check.Doc
             drNew.Row["BZ"] = BarCode.Text;
             drNew.Row["APPEARANCEQUALIFIED"] = Qualified.Text;
             drNew.Row["V"] = Value1.Text;
-            drNew.Row["BARCODE"] = PCH.Text; 
+            drNew.Row["BARCODE"] = Biao.Text; 
             drNew.Row["PRODUCTBATCHNO"] = PRODUCTBATCHNO.Text; 
             // Always returns true; a failure surfaces as an exception instead.
             return true;
