@@ -50,7 +50,9 @@ namespace App.Check.Doc
                 // Landscape is set only after the dialog returns OK, so the two block layouts are
                 // drawn on a landscape page.
                 printDoc.DefaultPageSettings.Landscape = true;
-                printDoc.Print();
+                System.Windows.Forms.PrintPreviewDialog previewDialog = new System.Windows.Forms.PrintPreviewDialog();
+                previewDialog.Document = printDoc;
+                previewDialog.ShowDialog();
             }
             return;
         }
