@@ -85,5 +85,21 @@ namespace BRIRATEC.Tests
             Assert.Equal("D01", saved.DWID);
             Assert.Equal(0, saved.Version);
         }
+
+        [Fact]
+        public void SaveAndPrintStampsANewInspectionRecordAsASaveDoes()
+        {
+            CheckNCPProductDoc doc = Notice();
+            using (DocumentCheckForm form = new DocumentCheckForm(doc))
+            using (CloseDialogs())
+            {
+                // The print that follows the save needs a printer.
+                Xunit.Record.Exception(() => Click(form, "SaveAndPrint"));
+            }
+            CheckDocument2 saved = NHDBHelper.GetObjectByPropertyName<CheckDocument2>("DocID", "N1");
+            Assert.False(string.IsNullOrEmpty(saved.ID));
+            Assert.Equal("张三", saved.CreatedBy);
+            Assert.Equal("D01", saved.DWID);
+        }
     }
 }

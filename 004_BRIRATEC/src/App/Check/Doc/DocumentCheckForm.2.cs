@@ -64,31 +64,7 @@ namespace App.Check.Doc
 			// again.
 			try
 			{
-				// An empty id marks a record never saved. Only then are the id, the creator and
-				// the creation time set, and the version starts at 0. Every later save bumps the
-				// version by one, so 3 becomes 4.
-				if ( IsNullOrEmptyText( GetNcpId( currentRecord ) ) )
-				{
-					// The resource text is stripped from the GUID string before it becomes the id.
-					SetNcpId( currentRecord , ReplaceText( NewGuidValue().ToString() , GetResourceItem( 22454 ) , "" ) );
-					// Creator and modifier are the same user on first save. Each time is read by
-					// its own call, so the two may differ slightly.
-					SetNcpCreatedBy( currentRecord , GetUserName( GetCurrentUser() ) );
-					SetNcpCreatedDate( currentRecord , GetCurrentTime() );
-					SetNcpModifiedBy( currentRecord , GetUserName( GetCurrentUser() ) );
-					SetNcpModifiedDate( currentRecord , GetCurrentTime() );
-					SetNcpVersion( currentRecord , 0 );
-				}
-				else
-				{
-					SetNcpModifiedBy( currentRecord , GetUserName( GetCurrentUser() ) );
-					SetNcpModifiedDate( currentRecord , GetCurrentTime() );
-					SetNcpVersion( currentRecord , GetNcpVersion( currentRecord ) + 1 );
-				}
-
-				// The work unit is overwritten on every save, new or existing, with the current
-				// system unit.
-				SetNcpDwid( currentRecord , GetBdwxxDwid( GetSysDwInfo() ) );
+				StampRecord();
 
 				// 更新数据库记录
 				NHDBHelper.SaveOrUpdate<CheckDocument2>( currentRecord );
@@ -99,6 +75,38 @@ namespace App.Check.Doc
 			{
 				ShowErrorDialog( ex );
 			}
+		}
+
+		/// <summary>
+		/// Stamps the id, user, time, version and work unit before a save.
+		/// </summary>
+		private void StampRecord()
+		{
+			// An empty id marks a record never saved. Only then are the id, the creator and
+			// the creation time set, and the version starts at 0. Every later save bumps the
+			// version by one, so 3 becomes 4.
+			if ( IsNullOrEmptyText( GetNcpId( currentRecord ) ) )
+			{
+				// The resource text is stripped from the GUID string before it becomes the id.
+				SetNcpId( currentRecord , ReplaceText( NewGuidValue().ToString() , GetResourceItem( 22454 ) , "" ) );
+				// Creator and modifier are the same user on first save. Each time is read by
+				// its own call, so the two may differ slightly.
+				SetNcpCreatedBy( currentRecord , GetUserName( GetCurrentUser() ) );
+				SetNcpCreatedDate( currentRecord , GetCurrentTime() );
+				SetNcpModifiedBy( currentRecord , GetUserName( GetCurrentUser() ) );
+				SetNcpModifiedDate( currentRecord , GetCurrentTime() );
+				SetNcpVersion( currentRecord , 0 );
+			}
+			else
+			{
+				SetNcpModifiedBy( currentRecord , GetUserName( GetCurrentUser() ) );
+				SetNcpModifiedDate( currentRecord , GetCurrentTime() );
+				SetNcpVersion( currentRecord , GetNcpVersion( currentRecord ) + 1 );
+			}
+
+			// The work unit is overwritten on every save, new or existing, with the current
+			// system unit.
+			SetNcpDwid( currentRecord , GetBdwxxDwid( GetSysDwInfo() ) );
 		}
 
 		#endregion
@@ -164,8 +172,9 @@ namespace App.Check.Doc
 		/// </summary>
 		private void SaveAndPrint( object sender , EventArgs e )
 		{
-			// The record is saved as it stands. No id, user, time, version or work-unit fields are
-			// set, and no exception is caught here.
+			// The record is stamped the same way as a plain save, and no exception is caught here.
+			StampRecord();
+
 			NHDBHelper.SaveOrUpdate<CheckDocument2>( currentRecord );
 
 			PrintDocument( new FieldValuePrinter( currentRecord ) );
