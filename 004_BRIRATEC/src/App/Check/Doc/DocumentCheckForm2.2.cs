@@ -45,6 +45,8 @@ namespace App.Check.Doc
 
         private void SaveRecord(object sender, EventArgs e)
         {
+            string oldId = currentModel.ID;
+            var oldVersion = currentModel.Version;
             try
             {
                 // An empty ID marks a record that has never been saved. It gets a new GUID ID,
@@ -74,7 +76,10 @@ namespace App.Check.Doc
             }
             catch (Exception ex)
             {
+                currentModel.ID = oldId;
+                currentModel.Version = oldVersion;
                 LogHelper.WriteLog(ex);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
