@@ -138,21 +138,27 @@ namespace App.Check.Doc
 				// date never carries a time of day.
 				this.currentModel.doc_date = DateTime.Now.Date.ToString((string)rk82gfgLFXstUCi8j9c1(21908));
 			}
-			// The product record is dereferenced without a null check, so opening this form for a
-			// party with no product record throws here.
-			this.currentModel.product_name = product.product_name;
-			this.currentModel.product_code = product.product_code;
-			this.currentModel.product_type = product.product_type;
+			// The product fields are refreshed only when the party has a product record; otherwise
+			// the document keeps the product fields it already had.
+			if (product != null)
+			{
+				this.currentModel.product_name = product.product_name;
+				this.currentModel.product_code = product.product_code;
+				this.currentModel.product_type = product.product_type;
+			}
 			// The inspection address and the sample address are the same concatenation of
 			// province, city, county and detail with no separator, and a null part is treated as
 			// empty by string.Concat.
 			this.currentModel.check_address = string.Concat(obj.addr_province, obj.addr_city, obj.addr_county, obj.addr_detail);
 			this.currentModel.sample_no = obj.sample_no;
 			this.currentModel.sample_address = string.Concat(obj.addr_province, obj.addr_city, obj.addr_county, obj.addr_detail);
-			this.currentModel.product_spec = product.product_spec;
-			this.currentModel.product_batch = product.batch_no;
-			this.currentModel.product_amount = product.amount;
-			this.currentModel.product_unit = product.unit;
+			if (product != null)
+			{
+				this.currentModel.product_spec = product.product_spec;
+				this.currentModel.product_batch = product.batch_no;
+				this.currentModel.product_amount = product.amount;
+				this.currentModel.product_unit = product.unit;
+			}
 			this.currentModel.checkobject_name = obj.checkobject_name;
 			this.currentModel.checkobject_code = obj.checkobject_code;
 		}
@@ -205,16 +211,22 @@ namespace App.Check.Doc
 				this.currentModel.check_method = (string)rk82gfgLFXstUCi8j9c1(153630);
 				this.currentModel.doc_date = DateTime.Now.Date.ToString((string)rk82gfgLFXstUCi8j9c1(21908));
 			}
-			this.currentModel.product_name = product.product_name;
-			this.currentModel.product_code = product.product_code;
-			this.currentModel.product_type = product.product_type;
+			if (product != null)
+			{
+				this.currentModel.product_name = product.product_name;
+				this.currentModel.product_code = product.product_code;
+				this.currentModel.product_type = product.product_type;
+			}
 			this.currentModel.check_address = string.Concat(obj.addr_province, obj.addr_city, obj.addr_county, obj.addr_detail);
 			this.currentModel.sample_address = string.Concat(obj.addr_province, obj.addr_city, obj.addr_county, obj.addr_detail);
 			this.currentModel.sample_no = obj.sample_no;
-			this.currentModel.product_spec = product.product_spec;
-			this.currentModel.product_batch = product.batch_no;
-			this.currentModel.product_amount = product.amount;
-			this.currentModel.product_unit = product.unit;
+			if (product != null)
+			{
+				this.currentModel.product_spec = product.product_spec;
+				this.currentModel.product_batch = product.batch_no;
+				this.currentModel.product_amount = product.amount;
+				this.currentModel.product_unit = product.unit;
+			}
 			this.currentModel.checkobject_name = obj.checkobject_name;
 			this.currentModel.checkobject_code = obj.checkobject_code;
 			// Only this overload copies the contact phone; a document opened through the other
