@@ -97,9 +97,8 @@ namespace App.Check.Doc
         {
             InitializeComponent();
 
-            // All three lookups search by the same property name with the case ID. The product and
-            // unit lookups are dereferenced below with no null check, so a missing row throws from
-            // the constructor.
+            // All three lookups search by the same property name with the case ID. Product and
+            // unit fields below are copied only when the lookup finds a row.
             CheckDocumentObj = NHDBHelper.GetObjectByPropertyName<CheckDocument>(LookupText(22282), obj.ID);
 
             CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>(LookupText(22282), obj.ID);
@@ -140,20 +139,26 @@ namespace App.Check.Doc
             // From here on, fields are copied from the product, the case record and the unit on
             // every open, including for a document that was already saved. Saved values for these
             // fields are overwritten in memory before binding.
-            CheckDocumentObj.CheckProductID = product.ID;
+            if (product != null)
+                CheckDocumentObj.CheckProductID = product.ID;
             CheckDocumentObj.CPDJ = obj.ZLDJ;
-            CheckDocumentObj.ZCSB = product.SB;
+            if (product != null)
+                CheckDocumentObj.ZCSB = product.SB;
             CheckDocumentObj.CYDD = obj.CYDD;
             CheckDocumentObj.CYJS = string.Concat(obj.CYJSSL, obj.CYJSDW);
-            CheckDocumentObj.BML = product.CFZB;
+            if (product != null)
+                CheckDocumentObj.BML = product.CFZB;
             CheckDocumentObj.FYZT = obj.FYZT;
             //产品名称
-            CheckDocumentObj.ProductName = product.ProductName;
+            if (product != null)
+                CheckDocumentObj.ProductName = product.ProductName;
             //产品类型
             CheckDocumentObj.ProductType = obj.ProductType;
-            CheckDocumentObj.SCDW = product.SCDW;
+            if (product != null)
+                CheckDocumentObj.SCDW = product.SCDW;
             CheckDocumentObj.SCRQ = obj.SCRQPH;
-            CheckDocumentObj.SJDW = dwxx.QYMDMC;
+            if (dwxx != null)
+                CheckDocumentObj.SJDW = dwxx.QYMDMC;
         }
 
         /// <summary>
