@@ -87,9 +87,9 @@ namespace App.Check.Print
                     }
                     break;
                 case "INSBBank":
-                    if (outInfo != null)
+                    if (inInfo != null)
                     {
-                        fieldElement.Text = FormatValue(outInfo.FKRKHH);
+                        fieldElement.Text = FormatValue(inInfo.FKRKHH);
                     }
                     break;
                 case "FrameOpenBank":
