@@ -120,6 +120,11 @@ namespace App.CheckQuery
                 XtraMessageBox.Show("请先保存本页面！");
                 return;
             }
+            if (currentTarget == null)
+            {
+                XtraMessageBox.Show("请先添加检查对象！");
+                return;
+            }
             var printDocument = new PrintDocument();
             // The handler never sets HasMorePages, so every print job is exactly one page.
             printDocument.PrintPage += printDocument_PrintPage;
