@@ -47,6 +47,7 @@ namespace App.CheckQuery
 
             #region 自定义列数据绑定
             AddTitle();
+            gridView1.GridControl.DataSource = dt;
             int count = gridView1.Columns.Count;
             for (int j = 0; j < count; j++)
             {
@@ -102,7 +103,7 @@ namespace App.CheckQuery
         void rep_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             ButtonEdit btn = sender as ButtonEdit;
-            switch (btn.Name)
+            switch (btn.Properties.Name)
             {
                 case "button0":
                     InitData();
