@@ -48,8 +48,8 @@ namespace App.Main
                     WebClient wc = new WebClient();
                     string userWSDB = "数字火炬WS专用";
                     string remoteUrl = ClientManager.UpdateWSUrl + userWSDB;
-                    wc.DownloadFile(new Uri(remoteUrl), userWSDB);
                     string localPath = Application.StartupPath + @"\" + userWSDB;
+                    wc.DownloadFile(new Uri(remoteUrl), localPath);
                     string version = File.ReadAllText(localPath);
                     File.Delete(localPath);
                     if (new Version(version.Split(',')[0]) > new Version(ClientManager.WSDBVersion))
