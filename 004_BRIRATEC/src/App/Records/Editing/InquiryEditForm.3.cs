@@ -65,6 +65,9 @@ namespace App.Records.Editing {
             }
             // Both the selected node and its parent must exist; a top-level selection has a null
             // parent here.
+            if (NodeTree.SelectedNode == null || NodeTree.SelectedNode.Parent == null) {
+                return;
+            }
             NodeNaming.TemplatePickerForm picker = new NodeNaming.TemplatePickerForm(
               (String)NodeTree.SelectedNode.Parent.Tag,
               (String)NodeTree.SelectedNode.Tag);
