@@ -55,7 +55,11 @@ namespace App.Records.Editing
                 return;
             }
             TreeNode selected = catalogTree.SelectedNode;
-            // Reads Parent without a null check, so a root-level or empty selection throws here.
+            // The picker needs both the selected node and its parent, so a root-level or empty selection is ignored.
+            if (selected == null || selected.Parent == null)
+            {
+                return;
+            }
             NodeNaming.TemplatePickerForm picker = new NodeNaming.TemplatePickerForm(selected.Parent.Name, selected.Name);
             if (picker.ShowDialog() != DialogResult.OK)
             {
