@@ -58,7 +58,15 @@ namespace App.Sync.AltCloudClient
         {
             // Runs on the worker thread, so the memo update is marshalled to the UI thread; Invoke
             // blocks until the text has been appended.
-            Invoke(delgate, new object[] { a });
+            try
+            {
+                if (!IsDisposed && IsHandleCreated)
+                {
+                    Invoke(delgate, new object[] { a });
+                }
+            }
+            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
         /// <summary>
         /// 数据同步服务，窗体加载时开启线程
