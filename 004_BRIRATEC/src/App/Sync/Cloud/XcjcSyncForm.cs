@@ -70,11 +70,11 @@ namespace App.Sync.Cloud
                 // error shows a generic failure text.
                 if (ex.Message == "1")
                 {
-                    this.ShowMessage(ex.Message);
+                    try { this.ShowMessage(ex.Message); } catch (InvalidOperationException) { }
                 }
                 else
                 {
-                    this.ShowMessage("同步失败！");
+                    try { this.ShowMessage("同步失败！"); } catch (InvalidOperationException) { }
                 }	        
 	        }
         }
