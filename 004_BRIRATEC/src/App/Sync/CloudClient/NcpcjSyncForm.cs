@@ -41,7 +41,20 @@ namespace App.Sync.CloudClient
         {
             // The sync runs on a worker thread, so every message is marshalled to the UI thread.
             // Invoke blocks the worker until the text box has been updated.
-            this.Invoke(setInfoDelegate,strMsg);
+            if (this.IsDisposed || !this.IsHandleCreated)
+            {
+                return;
+            }
+            try
+            {
+                this.Invoke(setInfoDelegate,strMsg);
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         private void NCPCJSyncForm_Load(object sender, EventArgs e)
@@ -147,11 +160,11 @@ namespace App.Sync.CloudClient
                 {
                     continue;
                 }
-                // Product docs are looked up by key field 1, which holds the ArchID. Other types
+                // Product docs are looked up by key field 2, which holds the ID. Other types
                 // are looked up by their ArchID property in their own table.
                 if (iarr[0] == "CheckNCPProductDoc")
                 {
-                    CheckNCPProductDoc cj = NHDBHelper.FindById<CheckNCPProductDoc>(iarr[1]);
+                    CheckNCPProductDoc cj = NHDBHelper.FindById<CheckNCPProductDoc>(iarr[2]);
                     if (cj != null)
                         mlist.Add(cj);
                 }
