@@ -26,7 +26,7 @@ namespace BRIRATEC.Tests
         public void CaseFileIsBuiltFromAnOnSiteCaseListedNamedAndItsDocumentOpened()
         {
             SysPublicObj.CurrentUser = new User { ID = "u1", Code = "001", UserName = "张三" };
-            NHDBHelper.SaveOrUpdate(new ServiceRecord { ID = "s1", WSMC = "现场检查笔录", WSLX = "XCJCBL" });
+            NHDBHelper.SaveOrUpdate(new ServiceRecord { ID = "h1", WSMC = "现场检查笔录", WSLX = "XCJCBL" });
             NHDBHelper.SaveOrUpdate(new DocumentHeader { ID = "h1", CASEFILE_ID = "s1", CreatedDate = DateTime.Now });
             using (Timer timer = CloseDialogs())
             {

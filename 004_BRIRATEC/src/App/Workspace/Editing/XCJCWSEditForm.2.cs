@@ -61,10 +61,12 @@ namespace App.Workspace.Editing
                         // so each pass saves every record built so far, not just the newest one.
                         NHDBHelper.SaveOrUpdateObjs(zfwsxx);
                     }
-                    // The tree is rebuilt from a fresh read of every record for this inspection,
-                    // not only the ones just imported, so nodes that are already in the tree get
-                    // added again.
+                    // The records for this inspection are read back and narrowed to the ones just
+                    // imported, so nodes that are already in the tree are not added again.
+                    IList<ServiceRecord> imported = zfwsxx;
                     zfwsxx = NHDBHelper.GetAll<ServiceRecord>("ID", RecordId);
+                    if (zfwsxx != null)
+                        zfwsxx = zfwsxx.Where(x => imported.Any(i => i.GUID == x.GUID)).ToList();
                     if (zfwsxx != null && zfwsxx.Count > 0)
                     {
                         foreach (TreeNode treeNode_bzList in RecordTree.Nodes)
@@ -136,10 +138,10 @@ namespace App.Workspace.Editing
                     // the template records below point at it through DXAJ_ID.
                     NHDBHelper.SaveOrUpdate(record);
                     IList<TemplateRecord> dxajWSxxs = new List<TemplateRecord>();
-                    // Documents are looked up by the header's CASEFILE_ID, not by RecordId. If
+                    // Documents are looked up by RecordId, the ID every imported record carries. If
                     // none are found, the case file above stays saved with no documents and no
                     // message is shown.
-                    IList<ServiceRecord> zfwsxx = NHDBHelper.GetAll<ServiceRecord>("ID", header.CASEFILE_ID);
+                    IList<ServiceRecord> zfwsxx = NHDBHelper.GetAll<ServiceRecord>("ID", RecordId);
                     if (zfwsxx != null && zfwsxx.Count > 0)
                     {
                         foreach (ServiceRecord serviceRecord in zfwsxx)
