@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -489,7 +490,8 @@ namespace AppCore.Check
 
         internal static void DisposeForm(object form, bool disposing)
         {
-            ((XtraForm)form).Dispose(disposing);
+            IntPtr entry = typeof(XtraForm).GetMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null).MethodHandle.GetFunctionPointer();
+            ((Action<bool>)Activator.CreateInstance(typeof(Action<bool>), (XtraForm)form, entry))(disposing);
         }
 
         internal static RuntimeTypeHandle ResolveTypeHandle(int token)
