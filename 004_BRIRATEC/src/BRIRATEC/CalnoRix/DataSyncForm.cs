@@ -64,15 +64,24 @@ namespace BRIRATEC.CalnoRix
             }
             catch (Exception ex)
             {
-                // The message is compared verbatim; every other failure, whatever its cause, is
-                // reported as an unreachable district network.
-                if (ex.Message == "无效RID")
+                try
                 {
-                    setTxtContent(ex.Message);
+                    // The message is compared verbatim; every other failure, whatever its cause, is
+                    // reported as an unreachable district network.
+                    if (ex.Message == "无效RID")
+                    {
+                        setTxtContent(ex.Message);
+                    }
+                    else
+                    {
+                        setTxtContent("区局网络似乎不通，请检查");
+                    }
                 }
-                else
+                catch (ObjectDisposedException)
                 {
-                    setTxtContent("区局网络似乎不通，请检查");
+                }
+                catch (InvalidOperationException)
+                {
                 }
             }
         }
