@@ -60,7 +60,14 @@ namespace BRIRATEC.CalnoRix
         {
             // Control.Invoke blocks the sync thread until the UI thread has appended the line, so
             // log lines keep the order in which the steps ran.
-            txt_Log.Invoke(_setShowInfo, new object[] { a });
+            try
+            {
+                txt_Log.Invoke(_setShowInfo, new object[] { a });
+            }
+            catch (InvalidOperationException)
+            {
+                // The form may already be closed; the line is dropped and the sync goes on.
+            }
         }
         /// <summary>
         /// 窗体加载
