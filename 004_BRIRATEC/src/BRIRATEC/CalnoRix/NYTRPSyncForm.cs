@@ -55,9 +55,16 @@ namespace BRIRATEC.CalnoRix
             catch (Exception ex)
             {
                 // Exception.Message is normally non-null, so the fallback text is rarely shown.
-                if (ex.Message != null)
-                    TBAppendMsg(ex.Message);
-                else TBAppendMsg("数据同步出现问题");
+                try
+                {
+                    if (ex.Message != null)
+                        TBAppendMsg(ex.Message);
+                    else TBAppendMsg("数据同步出现问题");
+                }
+                catch (InvalidOperationException)
+                {
+                    // The window is already closed, so there is nowhere to show the message.
+                }
             }
         }
 
