@@ -86,14 +86,12 @@ namespace BRIRATEC.CalnoRix
                 }
             }
 
-            if (arr[0] != ClientManager.ServiceNumber)
+            if (arr[0] != ClientManager.ServiceNumber && arr[arr.Length - 1] != tempRemoteEP.Port.ToString())
             {
                 string sendbuf = ClientManager.ServiceNumber;
                 byte[] ini = Encoding.ASCII.GetBytes(sendbuf);
-                Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-                s.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
-                s.SendTo(ini, tempRemoteEP);
-                s.Close();
+                udpc.EnableBroadcast = true;
+                udpc.Send(ini, ini.Length, tempRemoteEP);
             }
 
         }
