@@ -61,7 +61,17 @@ namespace BRIRATEC.CalnoRix
             // SyncData runs off the UI thread, so text must go through Invoke to reach textBox1 on
             // the thread that owns it. Invoke waits until the line is appended, so the log order
             // matches the order of the calls.
-            this.textBox1.Invoke(setInfo, new object[] { a });
+            // Once the form is closed the line is dropped and the sync carries on.
+            try
+            {
+                this.textBox1.Invoke(setInfo, new object[] { a });
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         private void NcpSyncForm_Load(object sender, EventArgs e)
