@@ -66,10 +66,16 @@ namespace BRIRATEC.CalnoRix
                     }
                     catch (Exception ee)
                     {
-                        if (ee.Message == FinalString.USER_STOP_SYNC)
-                            SendToForm(ee.Message);
-                        else
-                            SendToForm(FinalString.SYNC_FAILED);
+                        try
+                        {
+                            if (ee.Message == FinalString.USER_STOP_SYNC)
+                                SendToForm(ee.Message);
+                            else
+                                SendToForm(FinalString.SYNC_FAILED);
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }
                 })).Start();
         }
@@ -115,9 +121,9 @@ namespace BRIRATEC.CalnoRix
                 CheckObject check = NHDBHelper.FindById<CheckObject>(jbxx.DSRID);
                 if (check != null)
                 {
-                    // The party is compared against the case's Version, not its own. When the case
+                    // The party is compared by its own Version. When the case
                     // names no local party, the party is fetched from the server by the case ID.
-                    CheckObject dbCheck = (CheckObject)client.CheckAndDownloadCheckObjectForYBCX(check.ID, jbxx.Version, SyncPublic.GetAccessToken());
+                    CheckObject dbCheck = (CheckObject)client.CheckAndDownloadCheckObjectForYBCX(check.ID, check.Version, SyncPublic.GetAccessToken());
                     if (dbCheck == null)
                     {
                         SendToForm(string.Format(FinalString.COMPLETE_HMDJ_UPLOAD));
