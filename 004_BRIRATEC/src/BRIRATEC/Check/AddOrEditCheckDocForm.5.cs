@@ -123,7 +123,7 @@ namespace BRIRATEC.Check
                 // Substring throw.
                 this.m_entity.CheckNum1 = this.m_entity.ID.Substring(0, 3);
                 this.m_entity.CheckNum2 = this.m_entity.ID.Substring(3);
-                // Declining the prompt skips the server call but still returns true.
+                // Declining the prompt skips the server call and returns false.
                 if (DialogResult.OK == DevMessageBox.ShowYesNoAndTipMessage("摘要:" + this.txtProductType.Text + " 检查日期:" + this.m_entity.CheckDate + ",是否确定保存?"))
                 {
                     mgr.Save(out doc_bro, this.m_entity, theDBAgent.Login);
@@ -137,6 +137,8 @@ namespace BRIRATEC.Check
                         return false;
                     }
                 }
+                else
+                    return false;
 
                 return true;
 
