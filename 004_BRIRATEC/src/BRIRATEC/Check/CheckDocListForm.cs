@@ -66,6 +66,8 @@ namespace BRIRATEC.Check
             string strSQL = "";
             DataTable dt;
             loadForm.Show();
+            try
+            {
 
             // The end date is moved forward one day so records created at any time on the end day
             // are included. BETWEEN is inclusive, so for an end day D the upper bound is midnight
@@ -98,13 +100,23 @@ namespace BRIRATEC.Check
             // Rebinding replaces the whole grid contents, so each search shows only the latest
             // query's rows.
             gcZFJL.DataSource = dt;
-
-            loadForm.Hide();
+            }
+            finally
+            {
+                loadForm.Hide();
+            }
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            GetList();
+            try
+            {
+                GetList();
+            }
+            catch (Exception ex)
+            {
+                PublicObj.ShowError(ex);
+            }
         }
 
         /// <summary>
