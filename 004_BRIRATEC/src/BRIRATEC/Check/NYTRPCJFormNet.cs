@@ -277,9 +277,12 @@ namespace BRIRATEC.Check
                         {
                             ybcxjbxx.XH = 0;
                         }
-                        // DSRID points at the party record's ID. The CheckObject saved below
+                        // When a party record exists, DSRID points at its ID. The CheckObject saved below
                         // reuses that same ID, so the draft and the party stay linked.
-                        ybcxjbxx.DSRID = cofdtb.ID;
+                        if (cofdtb != null)
+                        {
+                            ybcxjbxx.DSRID = cofdtb.ID;
+                        }
                         ybcxjbxx.DWID = doctb.DWID;
                         ybcxjbxx.CreatedBy = SysPublicObj.CurrentUser.UserName;
                         ybcxjbxx.CreatedDate = System.DateTime.Now;
