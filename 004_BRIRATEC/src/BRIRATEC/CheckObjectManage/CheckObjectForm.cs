@@ -22,7 +22,7 @@ namespace BRIRATEC.CheckObjectManage
         }
 
         //对象类别
-        private string _CheckObjectType;
+        private string _CheckObjectType = "";
 
         //表格的数据视图
         private DataView dataView;
