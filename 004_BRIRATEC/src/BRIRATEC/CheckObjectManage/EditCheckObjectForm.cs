@@ -82,6 +82,7 @@ namespace BRIRATEC.CheckObjectManage
                     photo.Image = new Bitmap(files[i]);
                     photoPanel.Controls.Add(photo);
                 }
+                ArrangePhotos();
             }
 
 
