@@ -16,9 +16,11 @@ namespace BRIRATEC.Tests
                 host.Controls.Add(browse);
                 host.Show();
                 Field<DevExpress.XtraEditors.TextEdit>(browse, "txtLBMC").Text = "肥料";
-                // Its query is a hidden string ("SJFL:" and the conditions), which the data layer runs as SQL.
-                Exception stop = Assert.ThrowsAny<Exception>(() => Click(browse, "btnQuery_Click"));
-                Assert.Contains("SJFL", stop.InnerException.Message);
+                // Its query is a hidden string ("SJFL:" and the conditions), which the data layer runs as SQL;
+                // the error is shown and the loading window hidden.
+                Exception stop = Assert.Single(ShownErrors(() => Click(browse, "btnQuery_Click")));
+                Assert.Contains("SJFL", stop.Message);
+                Assert.False(Field<Form>(browse, "frmlo").Visible);
                 Assert.Null(Field<DevExpress.XtraGrid.GridControl>(browse, "commGridControl1").DataSource);
             }
 
@@ -28,8 +30,9 @@ namespace BRIRATEC.Tests
                 host.Controls.Add(lookup);
                 host.Show();
                 Field<DevExpress.XtraEditors.TextEdit>(lookup, "txtmc").Text = "复合肥";
-                Exception stop = Assert.ThrowsAny<Exception>(() => Click(lookup, "btnSearch_Click"));
-                Assert.Contains("«131562»", stop.InnerException.Message);
+                Exception stop = Assert.Single(ShownErrors(() => Click(lookup, "btnSearch_Click")));
+                Assert.Contains("«131562»", stop.Message);
+                Assert.False(Field<Form>(lookup, "loading").Visible);
             }
         }
     }

@@ -79,6 +79,26 @@ namespace BRIRATEC.Tests
             return timer;
         }
 
+        /// <summary>Runs a job and returns the errors it shows (ShowErrorForm), closing their windows.</summary>
+        protected static System.Collections.Generic.List<Exception> ShownErrors(Action job)
+        {
+            System.Collections.Generic.List<Exception> errors = new System.Collections.Generic.List<Exception>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (ShowErrorForm f in Application.OpenForms.OfType<ShowErrorForm>().Where(f => f.Modal).ToList())
+                    {
+                        errors.Add(Field<Exception>(f, "m_Err"));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                job();
+            }
+            return errors;
+        }
+
         /// <summary>The LAN sync server program's folder and its own database.</summary>
         protected static readonly string SyncServerDir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_BRIRATEC/SyncServer/bin/Debug/net48"));
         protected static readonly string SyncServerDb = "Data Source=" + Path.Combine(SyncServerDir, "NYZFServer.db") + ";Enlist=N";

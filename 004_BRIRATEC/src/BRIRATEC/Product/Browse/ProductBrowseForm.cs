@@ -58,6 +58,8 @@ namespace BRIRATEC.Product.Browse
                 return;
             }
             frmlo.Show();
+            try
+            {
             string nbsj = PublicObj.GetWhereSql(txtDL.Text);
             string lbmc = PublicObj.GetWhereSql(txtLBMC.Text);
             string strSb = "";
@@ -79,8 +81,16 @@ namespace BRIRATEC.Product.Browse
             }
             DataTable dt = DBHelper.GetDataSet("SJFL:" + strSb).Tables[0];
             commGridControl1.DataSource = dt;
-            frmlo.Hide();
             PublicObj.ShowDBCountInfo(lblCount, dt.Rows.Count);
+            }
+            catch (Exception ex)
+            {
+                PublicObj.ShowError(ex);
+            }
+            finally
+            {
+                frmlo.Hide();
+            }
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
