@@ -63,6 +63,17 @@ namespace BRIRATEC.Product
             InitializeComponent();
         }
 
+        private void ClearPanel()
+        {
+            Control[] old = new Control[panel1.Controls.Count];
+            panel1.Controls.CopyTo(old, 0);
+            panel1.Controls.Clear();
+            foreach (Control c in old)
+            {
+                c.Dispose();
+            }
+        }
+
         /// <summary>
         /// Each menu item builds a new screen instance, so a screen's unsaved state is lost when
         /// another item is clicked and does not return when the same item is reopened.
@@ -71,10 +82,9 @@ namespace BRIRATEC.Product
         {
             Lookup.ProductLookupControl form = new Lookup.ProductLookupControl();
             this.Text = "锅炉基本信息录入";
-            // Clearing the panel removes the previous screen from view, but Controls.Clear does
-            // not dispose it, so each menu click leaves the old control alive until it is
-            // collected.
-            panel1.Controls.Clear();
+            // Clearing the panel removes the previous screen from view and disposes it, so each
+            // menu click releases the old control's resources.
+            ClearPanel();
             form.Dock = DockStyle.Fill;
             panel1.Controls.Add(form);
         }
@@ -83,7 +93,7 @@ namespace BRIRATEC.Product
         {
             ItemBrowse.ProductBrowser form = new ItemBrowse.ProductBrowser();
             this.Text = "液晶屏界面";
-            panel1.Controls.Clear();
+            ClearPanel();
             // Dock is set after the control is added, unlike the first handler, so the panel
             // applies Fill once the control is already its child. Either order ends with the
             // screen filling the panel.
@@ -96,7 +106,7 @@ namespace BRIRATEC.Product
             Listing.ProductListControl form = new Listing.ProductListControl();
 
             this.Text = "离子水平";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -105,7 +115,7 @@ namespace BRIRATEC.Product
         {
             Listing.ProductListControl2 form = new Listing.ProductListControl2();
             this.Text = "脱硝氨耗";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -114,7 +124,7 @@ namespace BRIRATEC.Product
         {
             Listing.QueryResultControl form = new Listing.QueryResultControl();
             this.Text = "测定热度";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -123,7 +133,7 @@ namespace BRIRATEC.Product
         {
             ItemBrowse.ProductListControl2 form = new ItemBrowse.ProductListControl2();
             this.Text = "生成成品";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -132,7 +142,7 @@ namespace BRIRATEC.Product
         {
             ItemBrowse.RecordBrowser form = new ItemBrowse.RecordBrowser();
             this.Text = "管理成品";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -141,7 +151,7 @@ namespace BRIRATEC.Product
         {
             ItemBrowse.ProductSearchPanel form = new ItemBrowse.ProductSearchPanel();
             this.Text = "生产许可证";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -150,7 +160,7 @@ namespace BRIRATEC.Product
         {
             ItemBrowse.ProductListControl form = new ItemBrowse.ProductListControl();
             this.Text = "检考试验记录";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -160,7 +170,7 @@ namespace BRIRATEC.Product
 
             ItemBrowse.ItemBrowserControl form = new ItemBrowse.ItemBrowserControl();
             this.Text = "锅炉化学水处理系统水汽品质";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -169,7 +179,7 @@ namespace BRIRATEC.Product
         {
             ItemBrowse.BrowsePanel form = new ItemBrowse.BrowsePanel();
             this.Text = "产品氨制冷系统记录";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
@@ -182,7 +192,7 @@ namespace BRIRATEC.Product
         {
             ItemBrowse.ProductBrowser form = new ItemBrowse.ProductBrowser();
             this.Text = "冲击波和高强度声辐射";
-            panel1.Controls.Clear();
+            ClearPanel();
             panel1.Controls.Add(form);
             form.Dock = DockStyle.Fill;
         }
