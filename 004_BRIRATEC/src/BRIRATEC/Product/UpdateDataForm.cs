@@ -196,7 +196,7 @@ namespace BRIRATEC.Product
             if (Convert.ToString(value) == "下载成功")
             {
                 isDownUpdateDataSucess = false;
-                DevExpress.XtraEditors.XtraMessageBox.Show("异常", "InformationMessage", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                DevExpress.XtraEditors.XtraMessageBox.Show("下载成功", "InformationMessage", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 this.Close();
             }
             else if (value is Exception)
