@@ -53,6 +53,12 @@ namespace BRIRATEC.Product
             return (string) Resources2.ResourceLookup.Lookup3(id);
         }
 
+        private void DisposeMainViews()
+        {
+            for (int i = this.pnlMain.Controls.Count - 1; i >= 0; i--)
+                this.pnlMain.Controls[i].Dispose();
+        }
+
         /// <summary>The form paints double-buffered, so the views swapped into pnlMain do not flicker.</summary>
         private static void SetControlStyle(ZZForm form)
         {
@@ -67,8 +73,9 @@ namespace BRIRATEC.Product
         {
             ProductLookupControl control = new ProductLookupControl();
             control.Dock = DockStyle.Fill;
-            // Controls.Clear removes the previous view from the panel but does not dispose it, so
-            // each click leaves the old view and its handles alive until it is collected.
+            // Controls.Clear alone does not dispose the previous view, so it is disposed first to
+            // release its handles.
+            this.DisposeMainViews();
             this.pnlMain.Controls.Clear();
             this.pnlMain.Controls.Add(control);
         }
@@ -77,6 +84,7 @@ namespace BRIRATEC.Product
         {
             ItemLookupControl control = new ItemLookupControl();
             control.Dock = DockStyle.Fill;
+            this.DisposeMainViews();
             this.pnlMain.Controls.Clear();
             this.pnlMain.Controls.Add(control);
         }
@@ -85,6 +93,7 @@ namespace BRIRATEC.Product
         {
             ProductSearchControl control = new ProductSearchControl();
             control.Dock = DockStyle.Fill;
+            this.DisposeMainViews();
             this.pnlMain.Controls.Clear();
             this.pnlMain.Controls.Add(control);
         }
@@ -93,6 +102,7 @@ namespace BRIRATEC.Product
         {
             ToolPanel control = new ToolPanel();
             control.Dock = DockStyle.Fill;
+            this.DisposeMainViews();
             this.pnlMain.Controls.Clear();
             this.pnlMain.Controls.Add(control);
         }
@@ -101,6 +111,7 @@ namespace BRIRATEC.Product
         {
             ProductSearchControl2 control = new ProductSearchControl2();
             control.Dock = DockStyle.Fill;
+            this.DisposeMainViews();
             this.pnlMain.Controls.Clear();
             this.pnlMain.Controls.Add(control);
         }
@@ -109,6 +120,7 @@ namespace BRIRATEC.Product
         {
             ProductBrowseForm control = new ProductBrowseForm();
             control.Dock = DockStyle.Fill;
+            this.DisposeMainViews();
             this.pnlMain.Controls.Clear();
             this.pnlMain.Controls.Add(control);
         }
@@ -117,6 +129,7 @@ namespace BRIRATEC.Product
         {
             BAXX control = new BAXX();
             control.Dock = DockStyle.Fill;
+            this.DisposeMainViews();
             this.pnlMain.Controls.Clear();
             this.pnlMain.Controls.Add(control);
         }
@@ -125,6 +138,7 @@ namespace BRIRATEC.Product
         {
             ProductLookupForm control = new ProductLookupForm();
             control.Dock = DockStyle.Fill;
+            this.DisposeMainViews();
             this.pnlMain.Controls.Clear();
             this.pnlMain.Controls.Add(control);
         }
