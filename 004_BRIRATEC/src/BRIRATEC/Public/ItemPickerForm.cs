@@ -89,7 +89,7 @@ namespace BRIRATEC.Public
         {
             // The case labels below must match the combo items' text exactly. A category without a
             // matching case falls to default and leaves the list empty.
-            string  str = (string)comboBoxEdit1.SelectedText;
+            string  str = (string)comboBoxEdit1.SelectedItem;
             // The list is cleared on every category change, so selections from an earlier category
             // are dropped and never returned.
             listBoxControl1.Items.Clear();
