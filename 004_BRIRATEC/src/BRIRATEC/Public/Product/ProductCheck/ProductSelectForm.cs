@@ -46,11 +46,11 @@ namespace BRIRATEC.Public.Product.ProductCheck
             if (string.IsNullOrEmpty(strProductName))
                 strNameWhere = (string)Resources2.ResourceLookup.Lookup3(112254);
             else
-                strNameWhere = string.Format(strProductName, "项目名称");
+                strNameWhere = string.Format(strProductName, "A.PName");
             if (string.IsNullOrEmpty(strProductNo))
                 strNoWhere = (string)Resources2.ResourceLookup.Lookup3(112254);
             else
-                strNoWhere = string.Format(strProductNo, "类目");
+                strNoWhere = string.Format(strProductNo, "c.CategoryName");
 
             string strSql = string.Format(@"select A.PName as 项目名称,c.CategoryName as 类目,c.FirstCategoryName  as 一级分类,c.StandardName  as 监督检查标准, A.[Description] as 描述,  
                         isnull(B.DBName,'') as 数据库, isnull(B.TableName,'') as 表名  from NYZF_CheckProduct  A  left join NYZF_InputDBInfo B  on A.PCode=B.InputType 
