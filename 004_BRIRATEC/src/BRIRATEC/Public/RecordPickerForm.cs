@@ -114,7 +114,7 @@ namespace BRIRATEC.Public
         /// </summary>
         private void TxtCX_EditValueChanged(object sender, EventArgs e)
         {
-            if (cbLX.Text == "全部")
+            if (cbLX.Text == "全部" || string.IsNullOrEmpty(cbLX.Text))
             {
                 dataview.RowFilter = string.Format("{0} like '{1}%' or {2} like '{1}%'", "序号", EscapeLikeValue(txtCX.Text), "违法条款");
             }
