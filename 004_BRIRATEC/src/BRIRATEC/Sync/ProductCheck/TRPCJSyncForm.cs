@@ -47,7 +47,18 @@ namespace BRIRATEC.Sync.ProductCheck
         {
             // The sync runs on a worker thread, so all log output must go through Invoke to reach
             // the memo box on the UI thread.
-            this.Invoke(this.si1, a);
+            try
+            {
+                this.Invoke(this.si1, a);
+            }
+            catch (InvalidOperationException)
+            {
+                // The form may have been closed while the sync was still running.
+                if (!this.IsDisposed && this.IsHandleCreated)
+                {
+                    throw;
+                }
+            }
         }
 
         private void TRPCJSyncForm_Load(object sender, EventArgs e)
