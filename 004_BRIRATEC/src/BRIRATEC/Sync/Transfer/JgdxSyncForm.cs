@@ -40,7 +40,18 @@ namespace BRIRATEC.Sync.Transfer
         {
             // Invoke blocks the worker thread until the UI thread has appended the message, which
             // keeps the log in step order.
-            this.Invoke(delegateShow, new object[] { a });
+            if (this.IsDisposed || !this.IsHandleCreated)
+                return;
+            try
+            {
+                this.Invoke(delegateShow, new object[] { a });
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         private void JgdxSyncForm_Load(object sender, EventArgs e)
