@@ -71,13 +71,24 @@ namespace BRIRATEC.Sync.YBCX
                 // Matches one exact framework message text, so a different runtime language or
                 // wording falls through to the generic network message; only this case shows the
                 // raw exception text.
-                if (ex.Message == "Cannot access a disposed object.\r\nObject name: 'Safe handle has been closed'.")
+                try
                 {
-                    this.SyncThreadDataToMessage(ex.Message);
+                    if (ex.Message == "Cannot access a disposed object.\r\nObject name: 'Safe handle has been closed'.")
+                    {
+                        this.SyncThreadDataToMessage(ex.Message);
+                    }
+                    else
+                    {
+                        this.SyncThreadDataToMessage("连接服务器异常，请检查网络连接状态！（若再不行，请联系系统管理员！）");
+                    }
                 }
-                else
+                catch (ObjectDisposedException)
                 {
-                    this.SyncThreadDataToMessage("连接服务器异常，请检查网络连接状态！（若再不行，请联系系统管理员！）");
+                    // 窗体已关闭，无处显示信息
+                }
+                catch (InvalidOperationException)
+                {
+                    // 窗体句柄已不存在，无处显示信息
                 }
             }
         }
