@@ -202,7 +202,16 @@ namespace BRIRATEC.SyncNet
             }
             catch (Exception)
             {
-                SetMess("同步发生异常");
+                try
+                {
+                    SetMess("同步发生异常");
+                }
+                catch (ObjectDisposedException)
+                {
+                }
+                catch (InvalidOperationException)
+                {
+                }
             }
         }
         #endregion 
