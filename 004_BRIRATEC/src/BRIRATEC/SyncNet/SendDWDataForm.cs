@@ -42,7 +42,17 @@ namespace BRIRATEC.SyncNet
         {
             // Invoke runs the append on the UI thread, and the worker waits until the line has
             // been written.
-            txtSyncInfo.Invoke(ShowInfo, a);
+            // If the form has already been closed there is nothing left to write to.
+            try
+            {
+                txtSyncInfo.Invoke(ShowInfo, a);
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
         private void cmbBtn_Click(object sender, EventArgs e)
         {
