@@ -39,8 +39,17 @@ namespace BRIRATEC.SyncNet
         private void SetTextInvoke(String a)
         {
             // Control.Invoke blocks the worker until the UI thread has appended the text. If the
-            // form's handle is gone, the call throws on the worker thread.
-            textBox1.Invoke(setShowInfo, new object[] { a } );
+            // form's handle is gone, the text is dropped.
+            try
+            {
+                textBox1.Invoke(setShowInfo, new object[] { a } );
+            }
+            catch(ObjectDisposedException)
+            {
+            }
+            catch(InvalidOperationException)
+            {
+            }
         }
       	void XCJCSyncFormLoad(object sender, EventArgs e)
       	{
@@ -81,9 +90,10 @@ namespace BRIRATEC.SyncNet
 			foreach(KeyValuePair<string, string> entry in dic) 
 			{
 				DocumentHeader xc=NHDBHelper.FindById<DocumentHeader>(entry.Key);
-				// Runs before the null check below, so a dictionary key with no local
-				// DocumentHeader throws a NullReferenceException here, and the whole run ends in
-				// the catch of ThreadFormLoad.
+				// A dictionary key with no local DocumentHeader is skipped, and the remaining
+				// entries go on.
+				if(xc==null)
+					continue;
 				SetTextInvoke("正在处理第"+xc.XZQHJC+xc.CFJGJC+xc.NF+xc.XH+"条现场检查信息");
 				
 				//处理现场检查基本信息及当事人信息
