@@ -45,7 +45,14 @@ namespace BRIRATEC.SyncNet
         {
             // Runs on the sync thread, so the append is marshalled to the UI thread; Invoke blocks
             // until the text is written, which keeps log lines in order.
-            this.textBox1.Invoke(this.SetThreadShowInfo, new object[] { a });
+            try
+            {
+                this.textBox1.Invoke(this.SetThreadShowInfo, new object[] { a });
+            }
+            catch (InvalidOperationException)
+            {
+                // The window has been closed; the line is not shown.
+            }
         }
 
         private void YBCXSyncForm_Load(object sender, EventArgs e)
@@ -91,9 +98,9 @@ namespace BRIRATEC.SyncNet
             foreach (KeyValuePair<string, string> pair in dic)
             {
                 DocumentDraft ybcxjbxx = NHDBHelper.FindById<DocumentDraft>(pair.Key);
-                this.ThreadShowInfo(string.Format("对{0} {1} {2} {3}进行同步检测", new object[] { ybcxjbxx.XZQHJC, ybcxjbxx.CFJGJC, ybcxjbxx.NF, ybcxjbxx.XH }));
                 if (ybcxjbxx != null)
                 {
+                    this.ThreadShowInfo(string.Format("对{0} {1} {2} {3}进行同步检测", new object[] { ybcxjbxx.XZQHJC, ybcxjbxx.CFJGJC, ybcxjbxx.NF, ybcxjbxx.XH }));
                     this.ThreadShowInfo(string.Format("开始检测{0} {1} {2} {3}与服务器版本", new object[] { ybcxjbxx.XZQHJC, ybcxjbxx.CFJGJC, ybcxjbxx.NF, ybcxjbxx.XH }));
                     // A null result means the server does not hold a newer copy, so the local
                     // record is uploaded; otherwise the server copy replaces the local one.
@@ -109,7 +116,7 @@ namespace BRIRATEC.SyncNet
                         NHDBHelper.SaveOrUpdate(item);
                     }
                 }
-                CheckObject entity = NHDBHelper.FindById<CheckObject>(ybcxjbxx.DSRID);
+                CheckObject entity = (ybcxjbxx != null) ? NHDBHelper.FindById<CheckObject>(ybcxjbxx.DSRID) : null;
                 if (entity != null)
                 {
                     CheckObject obj4 = proxy.CheckAndDownloadCheckObjectForYBCX(entity.ID, ybcxjbxx.Version, SyncPublic.GetAccessToken());
@@ -141,9 +148,17 @@ namespace BRIRATEC.SyncNet
                 {
                     foreach (ProductForYBCX ybcx in all)
                     {
-                        proxy.CheckAndDownloadProductForYBCX(ybcx.ID, ybcxjbxx.Version, SyncPublic.GetAccessToken());
-                        this.ThreadShowInfo("产品与服务器版本不一致，开始上传");
-                        proxy.UploadProductForYBCX(ybcx, SyncPublic.GetAccessToken());
+                        ProductForYBCX product = proxy.CheckAndDownloadProductForYBCX(ybcx.ID, ybcxjbxx.Version, SyncPublic.GetAccessToken());
+                        if (product == null)
+                        {
+                            this.ThreadShowInfo("产品与服务器版本不一致，开始上传");
+                            proxy.UploadProductForYBCX(ybcx, SyncPublic.GetAccessToken());
+                        }
+                        else
+                        {
+                            this.ThreadShowInfo("产品与服务器版本不一致，开始下载覆盖");
+                            NHDBHelper.SaveOrUpdate(product);
+                        }
                     }
                 }
                 else
