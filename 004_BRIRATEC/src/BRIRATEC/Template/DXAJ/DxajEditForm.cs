@@ -42,6 +42,10 @@ namespace BRIRATEC.Template.DXAJ
 
         private void DxajEditForm_Load(object sender, EventArgs e)
         {
+            foreach (TreeNode root in caseTypeTree.Nodes)
+            {
+                root.ContextMenuStrip = categoryMenu;
+            }
             // Without an id, the tree keeps only its designer-built roots and no records are
             // loaded.
             if (!string.IsNullOrEmpty(dxajID))
@@ -126,14 +130,13 @@ namespace BRIRATEC.Template.DXAJ
 				ws.CreatedDate = System.DateTime.Now;
 				NHDBHelper.SaveOrUpdate<TemplateRecord>(ws);
 
-				// The new node goes under the second-level node whose name matches the template
-				// name, inside the root whose name matches the type. With no such pair the record
-				// is saved but does not appear until the form reloads.
+				// The new node goes directly under the root whose name matches the template name,
+				// as on load. With no such root the record is saved but does not appear until the
+				// form reloads.
 				foreach (TreeNode root in caseTypeTree.Nodes)
 				{
-					foreach (TreeNode node in root.Nodes)
 					{
-						if (root.Name != ws.WSFL || node.Name != ws.WSMC)
+						if (root.Name != ws.WSMC)
 						{
 							continue;
 						}
@@ -143,7 +146,7 @@ namespace BRIRATEC.Template.DXAJ
 						tn.Text = ws.WSMC;
 						tn.ImageIndex = 2;
 						tn.SelectedImageIndex = 2;
-						node.Nodes.Add(tn);
+						root.Nodes.Add(tn);
 					}
 				}
 
