@@ -181,7 +181,7 @@ namespace BRIRATEC.Template.DXAJ
                 {
                     // Both values pass through EscapeSql because they are formatted into the SQL
                     // text.
-                    NHDBHelper.ExecuteNonQuery(string.Format("update T_Template_DXAJWS set WSFL='{0}' where id='{1}'", EscapeSql(fm.returnMC), EscapeSql(templateTree.SelectedNode.Name)));
+                    NHDBHelper.ExecuteNonQuery(string.Format("update T_Template_DXAJWS set WSSLMC='{0}' where id='{1}'", EscapeSql(fm.returnMC), EscapeSql(templateTree.SelectedNode.Name)));
                     System.Windows.Forms.Form[] fms = this.MdiChildren;
                     for (int i = 0; i < fms.Length; i++)
                     {
