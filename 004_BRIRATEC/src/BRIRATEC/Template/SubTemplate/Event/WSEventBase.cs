@@ -87,6 +87,7 @@ namespace BRIRATEC.Template.SubTemplate.Event
                     // Flushing through the StreamWriter must happen before ms.ToArray(), or
                     // trailing bytes may be missing from the base64 text.
                     writerControl.ExecuteCommand("SaveFile", false, sw);
+                    sw.Flush();
                     string content = "";
 
                     // The content is stored as base64 of the UTF-8 XML, the same form Init decodes
@@ -133,6 +134,7 @@ namespace BRIRATEC.Template.SubTemplate.Event
                 using (StreamWriter sw = new StreamWriter(ms, Encoding.UTF8))
                 {
                     writerControl.ExecuteCommand("SaveFile", false, sw);
+                    sw.Flush();
                     hex = Convert.ToBase64String(ms.ToArray());
                     // The record field is set to the same text as the template, so the record and
                     // template hold identical content after this call.
