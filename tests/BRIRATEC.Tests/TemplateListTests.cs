@@ -123,6 +123,16 @@ namespace BRIRATEC.Tests
                 timer.Stop();
             }
             Directory.Delete(folder, true);
+
+            // Its details saved again by another user keep the creator.
+            SysPublicObj.CurrentUser = new User { Code = "u02", UserName = "editor" };
+            string id = NHDBHelper.GetAll<NYZFModel.Template>().First().ID;
+            using (XZCFNewTemplateForm details = new XZCFNewTemplateForm(id))
+            {
+                Click(details, "btnSave_Click");
+            }
+            NYZFModel.Template resaved = NHDBHelper.FindById<NYZFModel.Template>(id);
+            Assert.Equal(new[] { "u01", "tester", "editor" }, new[] { resaved.CreatedBy, resaved.CreatedByName, resaved.ModifiedByName });
         }
 
         [Fact]

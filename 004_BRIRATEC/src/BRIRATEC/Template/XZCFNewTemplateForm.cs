@@ -172,12 +172,10 @@ namespace BRIRATEC.Template
             // path.
             if (string.IsNullOrEmpty(instance.ID))
             {
-                instance.CreatedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
+                instance.CreatedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.Code;
+                instance.CreatedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
                 instance.CreatedDate = DateTime.Now;
             }
-            instance.CreatedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.Code;
-            instance.CreatedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
-            instance.CreatedDate = DateTime.Now;
 
             instance.ModifiedBy = BRIRATEC.Public.SysPublicObj.CurrentUser.Code;
             instance.ModifiedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
