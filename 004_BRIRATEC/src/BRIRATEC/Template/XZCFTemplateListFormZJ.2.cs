@@ -97,7 +97,7 @@ namespace BRIRATEC.Template
 
                     //选择所有
                     this.tvWebSite.SelectedNode = e.Node;
-                    e.Node.Checked = this.tvWebSite.SelectedNode.Checked;
+                    tn2.Checked = this.tvWebSite.SelectedNode.Checked;
                 }
             }
             else
