@@ -89,7 +89,7 @@ namespace BRIRATEC.Template
             // bar1
             // 
             this.bar1.BarName = "菜单";
-            this.bar1.CanDockStyle = ((global::DevExpress.XtraBars.BarCanDockStyle)((global::DevExpress.XtraBars.BarCanDockStyle.Left | global::DevExpress.XtraBars.BarCanDockStyle.Right)));
+            this.bar1.CanDockStyle = global::DevExpress.XtraBars.BarCanDockStyle.Top;
             this.bar1.DockCol = 0;
             this.bar1.DockRow = 0;
             this.bar1.DockStyle = global::DevExpress.XtraBars.BarDockStyle.Top;
