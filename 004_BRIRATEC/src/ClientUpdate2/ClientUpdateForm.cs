@@ -153,6 +153,10 @@ namespace ClientUpdate2
         private void CheckForUpdates(object sender, EventArgs e)
         {
             string Uri = "";
+            UpdateDataHandler = new UpdateCallback(PromptUpdateData);
+            FlfgUpdateHandler = new UpdateCallback(ShowUpdateDataDialog);
+            WorkflowUpdateHandler = new UpdateCallback(ConfirmDataUpdate);
+            DeferredUpdateHandler = new UpdateCallback(ConfirmDataSync);
             try
             {
                 //读取在线XML升级说明文件
