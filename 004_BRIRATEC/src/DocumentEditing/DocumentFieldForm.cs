@@ -357,11 +357,14 @@ namespace DocumentEditing
                 SaveDocument(this.Editor, "ister://check/input/auditpatient/master/test/1", false, streamWriter);
                 s = (string)EncodeContent(ToArray(memoryStream));
                 SetRecordContent(this.currentRecord, s);
-                // Creator fields and create time are set to the current user and time on every
-                // save, the same values as the modifier fields.
-                SetRecordCreatorId(this.currentRecord, GetUserId(GetCurrentUser()));
-                SetRecordCreator(this.currentRecord, GetUserName(GetCurrentUser()));
-                SetRecordCreateTime(this.currentRecord, GetNow());
+                // Creator fields and create time are set to the current user and time only on the
+                // first save (save count 0); later saves keep them and update the modifier fields.
+                if (GetSaveCount(this.currentRecord) == 0)
+                {
+                    SetRecordCreatorId(this.currentRecord, GetUserId(GetCurrentUser()));
+                    SetRecordCreator(this.currentRecord, GetUserName(GetCurrentUser()));
+                    SetRecordCreateTime(this.currentRecord, GetNow());
+                }
                 SetRecordModifierId(this.currentRecord, GetUserId(GetCurrentUser()));
                 SetRecordModifier(this.currentRecord, GetUserName(GetCurrentUser()));
                 SetRecordModifyTime(this.currentRecord, GetNow());
