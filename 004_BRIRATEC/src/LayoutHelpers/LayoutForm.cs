@@ -347,6 +347,7 @@ namespace LayoutHelpers
                     // The document is serialized through the UTF-8 writer into the memory stream.
                     // The stream's full byte contents become the stored value.
                     WriterControl.ExecuteCommand("纲（耓", false, writer);
+                    writer.Flush();
                     content = Convert.ToBase64String(stream.ToArray());
                     template.WSNR = content;
                     // The time is stored as text in the current culture's default format and in
