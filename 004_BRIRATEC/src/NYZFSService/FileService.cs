@@ -29,11 +29,13 @@ namespace NYZFSService
                 throw new System.ServiceModel.FaultException("请使用正版软件");
             }
             string temp_dic=Application.StartupPath+"\\"+dic1+"\\"+dic2;
+            EnsureUnderRoot(temp_dic);
             if (!Directory.Exists(temp_dic))
             {
                 Directory.CreateDirectory(temp_dic);
             }
             string temp_path = temp_dic + "\\" + fn;
+            EnsureUnderRoot(temp_path);
             MemoryStream memStream = new MemoryStream(fbyte);
             try
             {
@@ -68,6 +70,7 @@ namespace NYZFSService
             string temp_dic = Application.StartupPath + "\\" + dic1 + "\\" + dic2;
             string dp = fn;
             string temp_path = temp_dic + "\\" + dp;
+            EnsureUnderRoot(temp_path);
             if (File.Exists(temp_path))
             {
                 FileStream fStream = null;
@@ -90,6 +93,16 @@ namespace NYZFSService
                 }
             }
             return bsFile;
+        }
+
+        private static void EnsureUnderRoot(string path)
+        {
+            string root = Path.GetFullPath(Application.StartupPath + "\\");
+            string full = Path.GetFullPath(path);
+            if (!full.StartsWith(root, StringComparison.OrdinalIgnoreCase))
+            {
+                throw new System.ServiceModel.FaultException("路径无效");
+            }
         }
     }
 }
