@@ -53,6 +53,8 @@ namespace Product.Lookup2
             }
 
             this.loading.Show();
+            try
+            {
             string mc = PublicObj.GetWhereSql(this.txtmc.Text);
             string bh = PublicObj.GetWhereSql(this.txtbh.Text);
             string lb = PublicObj.GetWhereSql(this.cbolbdm.Text);
@@ -66,7 +68,15 @@ namespace Product.Lookup2
             DataTable dt = DBHelper.GetDataSet(string.Format(GetResourceText(131562), mcWhere, bhWhere, lbWhere, bjWhere)).Tables[0];
             this.gcMain.DataSource = dt;
             PublicObj.ShowDBCountInfo(this.lbCount, dt.Rows.Count);
-            this.loading.Hide();
+            }
+            catch (Exception ex)
+            {
+                PublicObj.ShowError(ex);
+            }
+            finally
+            {
+                this.loading.Hide();
+            }
         }
 
         /// <summary>
