@@ -33,8 +33,9 @@ namespace BRIRATEC.Tests
                     Field<RibbonControl>(main, "ribbon").Items.Single(i => i.Caption == "一般程序案件").PerformClick();
                     RecordQuery.RecordQueryForm list = Application.OpenForms.OfType<RecordQuery.RecordQueryForm>().Single();
                     Assert.Contains(reported, e => e is FormatException);
-                    TargetInvocationException query = Assert.Throws<TargetInvocationException>(() => Click(list, "btnQuery_Click"));
-                    Assert.Contains("\u00AB20432\u00BB", query.InnerException.Message);
+                    Exception query = Assert.Single(ShownErrors(() => Click(list, "btnQuery_Click")));
+                    Assert.Contains("\u00AB20432\u00BB", query.Message);
+                    Assert.False(Field<Form>(list, "loadingForm").Visible);
                     Click(list, "btnAdd_Click");
                     Assert.False(Application.OpenForms.OfType<YBCXWSEditForm>().Single().IsDisposed);
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())

@@ -44,22 +44,27 @@ namespace RecordQuery {
 
         private void btnQuery_Click(object sender,EventArgs e) {
             loadingForm.Show();
-            string sql=GetString(20432);
-            // The start date is formatted with the current culture and placed directly into the
-            // SQL text, so the database must accept that format.
-            string from=dateFrom.DateTime.ToString();
-            // One day is added so the whole end day is included: a To date of day D becomes
-            // midnight at the start of D+1.
-            DateTime to=dateTo.DateTime.AddDays(1);
-            DataTable table=BRIRATEC.NHDBHelper.GetDataTable(string.Format(sql,from,to.ToString()));
-            table.Columns.Add(GetString(20990),Type.GetTypeFromHandle(Metadata.TokenResolver.ResolveHandle(16777219)));
-            // Numbers run from 1 to the row count, in the order the query returns rows. An empty
-            // result still gets the column but no numbers.
-            for(int i=1;i<=table.Rows.Count;i++) {
-                table.Rows[i-1][GetString(20990)]=i;
+            try {
+                string sql=GetString(20432);
+                // The start date is formatted with the current culture and placed directly into the
+                // SQL text, so the database must accept that format.
+                string from=dateFrom.DateTime.ToString();
+                // One day is added so the whole end day is included: a To date of day D becomes
+                // midnight at the start of D+1.
+                DateTime to=dateTo.DateTime.AddDays(1);
+                DataTable table=BRIRATEC.NHDBHelper.GetDataTable(string.Format(sql,from,to.ToString()));
+                table.Columns.Add(GetString(20990),Type.GetTypeFromHandle(Metadata.TokenResolver.ResolveHandle(16777219)));
+                // Numbers run from 1 to the row count, in the order the query returns rows. An empty
+                // result still gets the column but no numbers.
+                for(int i=1;i<=table.Rows.Count;i++) {
+                    table.Rows[i-1][GetString(20990)]=i;
+                }
+                gridControl.DataSource=table;
+            } catch(Exception ex) {
+                BRIRATEC.Common.PublicObj.ShowError(ex);
+            } finally {
+                loadingForm.Hide();
             }
-            gridControl.DataSource=table;
-            loadingForm.Hide();
         }
 
         private void btnAdd_Click(object sender,EventArgs e) {
@@ -124,8 +129,8 @@ namespace RecordQuery {
         }
 
         private void RecordQueryForm_Load(object sender,EventArgs e) {
-            // The end date defaults to today at midnight. Line 53 widens it to cover the whole
-            // day.
+            // The end date defaults to today at midnight. The query handler widens it to cover
+            // the whole day.
             dateTo.DateTime=DateTime.Now.Date;
             // The start date is built from the current year joined with a fixed text, so it always
             // falls inside this year.
