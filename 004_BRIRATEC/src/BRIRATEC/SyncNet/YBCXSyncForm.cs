@@ -119,7 +119,7 @@ namespace BRIRATEC.SyncNet
                 CheckObject entity = (ybcxjbxx != null) ? NHDBHelper.FindById<CheckObject>(ybcxjbxx.DSRID) : null;
                 if (entity != null)
                 {
-                    CheckObject obj4 = proxy.CheckAndDownloadCheckObjectForYBCX(entity.ID, ybcxjbxx.Version, SyncPublic.GetAccessToken());
+                    CheckObject obj4 = proxy.CheckAndDownloadCheckObjectForYBCX(entity.ID, entity.Version, SyncPublic.GetAccessToken());
                     if (obj4 == null)
                     {
                         this.ThreadShowInfo("被检单位与服务器版本不一致，开始上传");
