@@ -266,7 +266,7 @@ namespace BRIRATEC.Template.DXAJ
 				TemplateRecord ws = NHDBHelper.FindById<TemplateRecord>(caseTypeTree.SelectedNode.Name);
 				if (ws != null)
 				{
-					ws.WSMC = wsmcf.returnMC;
+					ws.WSSLMC = wsmcf.returnMC;
 					NHDBHelper.SaveOrUpdate<TemplateRecord>(ws);
 				}
 
