@@ -355,6 +355,7 @@ namespace DocumentEditing
             using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(memoryStream, (System.Text.Encoding)GetEncoding()))
             {
                 SaveDocument(this.Editor, "ister://check/input/auditpatient/master/test/1", false, streamWriter);
+                streamWriter.Flush();
                 s = (string)EncodeContent(ToArray(memoryStream));
                 SetRecordContent(this.currentRecord, s);
                 // Creator fields and create time are set to the current user and time only on the

@@ -134,6 +134,7 @@ namespace TemplateEditing
                 using (StreamWriter writer = new StreamWriter(stream, Encoding.UTF8))
                 {
                     WriterControl.ExecuteCommand("FileSave", false, writer);
+                    writer.Flush();
                     rtf = Convert.ToBase64String(stream.ToArray());
                     this._Name.MBText = rtf;
                     this._Name.CreatedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;

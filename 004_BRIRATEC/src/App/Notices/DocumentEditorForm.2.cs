@@ -25,6 +25,7 @@ namespace App.Notices
 				using (StreamWriter writer = new StreamWriter(stream, Encoding.UTF8))
 				{
 					writerControl.ExecuteCommand("ERP_EXEC_SP_GET_HTML", false, writer);
+					writer.Flush();
 					// The record's WSNR field holds the Base64 text of the UTF-8 bytes written to
 					// the stream.
 					content = Convert.ToBase64String(stream.ToArray());

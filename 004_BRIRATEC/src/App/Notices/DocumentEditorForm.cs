@@ -321,6 +321,7 @@ namespace App.Notices
                     // The command sends its output to streamWriter, which is passed as the command
                     // parameter.
                     writerControl.ExecuteCommand("展技僂僃僽偱側偔搊弌", false, streamWriter);
+                    streamWriter.Flush();
                     // The buffer is read while both streams are still open; the writer is disposed
                     // before the memory stream it wraps.
                     string str = Convert.ToBase64String(memoryStream.ToArray());
