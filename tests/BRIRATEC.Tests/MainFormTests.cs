@@ -104,7 +104,6 @@ namespace BRIRATEC.Tests
             });
             server.IsBackground = true;
             server.Start();
-            string oldDir = Environment.CurrentDirectory;
             string unpacked = Path.Combine(Application.StartupPath, "TopicTest_detail");
             // the offer and the closing message are answered yes
             System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -117,8 +116,6 @@ namespace BRIRATEC.Tests
             };
             try
             {
-                // the downloads land in the working folder, which the program expects to be its own
-                Environment.CurrentDirectory = Application.StartupPath;
                 answer.Start();
                 using (MainForm form = new MainForm())
                 {
@@ -150,7 +147,6 @@ namespace BRIRATEC.Tests
             finally
             {
                 answer.Dispose();
-                Environment.CurrentDirectory = oldDir;
                 http.Close();
                 if (Directory.Exists(unpacked)) Directory.Delete(unpacked, true);
                 Directory.Delete(served, true);

@@ -86,8 +86,8 @@ namespace App.Main
             {
                 //本系统更新
                 WebClient wclient = new WebClient();//实例化WebClient类对象
-                wclient.DownloadFile(new Uri(string.Format("{0}UpdateConfig.xml", ClientManager.UpdateFileUrl)), "UpdateConfig.xml");//下载文件
                 string configPath = Path.Combine(Application.StartupPath, "UpdateConfig.xml");
+                wclient.DownloadFile(new Uri(string.Format("{0}UpdateConfig.xml", ClientManager.UpdateFileUrl)), configPath);//下载文件
                 XmlDocument xdoc = new XmlDocument();
                 xdoc.XmlResolver = null;
                 xdoc.Load(configPath);
@@ -238,8 +238,8 @@ namespace App.Main
                     WebClient wclient = new WebClient();
                     var pharmacistName = "Pharmacist.xml";
                     var url = string.Format("{0}{1}", ClientManager.UpdateFLFGYJFileUrl, pharmacistName);
-                    wclient.DownloadFile(new Uri(url), pharmacistName);
                     string filePath = Path.Combine(Application.StartupPath, pharmacistName);
+                    wclient.DownloadFile(new Uri(url), filePath);
                     strContent = (string)FileOperate.ReadFile(filePath);
                     File.Delete(filePath);
                     string[] arrContent = strContent.Split(new char[] { ',' });
@@ -274,8 +274,8 @@ namespace App.Main
                     WebClient wclient = new WebClient();
                     var pharmacistName = "PharmacistD.xml";
                     var url = string.Format("{0}{1}", ClientManager.UpdateFLFGYWFileUrl, pharmacistName);
-                    wclient.DownloadFile(new Uri(url), pharmacistName);
                     string filePath = Path.Combine(Application.StartupPath, pharmacistName);
+                    wclient.DownloadFile(new Uri(url), filePath);
                     content = (string)FileOperate.ReadFile(filePath);
                     File.Delete(filePath);
                     strArr = content.Split(new char[] { ',' });

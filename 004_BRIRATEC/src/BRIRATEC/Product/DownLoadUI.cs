@@ -149,7 +149,7 @@ namespace BRIRATEC.Product
                 filePath = ClientManager.UpdateWSUrl + downloadFileName;
             }
 
-            webClient.DownloadFileAsync(new Uri(filePath), tempFileName, tempFileName);
+            webClient.DownloadFileAsync(new Uri(filePath), Application.StartupPath + "/" + tempFileName, tempFileName);
 
             this.Invoke(lbHandler, "正在下载文件 " + downloadFileName);
         }
