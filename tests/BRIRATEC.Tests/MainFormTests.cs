@@ -106,11 +106,16 @@ namespace BRIRATEC.Tests
             server.Start();
             string unpacked = Path.Combine(Application.StartupPath, "TopicTest_detail");
             // the offer and the closing message are answered yes
+            List<string> shown = new List<string>();
             System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
             answer.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        shown.Add(Field<string>(f, "msgbox_text"));
+                    }
                     f.DialogResult = DialogResult.OK;
                 }
             };
@@ -138,6 +143,12 @@ namespace BRIRATEC.Tests
                     }
                     Assert.True(File.Exists(Path.Combine(unpacked, "index.html")));
                     Assert.Equal("2.0.0.0", ClientManager.FLFGYWVersion);
+                    while (!shown.Contains("下载成功") && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                    Assert.Contains("下载成功", shown);
                     foreach (UpdateDataForm f in Application.OpenForms.OfType<UpdateDataForm>().ToList())
                     {
                         f.Close();
