@@ -22,7 +22,7 @@ namespace BRIRATEC.Tests
             {
                 form.Show();
                 Assert.Equal("现场检查笔录", form.Text);
-                TreeView commonItems = (TreeView)typeof(App.Navigation.ItemTreeForm).GetField("jIppd7TLIq", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                TreeView commonItems = (TreeView)typeof(App.Navigation.ItemTreeForm).GetField("commonItemTree", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Equal(new[] { "常用语一", BRIRATEC.SystemClass.cItem.OVER_ITEMS }, new[] { commonItems.Nodes[0].Text, commonItems.Nodes[1].Text });
                 Assert.Equal("C1", commonItems.Nodes[0].Name);
 

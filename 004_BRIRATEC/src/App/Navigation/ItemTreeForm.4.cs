@@ -30,7 +30,7 @@ namespace App.Navigation
                     TreeNode tn = new TreeNode();
                     tn.Name = ci.ID;
                     tn.Text = ci.ItemName;
-                    jIppd7TLIq.Nodes.Add(tn);
+                    commonItemTree.Nodes.Add(tn);
 
                 }
 
@@ -39,7 +39,7 @@ namespace App.Navigation
                 TreeNode tr = new TreeNode();
                 tr.Name = "";
                 tr.Text = cItem.OVER_ITEMS;
-                jIppd7TLIq.Nodes.Add(tr);
+                commonItemTree.Nodes.Add(tr);
         }
 
         private void OnItemTreeNodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)

@@ -7,7 +7,7 @@ namespace App.Navigation
     /// </summary>
     internal partial class ItemTreeForm
     {
-        private System.Windows.Forms.TreeView jIppd7TLIq;
+        private System.Windows.Forms.TreeView commonItemTree;
         private DevExpress.XtraBars.Docking.DockManager dockManager;
         private DevExpress.XtraBars.Docking.DockPanel treePanels;
         private DevExpress.XtraBars.Docking.DockPanel itemTreePanel;
@@ -45,7 +45,7 @@ namespace App.Navigation
             this.FormValue202 = new System.Windows.Forms.TreeView();
             this.commonItemPanel = new DevExpress.XtraBars.Docking.DockPanel();
             this.commonItemContainer = new DevExpress.XtraBars.Docking.ControlContainer();
-            this.jIppd7TLIq = new System.Windows.Forms.TreeView();
+            this.commonItemTree = new System.Windows.Forms.TreeView();
             this.FallbackContent.SuspendLayout();
             this.toolStrip.SuspendLayout();
             this.statusStrip.SuspendLayout();
@@ -188,15 +188,15 @@ namespace App.Navigation
             //
             // commonItemContainer
             //
-            this.commonItemContainer.Controls.Add(this.jIppd7TLIq);
+            this.commonItemContainer.Controls.Add(this.commonItemTree);
             this.commonItemContainer.Name = "commonItemContainer";
             //
-            // jIppd7TLIq: the common items, built by LoadItemTree
+            // commonItemTree: the common items, built by LoadItemTree
             //
-            this.jIppd7TLIq.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.jIppd7TLIq.Name = "jIppd7TLIq";
-            this.jIppd7TLIq.TabIndex = 0;
-            this.jIppd7TLIq.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnAddItemClick);
+            this.commonItemTree.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.commonItemTree.Name = "commonItemTree";
+            this.commonItemTree.TabIndex = 0;
+            this.commonItemTree.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.OnAddItemClick);
             //
             // ItemTreeForm
             //
