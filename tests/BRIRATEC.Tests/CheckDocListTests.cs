@@ -87,7 +87,7 @@ namespace BRIRATEC.Tests
                 foreach (string product in products)
                 {
                     Click(form, "OnNewProduct");
-                    Field<ButtonEdit>(form, "D2h4rvoabXT").Text = "2024-05-01";
+                    Field<ButtonEdit>(form, "productionDateEdit").Text = "2024-05-01";
                     Click(form, "OnOpenProductDetail");
                     Field<GridView>(form, "productGridView").SetRowCellValue(0, "ProductName", product);
                     Click(form, "OnSaveClick");

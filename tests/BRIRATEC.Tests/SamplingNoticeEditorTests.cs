@@ -93,8 +93,8 @@ namespace BRIRATEC.Tests
                 Press(form, "LocationButton", "OnReturnUnitButtonPressed");
                 Assert.Equal("院长", Field<ButtonEdit>(form, "LocationButton").Text);
                 Assert.Equal("会签", Field<ComboBoxEdit>(form, "AreaCombo").Text);
-                Press(form, "D2h4rvoabXT", "OnDateFormatButtonPressed");
-                Assert.Equal(date, Field<ButtonEdit>(form, "D2h4rvoabXT").Text);
+                Press(form, "productionDateEdit", "OnDateFormatButtonPressed");
+                Assert.Equal(date, Field<ButtonEdit>(form, "productionDateEdit").Text);
                 Assert.Equal(date, Field<CheckProduct>(form, "checkProduct").SCRQ);
                 Press(form, "DocButton", "OnStandardButtonPressed");
                 Assert.Equal("GB20287-2006", Field<ButtonEdit>(form, "DocButton").Text);
@@ -137,7 +137,7 @@ namespace BRIRATEC.Tests
             {
                 form.Show();
                 // The production-date editor shows the stored product's date.
-                Assert.Equal(date, Field<ButtonEdit>(form, "D2h4rvoabXT").Text);
+                Assert.Equal(date, Field<ButtonEdit>(form, "productionDateEdit").Text);
                 List<CheckProduct> products = (List<CheckProduct>)Field<DevExpress.XtraGrid.GridControl>(form, "productGrid").DataSource;
                 Assert.Equal("农药A", Assert.Single(products).ProductName);
                 Assert.True(Field<SimpleButton>(form, "confirmButton").Enabled);

@@ -140,7 +140,7 @@ namespace BRIRATEC.Check
             // that row instead of adding a second product.
             SetProductId(product, GetProductId(checkProduct));
             checkProduct = product;
-            D2h4rvoabXT.EditValue = checkProduct.SCRQ;
+            productionDateEdit.EditValue = checkProduct.SCRQ;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnSelectObject(object sender, EventArgs e)

@@ -157,7 +157,7 @@ namespace BRIRATEC.Check
             frm.ShowDialog();
             // The picked date format goes both to the text box and straight onto the product, so
             // cancelling the picker still overwrites both with whatever the dialog holds.
-            D2h4rvoabXT.Text = frm.dateFormat;
+            productionDateEdit.Text = frm.dateFormat;
             checkProduct.SCRQ = frm.dateFormat;
         }
 

@@ -9,7 +9,7 @@ namespace BRIRATEC.Check
     public partial class AddOrEditCheckDocForm : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>生产日期批号</summary>
-        private ButtonEdit D2h4rvoabXT;
+        private ButtonEdit productionDateEdit;
 
         protected override void Dispose(bool disposing)
         {
@@ -34,8 +34,8 @@ namespace BRIRATEC.Check
             this.CheckTypeCombo.DataBindings.Add(new Binding("EditValue", this.currentDoc, "ProductType", false, DataSourceUpdateMode.OnPropertyChanged));
             this.ClassCombo.DataBindings.Add(new Binding("EditValue", this.currentDoc, "CheckObjecType", false, DataSourceUpdateMode.OnPropertyChanged));
             // The production date goes to the product that is current when it changes: the product's 新增 replaces it.
-            this.D2h4rvoabXT.EditValue = this.checkProduct.SCRQ;
-            this.D2h4rvoabXT.EditValueChanged += (s, a) => this.checkProduct.SCRQ = this.D2h4rvoabXT.EditValue as string;
+            this.productionDateEdit.EditValue = this.checkProduct.SCRQ;
+            this.productionDateEdit.EditValueChanged += (s, a) => this.checkProduct.SCRQ = this.productionDateEdit.EditValue as string;
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace BRIRATEC.Check
             this.AreaCombo = new ComboBoxEdit();
             this.ItemsCheckCombo = new CheckedComboBoxEdit();
             this.TagsCheckCombo = new CheckedComboBoxEdit();
-            this.D2h4rvoabXT = new ButtonEdit();
+            this.productionDateEdit = new ButtonEdit();
             this.ProductButton = new ButtonEdit();
             this.ObjectButton = new ButtonEdit();
             this.LocationButton = new ButtonEdit();
@@ -110,7 +110,7 @@ namespace BRIRATEC.Check
             this.leftGroup.Location = new Point(0, 40);
             this.leftGroup.Size = new Size(300, 420);
             ComboBoxEdit[] combos = { this.ClassCombo, this.GradeCombo, this.AreaCombo };
-            ButtonEdit[] buttons = { this.D2h4rvoabXT, this.ProductButton, this.ObjectButton, this.LocationButton, this.SampleButton, this.ReportButton, this.DocButton, this.AttachButton };
+            ButtonEdit[] buttons = { this.productionDateEdit, this.ProductButton, this.ObjectButton, this.LocationButton, this.SampleButton, this.ReportButton, this.DocButton, this.AttachButton };
             int y = 28;
             foreach (ComboBoxEdit combo in combos)
             {
@@ -135,7 +135,7 @@ namespace BRIRATEC.Check
                 this.leftGroup.Controls.Add(button);
                 y += 26;
             }
-            this.D2h4rvoabXT.ButtonClick += new ButtonPressedEventHandler(this.OnDateFormatButtonPressed);
+            this.productionDateEdit.ButtonClick += new ButtonPressedEventHandler(this.OnDateFormatButtonPressed);
             this.ProductButton.ButtonClick += new ButtonPressedEventHandler(this.OnZldjButtonPressed);
             this.ObjectButton.ButtonClick += new ButtonPressedEventHandler(this.OnZlbzqButtonPressed);
             this.LocationButton.ButtonClick += new ButtonPressedEventHandler(this.OnReturnUnitButtonPressed);
