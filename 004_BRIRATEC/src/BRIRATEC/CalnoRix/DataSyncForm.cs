@@ -121,7 +121,7 @@ namespace BRIRATEC.CalnoRix
                 CheckObject ch = NHDBHelper.FindById<CheckObject>(local.DSRID);
                 if (ch != null)
                 {
-                    CheckObject js40 = (CheckObject)serverProxy.CheckAndDownloadCheckObjectForJYCX(ch.ID, local.Version, SyncPublic.GetAccessToken());
+                    CheckObject js40 = (CheckObject)serverProxy.CheckAndDownloadCheckObjectForJYCX(ch.ID, ch.Version, SyncPublic.GetAccessToken());
                     if (js40 == null)
                     {
                         setTxtContent("上传CheckObject对象");

@@ -32,8 +32,18 @@ namespace BRIRATEC.SyncNet
         private void setinfo(String a)
         {
             // Invoke marshals the text to the UI thread because DoSync runs on a worker thread;
-            // appending directly from there would touch the TextBox off its owning thread.
-            tbLog.Invoke(si, new object[] { a });
+            // appending directly from there would touch the TextBox off its owning thread. Once
+            // the form is closed the line is dropped.
+            try
+            {
+                tbLog.Invoke(si, new object[] { a });
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
         //窗体加载
         private void JYCXSyncForm_Load(object sender, EventArgs e)
@@ -80,8 +90,9 @@ namespace BRIRATEC.SyncNet
             {
                 //1、根据主键查找检验检测数据
                 NYZFModel.InspectionBasicInfo jyjbx = NHDBHelper.FindById<NYZFModel.InspectionBasicInfo>(jy.Key);
-                // jyjbx is dereferenced here before the null check below, so a key with no local
-                // record throws and the catch in DoSync ends the whole sync.
+                // A key with no local record is skipped, and the remaining keys go on.
+                if (jyjbx == null)
+                    continue;
                 setinfo(String.Format("开始同步检验检测数据:[{0}-{1}-{2}-{3}]", jyjbx.XZQHJC, jyjbx.CFJGJC, jyjbx.NF, jyjbx.XH));
                 if (jyjbx!=null)
                 {
@@ -110,7 +121,7 @@ namespace BRIRATEC.SyncNet
                 if (checkObject!=null)
                 {
                     //2.1、对这条检疫对象相关信息与WebService检查并下载（如果有新版本的话）-有则更新或上传，没有新版本或没有则返回值为null
-                    NYZFModel.CheckObject newCheckObject = proxy.CheckAndDownloadCheckObjectForJYCX(checkObject.ID, jyjbx.Version, SyncPublic.GetAccessToken());
+                    NYZFModel.CheckObject newCheckObject = proxy.CheckAndDownloadCheckObjectForJYCX(checkObject.ID, checkObject.Version, SyncPublic.GetAccessToken());
                     // The client check passes the inspection record's Version, not the client's
                     // own, so the comparison is against that number.
                     if (newCheckObject == null)
