@@ -25,7 +25,7 @@ namespace BRIRATEC.Tests
 
                 // The list's query is a hidden string (QUERY_BY_DATE:…), which the data layer runs as SQL;
                 // the node filter (QUERY_BY_NODE:…) and the delete (DELETE_BY_ID:) stop the same way.
-                Exception stop = Assert.ThrowsAny<Exception>(() => Field<SimpleButton>(form, "searchButton").PerformClick());
+                Exception stop = Assert.Single(ShownErrors(() => Field<SimpleButton>(form, "searchButton").PerformClick()));
                 Assert.Contains("QUERY_BY_DATE", stop.Message);
                 Assert.Null(Field<GridControl>(form, "exportGrid").DataSource);
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BRIRATEC.Check;
 using BRIRATEC.Public;
@@ -28,8 +27,10 @@ namespace BRIRATEC.Tests
             using (Timer timer = CloseDialogs())
             using (NYTRPCJFormNet form = new NYTRPCJFormNet())
             {
-                TargetInvocationException search = Assert.Throws<TargetInvocationException>(() => Click(form, "btn_query_Click"));
-                Assert.Contains("view_checkproductdoc_ybcx", search.InnerException.Message);
+                timer.Stop();
+                Exception search = Assert.Single(ShownErrors(() => Click(form, "btn_query_Click")));
+                timer.Start();
+                Assert.Contains("view_checkproductdoc_ybcx", search.Message);
 
                 DataTable rows = new DataTable();
                 rows.Columns.Add("ID");

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BRIRATEC.Public;
 using NYZFModel;
@@ -54,8 +53,10 @@ namespace BRIRATEC.Tests
             using (Timer timer = AnswerDialogs())
             using (Reporting.ReportForm form = new Reporting.ReportForm())
             {
-                TargetInvocationException search = Assert.Throws<TargetInvocationException>(() => Click(form, "SearchGridView"));
-                Assert.Contains("\u00AB31194\u00BB", search.InnerException.Message);
+                timer.Stop();
+                Exception search = Assert.Single(ShownErrors(() => Click(form, "SearchGridView")));
+                timer.Start();
+                Assert.Contains("\u00AB31194\u00BB", search.Message);
 
                 DataTable list = new DataTable();
                 list.Columns.Add(Resources2.ResourceLookup.Lookup3(10120));

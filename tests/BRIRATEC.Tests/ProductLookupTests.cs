@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using App.Product.ItemBrowse;
 using App.Product.Query;
@@ -28,13 +27,14 @@ namespace BRIRATEC.Tests
                 host.Controls.Add(browser);
                 host.Show();
                 Field<Control>(browser, "filterEdit1").Text = "尿素";
-                Exception e = Assert.Throws<TargetInvocationException>(() => Click(browser, "SearchButton_Click")).InnerException;
+                Exception e = Assert.Single(ShownErrors(() => Click(browser, "SearchButton_Click")));
                 Assert.Contains("112290", e.Message);
+                Assert.False(Field<Form>(browser, "loadingForm").Visible);
 
                 App.Product.Listing.QueryResultControl result = new App.Product.Listing.QueryResultControl();
                 host.Controls.Add(result);
                 Field<Control>(result, "CarType").Text = "尿素";
-                e = Assert.Throws<TargetInvocationException>(() => Click(result, "SelectButton_Click")).InnerException;
+                e = Assert.Single(ShownErrors(() => Click(result, "SelectButton_Click")));
                 Assert.Contains("116430", e.Message);
             }
         }

@@ -58,8 +58,8 @@ namespace BRIRATEC.Tests
                 Call(form, "navItemSLSL_LinkClicked", form, null);
                 Control shipments = Field<Control>(form, "panelMain").Controls[0];
                 Field<DevExpress.XtraEditors.TextEdit>(shipments, "txt_SCDW").Text = "某化肥厂";
-                Exception stop = Assert.ThrowsAny<Exception>(() => Click(shipments, "btnSearch_Click"));
-                Assert.Contains("«116076»", stop.InnerException.Message);
+                Exception stop = Assert.Single(ShownErrors(() => Click(shipments, "btnSearch_Click")));
+                Assert.Contains("«116076»", stop.Message);
             }
         }
     }

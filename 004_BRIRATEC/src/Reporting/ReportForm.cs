@@ -77,24 +77,34 @@ namespace Reporting
 
         private void SearchGridView(object sender, EventArgs e)
         {
-            // The loading form stays visible while the query runs and is hidden only after the
-            // grid is rebound.
+            // The loading form stays visible while the query runs and is hidden when it ends, after
+            // the grid is rebound or the error is shown.
             f.Show();
-            string sql = GetResourceString(31194);
-            DateTime startDate = this.dateStart.DateTime;
-            DateTime endDate = this.dateEnd.DateTime;
-            // The end date is moved forward one day so that records stamped during the chosen end
-            // day are included. For example, an end date of 3 March queries up to 4 March 00:00.
-            // Both dates are formatted with the current culture before being placed into the query
-            // text.
-            DataTable dt = (DataTable)NHDBHelper.GetDataTable(string.Format(sql, startDate.ToString(), endDate.AddDays(1).ToString()));
-            // BGLX is added after the query and filled with a 1-based running number, so the
-            // serial column shows 1, 2, 3… in result order. It does not show a stored value.
-            dt.Columns.Add("BGLX", typeof(int));
-            for (int i = 1; i <= dt.Rows.Count; i++)
-                dt.Rows[i - 1]["BGLX"] = i;
-            this.gridControl.DataSource = dt;
-            f.Hide();
+            try
+            {
+                string sql = GetResourceString(31194);
+                DateTime startDate = this.dateStart.DateTime;
+                DateTime endDate = this.dateEnd.DateTime;
+                // The end date is moved forward one day so that records stamped during the chosen end
+                // day are included. For example, an end date of 3 March queries up to 4 March 00:00.
+                // Both dates are formatted with the current culture before being placed into the query
+                // text.
+                DataTable dt = (DataTable)NHDBHelper.GetDataTable(string.Format(sql, startDate.ToString(), endDate.AddDays(1).ToString()));
+                // BGLX is added after the query and filled with a 1-based running number, so the
+                // serial column shows 1, 2, 3… in result order. It does not show a stored value.
+                dt.Columns.Add("BGLX", typeof(int));
+                for (int i = 1; i <= dt.Rows.Count; i++)
+                    dt.Rows[i - 1]["BGLX"] = i;
+                this.gridControl.DataSource = dt;
+            }
+            catch (Exception ex)
+            {
+                PublicObj.ShowError(ex);
+            }
+            finally
+            {
+                f.Hide();
+            }
         }
 
         #endregion

@@ -66,39 +66,49 @@ namespace App.Forms
         private void RefreshReport(object sender, EventArgs e)
         {
             this.loadingForm.Show();
-            string sql = "";
-            // A node filter applies only when both code and name were set by a leaf click; if
-            // either is empty, the query falls back to the date range alone.
-            bool flag = string.IsNullOrEmpty(this.selectedCode) || string.IsNullOrEmpty(this.selectedName);
-            if (flag)
+            try
             {
-                // The end date is pushed one day forward so records created at any time on the
-                // chosen end day still fall inside the range, assuming the query treats the upper
-                // bound as exclusive; with an end date of March 5 the bound becomes March 6 00:00.
-                sql = string.Format("QUERY_BY_DATE:{0}:{1}", this.startDate.Value.ToString(), this.endDate.Value.AddDays(1.0).ToString());
-            }
-            else
-            {
-                sql = string.Format("QUERY_BY_NODE:{0}:{1}:{2}:{3}", new object[]
+                string sql = "";
+                // A node filter applies only when both code and name were set by a leaf click; if
+                // either is empty, the query falls back to the date range alone.
+                bool flag = string.IsNullOrEmpty(this.selectedCode) || string.IsNullOrEmpty(this.selectedName);
+                if (flag)
                 {
-                    this.selectedCode,
-                    this.selectedName,
-                    this.startDate.Value.ToString(),
-                    this.endDate.Value.AddDays(1.0).ToString()
-                });
+                    // The end date is pushed one day forward so records created at any time on the
+                    // chosen end day still fall inside the range, assuming the query treats the upper
+                    // bound as exclusive; with an end date of March 5 the bound becomes March 6 00:00.
+                    sql = string.Format("QUERY_BY_DATE:{0}:{1}", this.startDate.Value.ToString(), this.endDate.Value.AddDays(1.0).ToString());
+                }
+                else
+                {
+                    sql = string.Format("QUERY_BY_NODE:{0}:{1}:{2}:{3}", new object[]
+                    {
+                        this.selectedCode,
+                        this.selectedName,
+                        this.startDate.Value.ToString(),
+                        this.endDate.Value.AddDays(1.0).ToString()
+                    });
+                }
+                DataTable table = NHDBHelper.GetDataTable(sql);
+                // RowNo is added after loading and numbered from 1 in result order, so the numbers
+                // follow the order the query returned and are rebuilt on every refresh; a second Add
+                // on the same table would throw, which is why each refresh works on the freshly
+                // fetched table.
+                table.Columns.Add("RowNo", typeof(int));
+                for (int i = 1; i <= table.Rows.Count; i++)
+                {
+                    table.Rows[i - 1]["RowNo"] = i;
+                }
+                this.exportGrid.DataSource = table;
             }
-            DataTable table = NHDBHelper.GetDataTable(sql);
-            // RowNo is added after loading and numbered from 1 in result order, so the numbers
-            // follow the order the query returned and are rebuilt on every refresh; a second Add
-            // on the same table would throw, which is why each refresh works on the freshly
-            // fetched table.
-            table.Columns.Add("RowNo", typeof(int));
-            for (int i = 1; i <= table.Rows.Count; i++)
+            catch (Exception ex)
             {
-                table.Rows[i - 1]["RowNo"] = i;
+                DealException.Handle(ex);
             }
-            this.exportGrid.DataSource = table;
-            this.loadingForm.Hide();
+            finally
+            {
+                this.loadingForm.Hide();
+            }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

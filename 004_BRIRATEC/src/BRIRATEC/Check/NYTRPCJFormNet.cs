@@ -84,32 +84,40 @@ namespace BRIRATEC.Check
             string sql;
             DataTable dt;
             mylf.Show();
-            if (cmb_selact.Text=="全部监督抽检")
+            try
             {
-                // The "全部监督抽检" choice matches every notice name starting with "日常监督抽检". Any other
-                // choice must match the notice name exactly.
-                sql = string.Format("select * from view_checkproductdoc_ybcx where docname like '日常监督抽检%' and S_CREATEDATE>to_date('{0}','yyyy-mm-dd hh24:mi:ss') and S_CREATEDATE<to_date('{1}','yyyy-mm-dd hh24:mi:ss') order by s_createdate desc", dt_st.DateTime.Date.ToString(), dt_ed.DateTime.AddDays(1).ToString());    
+                if (cmb_selact.Text=="全部监督抽检")
+                {
+                    // The "全部监督抽检" choice matches every notice name starting with "日常监督抽检". Any other
+                    // choice must match the notice name exactly.
+                    sql = string.Format("select * from view_checkproductdoc_ybcx where docname like '日常监督抽检%' and S_CREATEDATE>to_date('{0}','yyyy-mm-dd hh24:mi:ss') and S_CREATEDATE<to_date('{1}','yyyy-mm-dd hh24:mi:ss') order by s_createdate desc", dt_st.DateTime.Date.ToString(), dt_ed.DateTime.AddDays(1).ToString());    
+                }
+                else
+                {
+                    // Single quotes in the chosen name are doubled so the name stays one SQL string
+                    // literal.
+                    sql = string.Format("select * from view_checkproductdoc_ybcx where DOCNAME='{2}' and S_CREATEDATE>to_date('{0}','yyyy-mm-dd hh24:mi:ss') and S_CREATEDATE<to_date('{1}','yyyy-mm-dd hh24:mi:ss') order by s_createdate desc", dt_st.DateTime.Date.ToString(), dt_ed.DateTime.AddDays(1).ToString(), (cmb_selact.Text ?? "").Replace("'", "''"));
+                }
+
+                dt = NHDBHelper.GetDataTable(sql);
+                // Adds a 1-based row-number column after loading. The first row gets 1 and the tenth
+                // gets 10. The column name is the same resource used as gridColumn2's FieldName, so
+                // the two must stay in step.
+                dt.Columns.Add(GetResourceString(20990), typeof(String));
+                for (int i = 1; i <= dt.Rows.Count; i++)
+                {
+                    dt.Rows[i - 1][GetResourceString(20990)] = i;
+                }
+                gc_data.DataSource = dt;
             }
-            else
+            catch (Exception ex)
             {
-                // Single quotes in the chosen name are doubled so the name stays one SQL string
-                // literal.
-                sql = string.Format("select * from view_checkproductdoc_ybcx where DOCNAME='{2}' and S_CREATEDATE>to_date('{0}','yyyy-mm-dd hh24:mi:ss') and S_CREATEDATE<to_date('{1}','yyyy-mm-dd hh24:mi:ss') order by s_createdate desc", dt_st.DateTime.Date.ToString(), dt_ed.DateTime.AddDays(1).ToString(), (cmb_selact.Text ?? "").Replace("'", "''"));
+                PublicObj.ShowError(ex);
             }
-            
-            dt = NHDBHelper.GetDataTable(sql);
-            // Adds a 1-based row-number column after loading. The first row gets 1 and the tenth
-            // gets 10. The column name is the same resource used as gridColumn2's FieldName, so
-            // the two must stay in step.
-            dt.Columns.Add(GetResourceString(20990), typeof(String));
-            for (int i = 1; i <= dt.Rows.Count; i++)
+            finally
             {
-                dt.Rows[i - 1][GetResourceString(20990)] = i;
+                mylf.Hide();
             }
-            gc_data.DataSource = dt;
-            // The loading form is hidden only after the grid is bound. An exception before this
-            // line leaves it visible.
-            mylf.Hide();
         }
         //记录添加
         private void btn_add_Click(object Sender, EventArgs e)

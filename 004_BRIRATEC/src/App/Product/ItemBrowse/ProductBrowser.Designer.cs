@@ -31,20 +31,28 @@ namespace App.Product.ItemBrowse
             }
 
             loadingForm.Show();
+            try
+            {
+                string where1 = (string)PublicObj.GetWhereSql(filterEdit1.Text);
+                string where2 = (string)PublicObj.GetWhereSql(filterEdit2.Text);
+                string where3 = (string)PublicObj.GetWhereSql(filterEdit3.Text);
 
-            string where1 = (string)PublicObj.GetWhereSql(filterEdit1.Text);
-            string where2 = (string)PublicObj.GetWhereSql(filterEdit2.Text);
-            string where3 = (string)PublicObj.GetWhereSql(filterEdit3.Text);
+                string condition1 = string.IsNullOrEmpty(where1) ? GetResourceString(112254) : string.Format(where1, GetResourceString(112242));
+                string condition2 = string.IsNullOrEmpty(where2) ? GetResourceString(112254) : string.Format(where2, GetResourceString(112264));
+                string condition3 = string.IsNullOrEmpty(where3) ? GetResourceString(112254) : string.Format(where3, GetResourceString(112274));
 
-            string condition1 = string.IsNullOrEmpty(where1) ? GetResourceString(112254) : string.Format(where1, GetResourceString(112242));
-            string condition2 = string.IsNullOrEmpty(where2) ? GetResourceString(112254) : string.Format(where2, GetResourceString(112264));
-            string condition3 = string.IsNullOrEmpty(where3) ? GetResourceString(112254) : string.Format(where3, GetResourceString(112274));
-
-            DataTable table = DBHelper.GetDataSet(string.Format(GetResourceString(112290), condition1, condition2, condition3)).Tables[0];
-            gridControl.DataSource = table;
-            PublicObj.ShowDBCountInfo(rowCountLabel, table.Rows.Count);
-
-            loadingForm.Hide();
+                DataTable table = DBHelper.GetDataSet(string.Format(GetResourceString(112290), condition1, condition2, condition3)).Tables[0];
+                gridControl.DataSource = table;
+                PublicObj.ShowDBCountInfo(rowCountLabel, table.Rows.Count);
+            }
+            catch (Exception ex)
+            {
+                PublicObj.ShowError(ex);
+            }
+            finally
+            {
+                loadingForm.Hide();
+            }
         }
 
         private void GridView_DoubleClick(object sender, EventArgs e)

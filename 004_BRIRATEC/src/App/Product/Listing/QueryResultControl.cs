@@ -52,33 +52,42 @@ namespace App.Product.Listing
                 return;
             }
             lf.Show();
+            try
+            {
+                string strFixationName = PublicObj.GetWhereSql(LoginCompanyNameCN.Text),
+                    strCompanyName = PublicObj.GetWhereSql(CarNameCN.Text), strMarketName = PublicObj.GetWhereSql(CarType.Text);
+                string strFixationWhere, strCompanyWhere, strMarketWhere;
+                string strSql;
 
-            string strFixationName = PublicObj.GetWhereSql(LoginCompanyNameCN.Text),
-                strCompanyName = PublicObj.GetWhereSql(CarNameCN.Text), strMarketName = PublicObj.GetWhereSql(CarType.Text);
-            string strFixationWhere, strCompanyWhere, strMarketWhere;
-            string strSql;
+                if (string.IsNullOrEmpty(strFixationName) == false)
+                    strFixationWhere = string.Format(strFixationName, LookupString(116408));
+                else
+                    strFixationWhere = LookupString(112254);
 
-            if (string.IsNullOrEmpty(strFixationName) == false)
-                strFixationWhere = string.Format(strFixationName, LookupString(116408));
-            else
-                strFixationWhere = LookupString(112254);
+                if (string.IsNullOrEmpty(strCompanyName) == false)
+                    strCompanyWhere = string.Format(strCompanyName, LookupString(116418));
+                else
+                    strCompanyWhere = LookupString(112254);
 
-            if (string.IsNullOrEmpty(strCompanyName) == false)
-                strCompanyWhere = string.Format(strCompanyName, LookupString(116418));
-            else
-                strCompanyWhere = LookupString(112254);
+                if (string.IsNullOrEmpty(strMarketName) == false)
+                    strMarketWhere = string.Format(strMarketName, LookupString(23304));
+                else
+                    strMarketWhere = LookupString(112254);
 
-            if (string.IsNullOrEmpty(strMarketName) == false)
-                strMarketWhere = string.Format(strMarketName, LookupString(23304));
-            else
-                strMarketWhere = LookupString(112254);
-
-            strSql = string.Format(LookupString(116430), strFixationWhere, strCompanyWhere, strMarketWhere);
-            DataSet ds = DBHelper.GetDataSet(strSql);
-            DataTable dt;
-            GridControl1.DataSource = dt = ds.Tables[0];
-            PublicObj.ShowDBCountInfo(RecordCountLabel, dt.Rows.Count);
-            lf.Hide();
+                strSql = string.Format(LookupString(116430), strFixationWhere, strCompanyWhere, strMarketWhere);
+                DataSet ds = DBHelper.GetDataSet(strSql);
+                DataTable dt;
+                GridControl1.DataSource = dt = ds.Tables[0];
+                PublicObj.ShowDBCountInfo(RecordCountLabel, dt.Rows.Count);
+            }
+            catch (Exception ex)
+            {
+                PublicObj.ShowError(ex);
+            }
+            finally
+            {
+                lf.Hide();
+            }
         }
 
         private void View_DoubleClick(object sender, EventArgs e)

@@ -85,29 +85,37 @@ namespace App.Product.Query
                 return;
             }
             frmLoading.Show();
-
-            string strWhereSql = (string)PublicObj.GetWhereSql(this.textFilter1.Text);
-            string strWhereSql1 = (string)PublicObj.GetWhereSql(this.textFilter2.Text);
-            string ls_filter;
-            string ls_filter1;
-            ls_filter = "";
-            ls_filter1 = "";
-
-            if (!string.IsNullOrEmpty(strWhereSql))
+            try
             {
-                ls_filter = string.Format(strWhereSql, "CYZGH");
+                string strWhereSql = (string)PublicObj.GetWhereSql(this.textFilter1.Text);
+                string strWhereSql1 = (string)PublicObj.GetWhereSql(this.textFilter2.Text);
+                string ls_filter;
+                string ls_filter1;
+                ls_filter = "";
+                ls_filter1 = "";
+
+                if (!string.IsNullOrEmpty(strWhereSql))
+                {
+                    ls_filter = string.Format(strWhereSql, "CYZGH");
+                }
+                if (!string.IsNullOrEmpty(strWhereSql1))
+                {
+                    ls_filter1 = string.Format(strWhereSql1, "SFZH");
+                }
+
+                System.Data.DataTable dt = DBHelper.GetDataSet(string.Format("SELECT a.ID,XM,SFZH,CYZGH,YHKH,CYKD,YBL AS LXDH,CZSJ AS BLSJ,YHS AS TSCS FROM VIEW_GZTX_BZBY a WHERE 0=0 {0} {1} ORDER BY CZSJ", ls_filter, ls_filter1)).Tables[0];
+
+                gridResult.DataSource = dt;
+                PublicObj.ShowDBCountInfo(labelCount, dt.Rows.Count);
             }
-            if (!string.IsNullOrEmpty(strWhereSql1))
+            catch (Exception ex)
             {
-                ls_filter1 = string.Format(strWhereSql1, "SFZH");
+                PublicObj.ShowError(ex);
             }
-
-            System.Data.DataTable dt = DBHelper.GetDataSet(string.Format("SELECT a.ID,XM,SFZH,CYZGH,YHKH,CYKD,YBL AS LXDH,CZSJ AS BLSJ,YHS AS TSCS FROM VIEW_GZTX_BZBY a WHERE 0=0 {0} {1} ORDER BY CZSJ", ls_filter, ls_filter1)).Tables[0];
-
-            gridResult.DataSource = dt;
-            PublicObj.ShowDBCountInfo(labelCount, dt.Rows.Count);
-            
-            frmLoading.Hide();
+            finally
+            {
+                frmLoading.Hide();
+            }
         }
         
 

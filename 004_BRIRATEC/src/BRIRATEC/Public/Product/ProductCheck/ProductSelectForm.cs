@@ -38,30 +38,39 @@ namespace BRIRATEC.Public.Product.ProductCheck
             }
 
             loadingForm.Show();
+            try
+            {
+                string strProductName = PublicObj.GetWhereSql(txt_ProductName.Text);
+                string strProductNo = PublicObj.GetWhereSql(txt_ProductNo.Text);
+                string strNameWhere = "";
+                string strNoWhere = "";
+                if (string.IsNullOrEmpty(strProductName))
+                    strNameWhere = (string)Resources2.ResourceLookup.Lookup3(112254);
+                else
+                    strNameWhere = string.Format(strProductName, "A.PName");
+                if (string.IsNullOrEmpty(strProductNo))
+                    strNoWhere = (string)Resources2.ResourceLookup.Lookup3(112254);
+                else
+                    strNoWhere = string.Format(strProductNo, "c.CategoryName");
 
-            string strProductName = PublicObj.GetWhereSql(txt_ProductName.Text);
-            string strProductNo = PublicObj.GetWhereSql(txt_ProductNo.Text);
-            string strNameWhere = "";
-            string strNoWhere = "";
-            if (string.IsNullOrEmpty(strProductName))
-                strNameWhere = (string)Resources2.ResourceLookup.Lookup3(112254);
-            else
-                strNameWhere = string.Format(strProductName, "A.PName");
-            if (string.IsNullOrEmpty(strProductNo))
-                strNoWhere = (string)Resources2.ResourceLookup.Lookup3(112254);
-            else
-                strNoWhere = string.Format(strProductNo, "c.CategoryName");
+                string strSql = string.Format(@"select A.PName as 项目名称,c.CategoryName as 类目,c.FirstCategoryName  as 一级分类,c.StandardName  as 监督检查标准, A.[Description] as 描述,  
+                            isnull(B.DBName,'') as 数据库, isnull(B.TableName,'') as 表名  from NYZF_CheckProduct  A  left join NYZF_InputDBInfo B  on A.PCode=B.InputType 
+                            left join NYZF_Category c on A.CategoryID=c.SortCode and A.AreaID=c.LocationSZ  where A.AreaID=9999 and A.IsDeleted=0 {0} and PName<>'检查项目' 
+                             {1}      order by A.PCode asc
+                        ", strNameWhere, strNoWhere);
 
-            string strSql = string.Format(@"select A.PName as 项目名称,c.CategoryName as 类目,c.FirstCategoryName  as 一级分类,c.StandardName  as 监督检查标准, A.[Description] as 描述,  
-                        isnull(B.DBName,'') as 数据库, isnull(B.TableName,'') as 表名  from NYZF_CheckProduct  A  left join NYZF_InputDBInfo B  on A.PCode=B.InputType 
-                        left join NYZF_Category c on A.CategoryID=c.SortCode and A.AreaID=c.LocationSZ  where A.AreaID=9999 and A.IsDeleted=0 {0} and PName<>'检查项目' 
-                         {1}      order by A.PCode asc
-                    ", strNameWhere, strNoWhere);
-
-            DataTable dt = DBHelper.GetDataSet(strSql).Tables[0];
-            gc_GMP.DataSource = dt;
-            PublicObj.ShowDBCountInfo(gb_ProductList, dt.Rows.Count);
-            loadingForm.Hide();
+                DataTable dt = DBHelper.GetDataSet(strSql).Tables[0];
+                gc_GMP.DataSource = dt;
+                PublicObj.ShowDBCountInfo(gb_ProductList, dt.Rows.Count);
+            }
+            catch (Exception ex)
+            {
+                PublicObj.ShowError(ex);
+            }
+            finally
+            {
+                loadingForm.Hide();
+            }
         }
 
         private void gv_GMP_DoubleClick(object sender, EventArgs e)

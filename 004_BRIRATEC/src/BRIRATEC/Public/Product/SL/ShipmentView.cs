@@ -67,34 +67,43 @@ namespace BRIRATEC.Public.Product.SL
                 return;
             }
             myForm.Show();
+            try
+            {
+                string slWhere = (string)PublicObj.GetWhereSql(txt_SL.Text);
+                string scdwWhere = (string)PublicObj.GetWhereSql(txt_SCDW.Text);
+                string strWhere = "";
+                string strWhere2 = "";
+                if (!string.IsNullOrEmpty(slWhere))
+                {
+                    strWhere = string.Format(slWhere, GetLocalizedText(114084));
+                }
+                else
+                {
+                    strWhere = GetLocalizedText(112254);
+                }
+                if (!string.IsNullOrEmpty(scdwWhere))
+                {
+                    strWhere2 = string.Format(scdwWhere, "SCDW");
+                }
+                else
+                {
+                    strWhere2 = GetLocalizedText(112254);
+                }
+                string strSql = string.Format(GetLocalizedText(116076), strWhere, strWhere2);
+                DataSet ds = DBHelper.GetDataSet(strSql);
+                DataTable dt = ds.Tables[0];
+                gridControlSL.DataSource = dt;
 
-            string slWhere = (string)PublicObj.GetWhereSql(txt_SL.Text);
-            string scdwWhere = (string)PublicObj.GetWhereSql(txt_SCDW.Text);
-            string strWhere = "";
-            string strWhere2 = "";
-            if (!string.IsNullOrEmpty(slWhere))
-            {
-                strWhere = string.Format(slWhere, GetLocalizedText(114084));
+                PublicObj.ShowDBCountInfo(lab_Count, dt.Rows.Count);
             }
-            else
+            catch (Exception ex)
             {
-                strWhere = GetLocalizedText(112254);
+                BRIRATEC.Common.PublicObj.ShowError(ex);
             }
-            if (!string.IsNullOrEmpty(scdwWhere))
+            finally
             {
-                strWhere2 = string.Format(scdwWhere, "SCDW");
+                myForm.Hide();
             }
-            else
-            {
-                strWhere2 = GetLocalizedText(112254);
-            }
-            string strSql = string.Format(GetLocalizedText(116076), strWhere, strWhere2);
-            DataSet ds = DBHelper.GetDataSet(strSql);
-            DataTable dt = ds.Tables[0];
-            gridControlSL.DataSource = dt;
-
-            PublicObj.ShowDBCountInfo(lab_Count, dt.Rows.Count);
-            myForm.Hide();
         }
         #endregion
 
