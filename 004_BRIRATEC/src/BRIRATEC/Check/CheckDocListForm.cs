@@ -68,38 +68,37 @@ namespace BRIRATEC.Check
             loadForm.Show();
             try
             {
+                // The end date is moved forward one day so records created at any time on the end day
+                // are included. BETWEEN is inclusive, so for an end day D the upper bound is midnight
+                // at the start of D+1.
+                strSQL = "SELECT * FROM V_CheckProductDoc WHERE CreatedDate BETWEEN '"
+                    + dtKSSJ.DateTime.Date.ToString() + "' AND '"
+                    + dtJSSJ.DateTime.AddDays(1)+ "'";
 
-            // The end date is moved forward one day so records created at any time on the end day
-            // are included. BETWEEN is inclusive, so for an end day D the upper bound is midnight
-            // at the start of D+1.
-            strSQL = "SELECT * FROM V_CheckProductDoc WHERE CreatedDate BETWEEN '"
-                + dtKSSJ.DateTime.Date.ToString() + "' AND '"
-                + dtJSSJ.DateTime.AddDays(1)+ "'";
+                // "全部" is the combo's first item and means no unit filter. Any other item adds an
+                // exact match on CheckOrgName.
+                if (cmbDWMC.Text != "全部")
+                {
+                    // Single quotes are doubled so a unit name stays one SQL string literal; a'b
+                    // becomes a''b.
+                    strSQL = string.Format("SELECT * FROM V_CheckProductDoc WHERE CreatedDate BETWEEN '{0}' AND '{1}' AND CheckOrgName='{2}' ",
+                      dtKSSJ.DateTime.Date.ToString(), dtJSSJ.DateTime.AddDays(1), (cmbDWMC.Text ?? "").Replace("'", "''"));
+                }
 
-            // "全部" is the combo's first item and means no unit filter. Any other item adds an
-            // exact match on CheckOrgName.
-            if (cmbDWMC.Text != "全部")
-            {
-                // Single quotes are doubled so a unit name stays one SQL string literal; a'b
-                // becomes a''b.
-                strSQL = string.Format("SELECT * FROM V_CheckProductDoc WHERE CreatedDate BETWEEN '{0}' AND '{1}' AND CheckOrgName='{2}' ",
-                  dtKSSJ.DateTime.Date.ToString(), dtJSSJ.DateTime.AddDays(1), (cmbDWMC.Text ?? "").Replace("'", "''"));
-            }
+                dt = NHDBHelper.GetDataTable(strSQL);
 
-            dt = NHDBHelper.GetDataTable(strSQL);
+                // The row-number column is added here, after the query, rather than by the view. Grid
+                // sorting is disabled, so the numbers always match the display order.
+                dt.Columns.Add("flag", typeof(System.Int32));
 
-            // The row-number column is added here, after the query, rather than by the view. Grid
-            // sorting is disabled, so the numbers always match the display order.
-            dt.Columns.Add("flag", typeof(System.Int32));
-
-            for (int i = 0; i < dt.Rows.Count; i++)
-            {
-                // Numbering is 1-based: the first row shows 1, the tenth shows 10.
-                dt.Rows[i]["flag"] = i + 1;
-            }
-            // Rebinding replaces the whole grid contents, so each search shows only the latest
-            // query's rows.
-            gcZFJL.DataSource = dt;
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    // Numbering is 1-based: the first row shows 1, the tenth shows 10.
+                    dt.Rows[i]["flag"] = i + 1;
+                }
+                // Rebinding replaces the whole grid contents, so each search shows only the latest
+                // query's rows.
+                gcZFJL.DataSource = dt;
             }
             finally
             {

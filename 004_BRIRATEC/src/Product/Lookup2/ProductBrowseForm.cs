@@ -55,19 +55,19 @@ namespace Product.Lookup2
             this.loading.Show();
             try
             {
-            string mc = PublicObj.GetWhereSql(this.txtmc.Text);
-            string bh = PublicObj.GetWhereSql(this.txtbh.Text);
-            string lb = PublicObj.GetWhereSql(this.cbolbdm.Text);
-            string bj = PublicObj.GetWhereSql(this.txtbj.Text);
+                string mc = PublicObj.GetWhereSql(this.txtmc.Text);
+                string bh = PublicObj.GetWhereSql(this.txtbh.Text);
+                string lb = PublicObj.GetWhereSql(this.cbolbdm.Text);
+                string bj = PublicObj.GetWhereSql(this.txtbj.Text);
 
-            string mcWhere = string.IsNullOrEmpty(mc) ? GetResourceText(112254) : string.Format(mc, GetResourceText(118862));
-            string bhWhere = string.IsNullOrEmpty(bh) ? GetResourceText(112254) : string.Format(bh, GetResourceText(118834));
-            string lbWhere = (string.IsNullOrEmpty(lb) || this.cbolbdm.Text == "全部") ? GetResourceText(112254) : string.Format(lb, GetResourceText(131546));
-            string bjWhere = string.IsNullOrEmpty(bj) ? GetResourceText(112254) : string.Format(bj, GetResourceText(118874));
+                string mcWhere = string.IsNullOrEmpty(mc) ? GetResourceText(112254) : string.Format(mc, GetResourceText(118862));
+                string bhWhere = string.IsNullOrEmpty(bh) ? GetResourceText(112254) : string.Format(bh, GetResourceText(118834));
+                string lbWhere = (string.IsNullOrEmpty(lb) || this.cbolbdm.Text == "全部") ? GetResourceText(112254) : string.Format(lb, GetResourceText(131546));
+                string bjWhere = string.IsNullOrEmpty(bj) ? GetResourceText(112254) : string.Format(bj, GetResourceText(118874));
 
-            DataTable dt = DBHelper.GetDataSet(string.Format(GetResourceText(131562), mcWhere, bhWhere, lbWhere, bjWhere)).Tables[0];
-            this.gcMain.DataSource = dt;
-            PublicObj.ShowDBCountInfo(this.lbCount, dt.Rows.Count);
+                DataTable dt = DBHelper.GetDataSet(string.Format(GetResourceText(131562), mcWhere, bhWhere, lbWhere, bjWhere)).Tables[0];
+                this.gcMain.DataSource = dt;
+                PublicObj.ShowDBCountInfo(this.lbCount, dt.Rows.Count);
             }
             catch (Exception ex)
             {

@@ -60,28 +60,28 @@ namespace BRIRATEC.Product.Browse
             frmlo.Show();
             try
             {
-            string nbsj = PublicObj.GetWhereSql(txtDL.Text);
-            string lbmc = PublicObj.GetWhereSql(txtLBMC.Text);
-            string strSb = "";
-            if (string.IsNullOrEmpty(nbsj))
-            {
-                strSb += "";
-            }
-            else
-            {
-                strSb += string.Format(nbsj, "NBFL");
-            }
-            if (string.IsNullOrEmpty(lbmc))
-            {
-                strSb += "";
-            }
-            else
-            {
-                strSb += string.Format(lbmc, "LBMC");
-            }
-            DataTable dt = DBHelper.GetDataSet("SJFL:" + strSb).Tables[0];
-            commGridControl1.DataSource = dt;
-            PublicObj.ShowDBCountInfo(lblCount, dt.Rows.Count);
+                string nbsj = PublicObj.GetWhereSql(txtDL.Text);
+                string lbmc = PublicObj.GetWhereSql(txtLBMC.Text);
+                string strSb = "";
+                if (string.IsNullOrEmpty(nbsj))
+                {
+                    strSb += "";
+                }
+                else
+                {
+                    strSb += string.Format(nbsj, "NBFL");
+                }
+                if (string.IsNullOrEmpty(lbmc))
+                {
+                    strSb += "";
+                }
+                else
+                {
+                    strSb += string.Format(lbmc, "LBMC");
+                }
+                DataTable dt = DBHelper.GetDataSet("SJFL:" + strSb).Tables[0];
+                commGridControl1.DataSource = dt;
+                PublicObj.ShowDBCountInfo(lblCount, dt.Rows.Count);
             }
             catch (Exception ex)
             {
