@@ -124,7 +124,7 @@ namespace TemplateEditing
 
         /// <summary>
         /// Serialises the current document through the FileSave command into memory, stores it
-        /// Base64-encoded in MBText, stamps user, date, time and host, and persists the template.
+        /// Base64-encoded in MBText, stamps the modifier, time and host, and persists the template.
         /// </summary>
         private void SaveTemplate()
         {
@@ -137,8 +137,6 @@ namespace TemplateEditing
                     writer.Flush();
                     rtf = Convert.ToBase64String(stream.ToArray());
                     this._Name.MBText = rtf;
-                    this._Name.CreatedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
-                    this._Name.CreatedDate = DateTime.Now;
                     this._Name.ModifiedDate = DateTime.Now;
                     this._Name.ModifiedByName = BRIRATEC.Public.SysPublicObj.CurrentUser.UserName;
                     this._Name.HostIP = Utilities.GetLocalIP().ToString();
