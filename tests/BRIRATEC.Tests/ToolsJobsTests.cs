@@ -45,9 +45,11 @@ namespace BRIRATEC.Tests
                 Click(form, "gv_Users_DoubleClick");
                 Assert.Equal("zhang", ((Control)Field(form, "txt_UserName")).Text);
                 Type(form, "txt_DH", "123");
+                SysPublicObj.CurrentUser = new User { ID = "you", Code = "002", UserName = "editor" };
                 Click(form, "btn_Save_Click");
                 User saved = Assert.Single(NHDBHelper.GetAll<User>());
                 Assert.Equal("123", saved.DH);
+                Assert.Equal(new[] { "admin", "editor" }, new[] { saved.CreatedByName, saved.ModifiedByName });
                 Assert.Equal("Z1", Tools.GetUserZjh("zhang"));
 
                 view.FocusedRowHandle = 0;

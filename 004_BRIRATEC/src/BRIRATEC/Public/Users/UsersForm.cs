@@ -84,14 +84,14 @@ namespace BRIRATEC.Public.Users
             if (string.IsNullOrEmpty(_User.ID))
             {
                 _User.ID = Guid.NewGuid().ToString().Replace("-", "");
+                _User.CreatedBy = SysPublicObj.CurrentUser.Code;
+                _User.CreatedByName = SysPublicObj.CurrentUser.UserName;
+                _User.CreatedDate = DateTime.Now;
             }
             _User.UserName = txt_UserName.Text;
             _User.Password = txt_Password.Text;
             _User.DH = txt_DH.Text;
             _User.ZJH = txt_Code.Text;
-            _User.CreatedBy = SysPublicObj.CurrentUser.Code;
-            _User.CreatedByName = SysPublicObj.CurrentUser.UserName;
-            _User.CreatedDate = DateTime.Now;
             _User.ModifiedBy = SysPublicObj.CurrentUser.Code;
             _User.ModifiedByName = SysPublicObj.CurrentUser.UserName;
             _User.ModifiedDate = DateTime.Now;
