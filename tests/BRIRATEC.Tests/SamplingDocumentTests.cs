@@ -108,7 +108,10 @@ namespace BRIRATEC.Tests
         public void TheQualityAgreementAndTheSampleLabelTakeTheNoticeKeyedProductAndParty()
         {
             CheckProductDoc doc = SavedNotice();
-            // These two windows find the product and the party under the notice's own ID.
+            // These two windows find the product and the party under the notice's own ID; the notice
+            // editor gives them IDs of their own, and the windows still open without them.
+            using (new CheckDocEditForm2(doc)) { }
+            using (new CheckDocForm2(doc)) { }
             NHDBHelper.SaveOrUpdate(new CheckProduct { ID = doc.ID, ProductName = "草甘膦水剂", ProductType = "农药", SCDW = "某化工有限公司" });
             NHDBHelper.SaveOrUpdate(new CheckObjectForDoc { ID = doc.ID, QYMDMC = "某农资门市" });
             doc.CYR = "李四";

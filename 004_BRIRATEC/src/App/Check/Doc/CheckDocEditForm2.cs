@@ -62,15 +62,18 @@ namespace App.Check.Doc
             // existing record are replaced when the form is opened again.
             model.YPBH = obj.QZ1 + obj.QZ2 + obj.CheckNum1 + obj.CheckNum2;
             model.YPBZZK = obj.YPWG;
-            // pt and pqz are dereferenced without a null check; if either lookup finds nothing,
-            // construction throws here.
-            model.CheckProductID = pt.ID;
-            model.ProductName = pt.ProductName;
-            model.ProductType = pt.ProductType;
-            model.PZMC = pt.ProductName;
-            model.SCDW = pt.SCDW;
+            // The product and party fields are copied only when their lookup finds a row.
+            if (pt != null)
+            {
+                model.CheckProductID = pt.ID;
+                model.ProductName = pt.ProductName;
+                model.ProductType = pt.ProductType;
+                model.PZMC = pt.ProductName;
+                model.SCDW = pt.SCDW;
+            }
             model.SCNY = obj.SCRQPH;
-            model.SJDW = pqz.QYMDMC;
+            if (pqz != null)
+                model.SJDW = pqz.QYMDMC;
         }
 
         private static string GetResourceText(int id)

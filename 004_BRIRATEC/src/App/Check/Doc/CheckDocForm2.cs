@@ -18,12 +18,13 @@ namespace App.Check.Doc
             InitializeComponent();
             // The batch number is the four parts concatenated with no separator.
             txt_jybh.Text = string.Concat(obj.QZ1, obj.QZ2, obj.CheckNum1, obj.CheckNum2);
-            // Both lookups use the same obj.ID. If either returns no row, the property reads below
-            // fail.
+            // Both lookups use the same obj.ID. A lookup that returns no row leaves its box empty.
             CheckProduct product = NHDBHelper.GetObjectByPropertyName<CheckProduct>("ID", obj.ID);
             CheckObjectForDoc checkObj = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("ID", obj.ID);
-            txt_scqymc.Text = product.ProductName;
-            txt_qymc.Text = checkObj.QYMDMC;
+            if (product != null)
+                txt_scqymc.Text = product.ProductName;
+            if (checkObj != null)
+                txt_qymc.Text = checkObj.QYMDMC;
             txt_dbfxdw.Text = obj.CYR;
             txt_dbrq.Text = obj.CheckDate;
         }
