@@ -51,16 +51,23 @@ namespace BRIRATEC.Tests
             BRIRATEC.Sync.SyncForm hub = new BRIRATEC.Sync.SyncForm();
             Call(hub, "frmSync_Load", hub, EventArgs.Empty);
             string log = null;
+            System.Windows.Forms.Form seen = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
                 {
                     string text = f.Modal ? Field<DevExpress.XtraEditors.MemoEdit>(f, "memoEdit1").Text : "";
+                    // A fast sync can finish while Mono is still showing the dialog; it is closed a
+                    // tick later, once its modal loop runs.
                     if (Array.Exists(last, text.Contains))
                     {
-                        log = text;
-                        f.Close();
+                        if (f == seen)
+                        {
+                            log = text;
+                            f.Close();
+                        }
+                        seen = f;
                         return;
                     }
                 }
