@@ -17,6 +17,27 @@ namespace BRIRATEC
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Shows this window while the query runs and hides it when the query ends; an error the
+        /// query throws is shown in the program's error window.
+        /// </summary>
+        public void ShowWhile(System.Action query)
+        {
+            Show();
+            try
+            {
+                query();
+            }
+            catch (System.Exception ex)
+            {
+                BRIRATEC.Common.PublicObj.ShowError(ex);
+            }
+            finally
+            {
+                Hide();
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -43,8 +43,7 @@ namespace RecordQuery {
         }
 
         private void btnQuery_Click(object sender,EventArgs e) {
-            loadingForm.Show();
-            try {
+            loadingForm.ShowWhile(() => {
                 string sql=GetString(20432);
                 // The start date is formatted with the current culture and placed directly into the
                 // SQL text, so the database must accept that format.
@@ -60,11 +59,7 @@ namespace RecordQuery {
                     table.Rows[i-1][GetString(20990)]=i;
                 }
                 gridControl.DataSource=table;
-            } catch(Exception ex) {
-                BRIRATEC.Common.PublicObj.ShowError(ex);
-            } finally {
-                loadingForm.Hide();
-            }
+            });
         }
 
         private void btnAdd_Click(object sender,EventArgs e) {

@@ -79,8 +79,7 @@ namespace Reporting
         {
             // The loading form stays visible while the query runs and is hidden when it ends, after
             // the grid is rebound or the error is shown.
-            f.Show();
-            try
+            f.ShowWhile(() =>
             {
                 string sql = GetResourceString(31194);
                 DateTime startDate = this.dateStart.DateTime;
@@ -96,15 +95,7 @@ namespace Reporting
                 for (int i = 1; i <= dt.Rows.Count; i++)
                     dt.Rows[i - 1]["BGLX"] = i;
                 this.gridControl.DataSource = dt;
-            }
-            catch (Exception ex)
-            {
-                PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                f.Hide();
-            }
+            });
         }
 
         #endregion

@@ -65,8 +65,7 @@ namespace App.Forms
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void RefreshReport(object sender, EventArgs e)
         {
-            this.loadingForm.Show();
-            try
+            this.loadingForm.ShowWhile(() =>
             {
                 string sql = "";
                 // A node filter applies only when both code and name were set by a leaf click; if
@@ -100,15 +99,7 @@ namespace App.Forms
                     table.Rows[i - 1]["RowNo"] = i;
                 }
                 this.exportGrid.DataSource = table;
-            }
-            catch (Exception ex)
-            {
-                DealException.Handle(ex);
-            }
-            finally
-            {
-                this.loadingForm.Hide();
-            }
+            });
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -83,8 +83,7 @@ namespace BRIRATEC.Check
             // end day D becomes D+1 at 00:00.
             string sql;
             DataTable dt;
-            mylf.Show();
-            try
+            mylf.ShowWhile(() =>
             {
                 if (cmb_selact.Text=="全部监督抽检")
                 {
@@ -109,15 +108,7 @@ namespace BRIRATEC.Check
                     dt.Rows[i - 1][GetResourceString(20990)] = i;
                 }
                 gc_data.DataSource = dt;
-            }
-            catch (Exception ex)
-            {
-                PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                mylf.Hide();
-            }
+            });
         }
         //记录添加
         private void btn_add_Click(object Sender, EventArgs e)

@@ -52,8 +52,7 @@ namespace Product.Lookup2
                 return;
             }
 
-            this.loading.Show();
-            try
+            this.loading.ShowWhile(() =>
             {
                 string mc = PublicObj.GetWhereSql(this.txtmc.Text);
                 string bh = PublicObj.GetWhereSql(this.txtbh.Text);
@@ -68,15 +67,7 @@ namespace Product.Lookup2
                 DataTable dt = DBHelper.GetDataSet(string.Format(GetResourceText(131562), mcWhere, bhWhere, lbWhere, bjWhere)).Tables[0];
                 this.gcMain.DataSource = dt;
                 PublicObj.ShowDBCountInfo(this.lbCount, dt.Rows.Count);
-            }
-            catch (Exception ex)
-            {
-                PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                this.loading.Hide();
-            }
+            });
         }
 
         /// <summary>

@@ -30,8 +30,7 @@ namespace App.Product.ItemBrowse
                 return;
             }
 
-            loadingForm.Show();
-            try
+            loadingForm.ShowWhile(() =>
             {
                 string where1 = (string)PublicObj.GetWhereSql(filterEdit1.Text);
                 string where2 = (string)PublicObj.GetWhereSql(filterEdit2.Text);
@@ -44,15 +43,7 @@ namespace App.Product.ItemBrowse
                 DataTable table = DBHelper.GetDataSet(string.Format(GetResourceString(112290), condition1, condition2, condition3)).Tables[0];
                 gridControl.DataSource = table;
                 PublicObj.ShowDBCountInfo(rowCountLabel, table.Rows.Count);
-            }
-            catch (Exception ex)
-            {
-                PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                loadingForm.Hide();
-            }
+            });
         }
 
         private void GridView_DoubleClick(object sender, EventArgs e)

@@ -51,8 +51,7 @@ namespace App.Product.Listing
                 XtraMessageBox.Show(LookupString(112224), LookupString(688), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            lf.Show();
-            try
+            lf.ShowWhile(() =>
             {
                 string strFixationName = PublicObj.GetWhereSql(LoginCompanyNameCN.Text),
                     strCompanyName = PublicObj.GetWhereSql(CarNameCN.Text), strMarketName = PublicObj.GetWhereSql(CarType.Text);
@@ -79,15 +78,7 @@ namespace App.Product.Listing
                 DataTable dt;
                 GridControl1.DataSource = dt = ds.Tables[0];
                 PublicObj.ShowDBCountInfo(RecordCountLabel, dt.Rows.Count);
-            }
-            catch (Exception ex)
-            {
-                PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                lf.Hide();
-            }
+            });
         }
 
         private void View_DoubleClick(object sender, EventArgs e)

@@ -84,8 +84,7 @@ namespace App.Product.Query
                 XtraMessageBox.Show("请输入查询条件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            frmLoading.Show();
-            try
+            frmLoading.ShowWhile(() =>
             {
                 string strWhereSql = (string)PublicObj.GetWhereSql(this.textFilter1.Text);
                 string strWhereSql1 = (string)PublicObj.GetWhereSql(this.textFilter2.Text);
@@ -107,15 +106,7 @@ namespace App.Product.Query
 
                 gridResult.DataSource = dt;
                 PublicObj.ShowDBCountInfo(labelCount, dt.Rows.Count);
-            }
-            catch (Exception ex)
-            {
-                PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                frmLoading.Hide();
-            }
+            });
         }
         
 

@@ -57,8 +57,7 @@ namespace BRIRATEC.Product.Browse
                 XtraMessageBox.Show("请输入查询条件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            frmlo.Show();
-            try
+            frmlo.ShowWhile(() =>
             {
                 string nbsj = PublicObj.GetWhereSql(txtDL.Text);
                 string lbmc = PublicObj.GetWhereSql(txtLBMC.Text);
@@ -82,15 +81,7 @@ namespace BRIRATEC.Product.Browse
                 DataTable dt = DBHelper.GetDataSet("SJFL:" + strSb).Tables[0];
                 commGridControl1.DataSource = dt;
                 PublicObj.ShowDBCountInfo(lblCount, dt.Rows.Count);
-            }
-            catch (Exception ex)
-            {
-                PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                frmlo.Hide();
-            }
+            });
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)

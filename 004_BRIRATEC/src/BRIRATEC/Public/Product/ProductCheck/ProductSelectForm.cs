@@ -37,8 +37,7 @@ namespace BRIRATEC.Public.Product.ProductCheck
                 return;
             }
 
-            loadingForm.Show();
-            try
+            loadingForm.ShowWhile(() =>
             {
                 string strProductName = PublicObj.GetWhereSql(txt_ProductName.Text);
                 string strProductNo = PublicObj.GetWhereSql(txt_ProductNo.Text);
@@ -62,15 +61,7 @@ namespace BRIRATEC.Public.Product.ProductCheck
                 DataTable dt = DBHelper.GetDataSet(strSql).Tables[0];
                 gc_GMP.DataSource = dt;
                 PublicObj.ShowDBCountInfo(gb_ProductList, dt.Rows.Count);
-            }
-            catch (Exception ex)
-            {
-                PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                loadingForm.Hide();
-            }
+            });
         }
 
         private void gv_GMP_DoubleClick(object sender, EventArgs e)

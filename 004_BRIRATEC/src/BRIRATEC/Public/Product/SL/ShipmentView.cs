@@ -66,8 +66,7 @@ namespace BRIRATEC.Public.Product.SL
                 XtraMessageBox.Show(GetLocalizedText(112224), GetLocalizedText(688), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            myForm.Show();
-            try
+            myForm.ShowWhile(() =>
             {
                 string slWhere = (string)PublicObj.GetWhereSql(txt_SL.Text);
                 string scdwWhere = (string)PublicObj.GetWhereSql(txt_SCDW.Text);
@@ -95,15 +94,7 @@ namespace BRIRATEC.Public.Product.SL
                 gridControlSL.DataSource = dt;
 
                 PublicObj.ShowDBCountInfo(lab_Count, dt.Rows.Count);
-            }
-            catch (Exception ex)
-            {
-                BRIRATEC.Common.PublicObj.ShowError(ex);
-            }
-            finally
-            {
-                myForm.Hide();
-            }
+            });
         }
         #endregion
 
