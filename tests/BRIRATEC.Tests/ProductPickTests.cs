@@ -34,20 +34,8 @@ namespace BRIRATEC.Tests
                 // The pick reads the row's 序号, which the given query does not select, and then the
                 // item by a hidden query (113634); the error is shown and the window stays open.
                 Application.DoEvents();
-                string error = null;
-                Timer timer = new Timer { Interval = 100 };
-                timer.Tick += delegate
-                {
-                    foreach (ShowErrorForm f in Application.OpenForms.OfType<ShowErrorForm>().Where(f => f.Modal).ToList())
-                    {
-                        error = Field<Control>(f, "ExtraInfo").Text;
-                        f.Close();
-                    }
-                };
-                timer.Start();
-                Click(picker, "gv_GMP_DoubleClick");
-                timer.Dispose();
-                Assert.Contains("序号", error);
+                Exception error = Assert.Single(ShownErrors(() => Click(picker, "gv_GMP_DoubleClick")));
+                Assert.Contains("序号", error.Message);
                 Assert.False(form.IsDisposed);
                 Assert.Null(product.ProductName);
             }
