@@ -60,14 +60,8 @@ namespace BRIRATEC.CalnoRix
         {
             // Control.Invoke blocks the sync thread until the UI thread has appended the line, so
             // log lines keep the order in which the steps ran.
-            try
-            {
-                txt_Log.Invoke(_setShowInfo, new object[] { a });
-            }
-            catch (InvalidOperationException)
-            {
-                // The form may already be closed; the line is dropped and the sync goes on.
-            }
+            // The form may already be closed; the line is then dropped and the sync goes on.
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(txt_Log, _setShowInfo, a);
         }
         /// <summary>
         /// 窗体加载

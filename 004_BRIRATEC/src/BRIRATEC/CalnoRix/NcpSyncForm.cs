@@ -62,16 +62,7 @@ namespace BRIRATEC.CalnoRix
             // the thread that owns it. Invoke waits until the line is appended, so the log order
             // matches the order of the calls.
             // Once the form is closed the line is dropped and the sync carries on.
-            try
-            {
-                this.textBox1.Invoke(setInfo, new object[] { a });
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(this.textBox1, setInfo, a);
         }
 
         private void NcpSyncForm_Load(object sender, EventArgs e)

@@ -12,6 +12,26 @@ namespace BRIRATEC.Common
             XtraMessageBox.Show(message, ClientManager.MsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
+        /// <summary>
+        /// Runs method on the thread that owns control and waits for it, as the sync windows log
+        /// from their worker threads; once the window is closed the call is dropped.
+        /// </summary>
+        public static void InvokeWhileOpen(Control control, Delegate method, params object[] args)
+        {
+            if (control.IsDisposed || !control.IsHandleCreated)
+            {
+                return;
+            }
+            try
+            {
+                control.Invoke(method, args);
+            }
+            catch (InvalidOperationException)
+            {
+                // Also ObjectDisposedException: the window closed while the call waited.
+            }
+        }
+
         public static void ShowError(Exception ex)
         {
             new ShowErrorForm(ex.Message, ex).ShowDialog();

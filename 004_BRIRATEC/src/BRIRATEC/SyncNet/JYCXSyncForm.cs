@@ -34,16 +34,7 @@ namespace BRIRATEC.SyncNet
             // Invoke marshals the text to the UI thread because DoSync runs on a worker thread;
             // appending directly from there would touch the TextBox off its owning thread. Once
             // the form is closed the line is dropped.
-            try
-            {
-                tbLog.Invoke(si, new object[] { a });
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(tbLog, si, a);
         }
         //窗体加载
         private void JYCXSyncForm_Load(object sender, EventArgs e)

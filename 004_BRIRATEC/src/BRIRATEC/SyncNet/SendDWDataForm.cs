@@ -43,16 +43,7 @@ namespace BRIRATEC.SyncNet
             // Invoke runs the append on the UI thread, and the worker waits until the line has
             // been written.
             // If the form has already been closed there is nothing left to write to.
-            try
-            {
-                txtSyncInfo.Invoke(ShowInfo, a);
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(txtSyncInfo, ShowInfo, a);
         }
         private void cmbBtn_Click(object sender, EventArgs e)
         {

@@ -40,16 +40,7 @@ namespace BRIRATEC.SyncNet
         {
             // Control.Invoke blocks the worker until the UI thread has appended the text. If the
             // form's handle is gone, the text is dropped.
-            try
-            {
-                textBox1.Invoke(setShowInfo, new object[] { a } );
-            }
-            catch(ObjectDisposedException)
-            {
-            }
-            catch(InvalidOperationException)
-            {
-            }
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(textBox1, setShowInfo, a);
         }
       	void XCJCSyncFormLoad(object sender, EventArgs e)
       	{

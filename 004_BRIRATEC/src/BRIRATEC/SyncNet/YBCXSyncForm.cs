@@ -45,14 +45,8 @@ namespace BRIRATEC.SyncNet
         {
             // Runs on the sync thread, so the append is marshalled to the UI thread; Invoke blocks
             // until the text is written, which keeps log lines in order.
-            try
-            {
-                this.textBox1.Invoke(this.SetThreadShowInfo, new object[] { a });
-            }
-            catch (InvalidOperationException)
-            {
-                // The window has been closed; the line is not shown.
-            }
+            // Once the window is closed the line is not shown.
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(this.textBox1, this.SetThreadShowInfo, a);
         }
 
         private void YBCXSyncForm_Load(object sender, EventArgs e)

@@ -58,15 +58,7 @@ namespace App.Sync.AltCloudClient
         {
             // Runs on the worker thread, so the memo update is marshalled to the UI thread; Invoke
             // blocks until the text has been appended.
-            try
-            {
-                if (!IsDisposed && IsHandleCreated)
-                {
-                    Invoke(delgate, new object[] { a });
-                }
-            }
-            catch (ObjectDisposedException) { }
-            catch (InvalidOperationException) { }
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(this, delgate, a);
         }
         /// <summary>
         /// 数据同步服务，窗体加载时开启线程

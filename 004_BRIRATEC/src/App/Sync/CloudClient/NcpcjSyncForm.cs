@@ -41,20 +41,7 @@ namespace App.Sync.CloudClient
         {
             // The sync runs on a worker thread, so every message is marshalled to the UI thread.
             // Invoke blocks the worker until the text box has been updated.
-            if (this.IsDisposed || !this.IsHandleCreated)
-            {
-                return;
-            }
-            try
-            {
-                this.Invoke(setInfoDelegate,strMsg);
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(this, setInfoDelegate, strMsg);
         }
 
         private void NCPCJSyncForm_Load(object sender, EventArgs e)

@@ -40,18 +40,7 @@ namespace BRIRATEC.Sync.Transfer
         {
             // Invoke blocks the worker thread until the UI thread has appended the message, which
             // keeps the log in step order.
-            if (this.IsDisposed || !this.IsHandleCreated)
-                return;
-            try
-            {
-                this.Invoke(delegateShow, new object[] { a });
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (InvalidOperationException)
-            {
-            }
+            BRIRATEC.Common.PublicObj.InvokeWhileOpen(this, delegateShow, a);
         }
 
         private void JgdxSyncForm_Load(object sender, EventArgs e)
