@@ -95,6 +95,12 @@ namespace BRIRATEC.Tests
             using (Timer timer = CloseDialogs())
             {
                 Tools.BackupData(zip);
+                // The archive is locked with the BackupPassword setting (this project's App.config).
+                using (ICSharpCode.SharpZipLib.Zip.ZipFile archive = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip) { Password = "test-backup" })
+                using (Stream entry = archive.GetInputStream(archive[0]))
+                {
+                    Assert.NotEqual(-1, entry.ReadByte());
+                }
                 NHDBHelper.Delete(NHDBHelper.FindById<User>("u1"));
                 Assert.Empty(NHDBHelper.GetAll<User>());
                 Tools.RestoreData(zip);

@@ -415,9 +415,9 @@ namespace BRIRATEC.Public
                 // success is still reported.
                 ZipOutputStream oZipOut = new ZipOutputStream(File.Create(zipFile));
                 oZipOut.SetLevel(6);
-                // The password must match the one RestoreData passes to UnZip, or a backup cannot
-                // be restored.
-                oZipOut.Password = "xxjf448";
+                // The password is the BackupPassword setting, which RestoreData passes to UnZip
+                // too, or a backup cannot be restored.
+                oZipOut.Password = System.Configuration.ConfigurationManager.AppSettings["BackupPassword"];
                 if (File.Exists(currentPath))
                 {
                     ZipHelper.ZipFile(currentPath, oZipOut);
@@ -445,7 +445,7 @@ namespace BRIRATEC.Public
                 string currentPath = Path.GetDirectoryName(new Mono.Data.Sqlite.SqliteConnectionStringBuilder(NHDBHelper.connectionString).DataSource);
                 // Extracts into the data file's folder, where BackupData reads it. This can
                 // replace the live data file.
-                ZipHelper.UnZip(zipFile, currentPath, "xxjf448");
+                ZipHelper.UnZip(zipFile, currentPath, System.Configuration.ConfigurationManager.AppSettings["BackupPassword"]);
                 PublicObj.ShowMsg("数据恢复成功。");
             }
             catch (Exception e)
