@@ -18,7 +18,7 @@ namespace BRIRATEC.Tests
             CheckProductDoc doc = new CheckProductDoc { ID = "P1", CheckDate = "2024-5-6", SCRQPH = "20240501" };
             NHDBHelper.SaveOrUpdate(doc);
             NHDBHelper.SaveOrUpdate(new CheckObjectForDoc { DocID = "P1", QYMDMC = "丰收农资店" });
-            NHDBHelper.SaveOrUpdate(new CheckProduct { DocID = "P1", ProductName = "复合肥" });
+            NHDBHelper.SaveOrUpdate(new CheckProduct { DocID = "P1", ProductName = "复合肥", TXDZ = "城关镇1号" });
             return doc;
         }
 
@@ -31,6 +31,7 @@ namespace BRIRATEC.Tests
                 form.Show();
                 Application.DoEvents();
                 Assert.Equal("丰收农资店", Field<TextEdit>(form, "textJYQY").Text);
+                Assert.Equal("城关镇1号", Field<TextEdit>(form, "textJYDZ").Text);
                 TextEdit brand = Field<TextEdit>(form, "textBrand");
                 brand.Text = "丰收牌";
                 brand.DataBindings["Text"].WriteValue();

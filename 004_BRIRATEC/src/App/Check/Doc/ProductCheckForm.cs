@@ -53,7 +53,7 @@ namespace App.Check.Doc
         {
             objProduct = NHDBHelper.GetObjectByPropertyName<CheckProduct>("DocID", doc.ID);
             if (objProduct != null)
-                textJYDZ.Text = doc.SCRQPH;
+                textJYDZ.Text = objProduct.TXDZ;
             CheckObjectForDoc objPlace = NHDBHelper.GetObjectByPropertyName<CheckObjectForDoc>("DocID", doc.ID);
             if (objPlace != null)
                 textJYQY.Text = objPlace.QYMDMC;
