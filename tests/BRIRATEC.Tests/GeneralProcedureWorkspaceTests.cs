@@ -66,6 +66,10 @@ namespace BRIRATEC.Tests
                     Assert.Single(folder.Nodes);
                     Assert.Null(NHDBHelper.FindById<ServiceRecord>(documents[1].ID));
 
+                    // An import from a case file (the picker answered with none) adds no second node for the listed document.
+                    Call(workspace, "ImportCaseDocuments", workspace, null);
+                    Assert.Single(folder.Nodes);
+
                     // Export: the stored content is read in a format whose name is hidden.
                     documents[0].WSNR = Convert.ToBase64String(Encoding.UTF8.GetBytes("<XTextDocument />"));
                     NHDBHelper.SaveOrUpdate(documents[0]);

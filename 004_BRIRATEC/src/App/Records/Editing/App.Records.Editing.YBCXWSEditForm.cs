@@ -142,9 +142,8 @@ namespace App.Records.Editing
                     }
                     //生成树显示
                     wsArr = NHDBHelper.GetAll<ServiceRecord>("from ZFWS where ydjbxxid=?", BasicInfoId);
-                    // The tree is rebuilt from every stored document of the draft, not only the
-                    // ones just imported, so documents already shown in the tree get a second node
-                    // each time an import runs.
+                    // Every stored document of the draft is read again; one that already has a
+                    // node in the tree is skipped, so only the imported ones are added.
                     foreach (ServiceRecord item in wsArr)
                     {
                         foreach (TreeNode node1 in catalogTree.Nodes)
@@ -154,7 +153,7 @@ namespace App.Records.Editing
                                 // A document is attached only when its Category matches a
                                 // top-level node and its TemplateName matches a child of that
                                 // node; a document with no matching pair is saved but never shown.
-                                if (node1.Text == item.WSFL && node2.Text == item.WSMC)
+                                if (node1.Text == item.WSFL && node2.Text == item.WSMC && !node2.Nodes.ContainsKey(item.ID))
                                 {
                                     /*文书名称下的文档节点*/
                                     TreeNode node = new TreeNode();

@@ -154,9 +154,8 @@ namespace App.Records.Editing
                         // rather than inserted twice.
                         NHDBHelper.SaveOrUpdateObjs<ServiceRecord>(ilistWS);
                     }
-                    // Re-reads every ServiceRecord of this record, not just the ones imported
-                    // above, so documents that were already in the tree get a second node each
-                    // time this runs.
+                    // Re-reads every ServiceRecord of this record; a document that already has a
+                    // node in the tree is skipped, so only the imported ones are added.
                     ilistWS = NHDBHelper.GetAll<ServiceRecord>("FROM ServiceRecord WHERE ydjbxxid=?", BasicInfoId);
                     // 重新构造节点
                     foreach (var wsObj in ilistWS)
@@ -168,9 +167,10 @@ namespace App.Records.Editing
                                 // A document is placed under a level-1 node only when its root
                                 // node's Tag equals WSFL and the child's Tag equals WSMC; a
                                 // document matching no pair gets no node in the tree.
-                                if (titemF.Tag.Equals(wsObj.WSFL) && titemC.Tag.Equals(wsObj.WSMC))
+                                if (titemF.Tag.Equals(wsObj.WSFL) && titemC.Tag.Equals(wsObj.WSMC) && !titemC.Nodes.ContainsKey(wsObj.ID))
                                 {
                                     TreeNode node = new TreeNode();
+                                    node.Name = wsObj.ID;
                                     node.ContextMenuStrip = TreeContextMenu;
                                     node.Tag = wsObj.ID;
                                     node.Text = wsObj.WSBT;
