@@ -53,6 +53,12 @@ namespace BRIRATEC.Tests
             Assert.Equal("李四", saved.ZFRY2);
             Assert.Equal("001", saved.CreatedBy);
             Assert.Equal("经营假农药", saved.WFXW);
+
+            // Opened by an id that finds no case, the form starts a blank one.
+            using (App.CheckQuery.BasicInfoForm missing = new App.CheckQuery.BasicInfoForm("none"))
+            {
+                Assert.Null(Field<NYZFModel.InspectionBasicInfo>(missing, "Record").ID);
+            }
         }
     }
 }

@@ -100,11 +100,14 @@ namespace App.CheckQuery
             InitializeComponent();
             if (!string.IsNullOrEmpty(id))
             {
-                // FindById is expected to find the record; Record.DSRID is read on the
-                // very next line before the null fallback below runs.
+                // The party is looked up only for a record that is found; otherwise the null
+                // fallback below runs.
                 Record = NHDBHelper.FindById<InspectionBasicInfo>(id);
-                currentTarget = NHDBHelper.FindById<CheckObject>(Record.DSRID);
-                CheckGrid.DataSource = new List<CheckObject>() { currentTarget };
+                if (Record != null)
+                {
+                    currentTarget = NHDBHelper.FindById<CheckObject>(Record.DSRID);
+                    CheckGrid.DataSource = new List<CheckObject>() { currentTarget };
+                }
             }
             ItemsCombo.Refresh();
             if (Record == null)
