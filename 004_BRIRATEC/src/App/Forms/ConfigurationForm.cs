@@ -263,10 +263,10 @@ namespace App.Forms
                 MessageBox.Show("Please select a node.");
                 return;
             }
-            // This reads SelectedNode rather than the stored code and name, so it assumes the
-            // selected node is still the leaf that set selectedCode; a root node selected since
-            // then would have a null Parent.
-            TemplatePickerForm templatePickerForm = new TemplatePickerForm((string)this.itemId.SelectedNode.Parent.Name, (string)this.itemId.SelectedNode.Name);
+            // The stored code and name of the leaf that set the filter are used, not SelectedNode,
+            // which may be a root or another node selected since then. A leaf's Name equals its
+            // Text.
+            TemplatePickerForm templatePickerForm = new TemplatePickerForm(this.selectedCode, this.selectedName);
             if (templatePickerForm.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -280,12 +280,12 @@ namespace App.Forms
             part.DocumentId = Guid.NewGuid().ToString();
             part.ContentId = Guid.NewGuid().ToString();
             part.UpdateTime = DateTime.Now;
-            part.WSFL = this.itemId.SelectedNode.Parent.Name;
-            part.ItemCode = this.itemId.SelectedNode.Name;
+            part.WSFL = this.selectedCode;
+            part.ItemCode = this.selectedName;
             part.WSNR = BRIRATEC.NHDBHelper.FindById<NYZFModel.Template>((string)templatePickerForm.SelectedTemplateId).MBText;
             // The record is saved only after both dialogs return OK; cancelling either leaves
             // nothing written.
-            EditWSMCForm editWSMCForm = new EditWSMCForm((string)this.itemId.SelectedNode.Name);
+            EditWSMCForm editWSMCForm = new EditWSMCForm(this.selectedName);
             if (editWSMCForm.ShowDialog() != DialogResult.OK)
             {
                 return;
