@@ -326,6 +326,7 @@ namespace App.Navigation
                 using (StreamWriter writer = new StreamWriter(inputContent, (Encoding)GetUtf8Encoding()))
                 {
                     ExecuteWriterCommand(WriterControl, DecryptString(42718), false, writer);
+                    writer.Flush();
                     string content = (string)EncodeBase64(StreamToArray(inputContent));
                     SetTemplateMbText(template, content);
                 }
@@ -363,6 +364,7 @@ namespace App.Navigation
                 using (StreamWriter sw = new StreamWriter(ms, (Encoding)GetUtf8Encoding()))
                 {
                     ExecuteWriterCommand(WriterControl, DecryptString(42718), false, sw);
+                    sw.Flush();
                     string content = (string)EncodeBase64(StreamToArray(ms));
                     // A new identifier is created only when the record has none, so repeated saves
                     // keep the first identifier instead of replacing it.
