@@ -51,6 +51,14 @@ namespace BRIRATEC.Tests
                 Assert.Equal(1, NHDBHelper.GetAll<CheckProductDoc>().Single().Version);
                 Assert.Equal(2, NHDBHelper.GetAll<CheckProduct>().Count);
 
+                // The party picker closed without a choice leaves the notice's party as it was.
+                Field<CheckObjectForDoc>(form, "checkObject").QYMDMC = "Farm";
+                using (CloseDialogs())
+                {
+                    Click(form, "HandleObjectAction");
+                }
+                Assert.Equal("Farm", Field<CheckObjectForDoc>(form, "checkObject").QYMDMC);
+
                 // Showing the form binds its editors to the document through hidden names (22296).
                 Exception load = Assert.ThrowsAny<Exception>(() => Click(form, "OnFormLoad"));
                 Assert.Contains("«22296»", load.InnerException.Message);
@@ -67,6 +75,14 @@ namespace BRIRATEC.Tests
                 Assert.Equal("Unit", doc.DWMC);
                 Assert.Equal("Inspector", doc.LXR);
                 Assert.False(Field<DevExpress.XtraEditors.SimpleButton>(form, "OkButton").Enabled);
+
+                // The party picker closed without a choice leaves the notice's party as it was.
+                Field<CheckObjectForDoc>(form, "checkObject").QYMDMC = "Farm";
+                using (CloseDialogs())
+                {
+                    Click(form, "SelectCheckObject");
+                }
+                Assert.Equal("Farm", Field<CheckObjectForDoc>(form, "checkObject").QYMDMC);
 
                 // The editors are bound to the notice: typing a name sets it.
                 Field<DevExpress.XtraEditors.TextEdit>(form, "NameEdit").EditValue = "Tea";

@@ -114,9 +114,11 @@ namespace BRIRATEC.Tests
                 {
                     Click(form, "OnSaveClick");
                     string row = Assert.Single(NHDBHelper.GetAll<CheckObjectForDoc>()).ID;
-                    // The party picker (its list SQL is hidden, 163884) is closed; its party is
-                    // copied into the notice's own party row, which keeps its ID.
+                    Field<CheckObjectForDoc>(form, "checkObject").QYMDMC = "某农资店";
+                    // The party picker (its list SQL is hidden, 163884) is closed without a choice:
+                    // the notice's own party row keeps its ID and its party.
                     Click(form, "OnSelectObject");
+                    Assert.Equal("某农资店", Field<CheckObjectForDoc>(form, "checkObject").QYMDMC);
                     Click(form, "OnSaveClick");
                     Assert.Equal(row, Assert.Single(NHDBHelper.GetAll<CheckObjectForDoc>(), o => o.DocID == doc.ID).ID);
                 }

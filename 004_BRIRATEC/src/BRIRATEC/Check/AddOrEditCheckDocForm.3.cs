@@ -147,7 +147,11 @@ namespace BRIRATEC.Check
         {
             // The picker is filtered by the document's object type.
             BRIRATEC.CheckObjectManage.CheckObjectForm frm = new BRIRATEC.CheckObjectManage.CheckObjectForm((string)GetDocObjectType(currentDoc));
-            ShowDialogForm(frm);
+            // Cancelling the picker leaves the current party unchanged.
+            if (frm.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             // The selection is read after the dialog closes. Its fields are copied one by one into
             // the document's own business record rather than sharing the selected object.
             CheckObject enterpriseCheckObject = (CheckObject)GetSelectedObject(frm);

@@ -223,7 +223,11 @@ namespace BRIRATEC.Check
             CheckObject selected = new CheckObject();
             CheckObjectForm checkObjectForm = new CheckObjectForm(productDoc.CheckObjecType);
             // The dialog is modal, so the selection is read only after the user closes it.
-            checkObjectForm.ShowDialog();
+            // Cancelling the picker leaves the current party unchanged.
+            if (checkObjectForm.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             selected = (CheckObject)checkObjectForm.CurrentCheckObject;
             checkObject.QYMDMC = selected.QYMDMC;
             checkObject.DZ = selected.DZ;

@@ -21,9 +21,11 @@ namespace BRIRATEC.Check
             CheckObject selectedObject;
 
             var frm = new CheckObjectManage.CheckObjectForm(currentDoc.CheckObjecType);
-            frm.ShowDialog();
-            // selectedObject is read right after the dialog closes with no check, so a dialog
-            // closed without a choice leaves it as whatever the form holds.
+            // Cancelling the picker leaves the current party unchanged.
+            if (frm.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             selectedObject = frm.CurrentCheckObject;
 
             // Fields are copied into the existing checkObject instead of replacing it, so its Id
