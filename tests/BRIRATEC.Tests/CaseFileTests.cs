@@ -78,6 +78,11 @@ namespace BRIRATEC.Tests
                 TargetInvocationException save = Assert.Throws<TargetInvocationException>(() => Call(editor, "SaveTemplate"));
                 Assert.IsType<NotSupportedException>(save.InnerException);
                 Assert.Null(NHDBHelper.FindById<TemplateRecord>(document.ID).WSNR);
+
+                // A second document of the same template opens in an editor of its own.
+                NHDBHelper.SaveOrUpdate(new TemplateRecord { ID = "d2", WSMC = document.WSMC, DXAJID = record.ID });
+                Call(edit, "InsertChild", document.WSMC, "", "d2");
+                Assert.Equal(2, edit.MdiChildren.Length);
                 edit.Close();
             }
         }

@@ -75,8 +75,8 @@ namespace BRIRATEC.Template.DXAJ
         }
 
 		/// <summary>
-		/// Focuses the tab whose caption equals mc and stops if one exists, so the caption is the
-		/// only key for open documents. Otherwise a non-empty mbid with an empty id creates a
+		/// Focuses the tab of the record id (its Tag) and stops if one exists; the documents of one
+		/// template share a caption. Otherwise a non-empty mbid with an empty id creates a
 		/// record from that template, and an empty mbid with an id opens that record. When both or
 		/// neither are given, nothing happens.
 		/// </summary>
@@ -87,7 +87,7 @@ namespace BRIRATEC.Template.DXAJ
 			for (int i = 0; i < formc.Length; i++)
 			{
 				Form mdiChild = formc[i];
-				if (mdiChild.Text == mc)
+				if (Equals(mdiChild.Tag, id))
 				{
 					mdiChild.Activate();
 					found = true;
@@ -152,6 +152,7 @@ namespace BRIRATEC.Template.DXAJ
 
 				LayoutForm form = new LayoutForm(ws.ID);
 				form.Text = ws.WSMC;
+				form.Tag = ws.ID;
 				form.MdiParent = this;
 				form.Show();
 				return;
@@ -162,6 +163,7 @@ namespace BRIRATEC.Template.DXAJ
 				TemplateRecord ws = NHDBHelper.FindById<TemplateRecord>(id);
 				LayoutForm form = new LayoutForm(id);
 				form.Text = ws.WSMC;
+				form.Tag = id;
 				form.MdiParent = this;
 				form.Show();
 			}
@@ -219,15 +221,14 @@ namespace BRIRATEC.Template.DXAJ
 			{
 				return;
 			}
-			// Any tab with the same caption is closed before the row is deleted, so no open tab
-			// refers to a removed record. Tabs are matched by caption, so every tab sharing the
-			// name closes.
+			// The record's tab (its Tag is the record id) is closed before the row is deleted, so
+			// no open tab refers to a removed record.
 			Form[] formc = this.MdiChildren;
 			for (i = 0; i < formc.Length; i++)
 			{
 				Form clfrom = formc[i];
 
-				if (clfrom.Text == tn.Text)
+				if (Equals(clfrom.Tag, tn.Name))
 				{
 					clfrom.Close();
 				}
@@ -276,9 +277,8 @@ namespace BRIRATEC.Template.DXAJ
 				for (i = 0; i < formc.Length; i++)
 				{
 					clform = formc[i];
-					// Tabs are matched on the old text, so the node text must stay unchanged until
-					// after this loop.
-					if (clform.Text == caseTypeTree.SelectedNode.Text)
+					// The record's tab (its Tag is the record id) takes the new name.
+					if (Equals(clform.Tag, caseTypeTree.SelectedNode.Name))
 					{
 						clform.Text = wsmcf.returnMC;
 					}

@@ -131,12 +131,11 @@ namespace BRIRATEC.Template.DXAJ
             {
                 return;
             }
-            // Editors are matched by caption. Every open child whose caption equals this node's
-            // text is closed.
+            // The editor of this record (its Tag is the record id) is closed.
             System.Windows.Forms.Form[] fms = this.MdiChildren;
             for (int i = 0; i < fms.Length; i++)
             {
-                if (fms[i].Text == templateTree.SelectedNode.Text)
+                if (Equals(fms[i].Tag, templateTree.SelectedNode.Name))
                 {
                     fms[i].Close();
                 }
@@ -185,9 +184,8 @@ namespace BRIRATEC.Template.DXAJ
                     System.Windows.Forms.Form[] fms = this.MdiChildren;
                     for (int i = 0; i < fms.Length; i++)
                     {
-                        // Open editors showing the old caption are renamed, so caption matching
-                        // keeps finding them.
-                        if (fms[i].Text == templateTree.SelectedNode.Text)
+                        // The open editor of this record is renamed.
+                        if (Equals(fms[i].Tag, templateTree.SelectedNode.Name))
                         {
                             fms[i].Text = fm.returnMC;
                         }
@@ -206,13 +204,14 @@ namespace BRIRATEC.Template.DXAJ
         /// </summary>
         private void OpenTemplate(string mc, string WSFL, string newWSFL)
         {
-            // Any child whose caption equals mc is activated and the method returns. So while one
-            // document of a template is open, asking for another only brings the open one forward.
+            // An editor is keyed by the id of the record it shows (its Tag): opening a record that
+            // is already open activates that editor and returns. The documents of one template
+            // share a caption, so the caption can't tell them apart.
             bool opened = false;
             System.Windows.Forms.Form[] fms = this.MdiChildren;
             for (int i = 0; i < fms.Length; i++)
             {
-                if(fms[i].Text==mc)
+                if (Equals(fms[i].Tag, newWSFL))
                 {
                     fms[i].Activate();
                     opened = true;
@@ -231,6 +230,7 @@ namespace BRIRATEC.Template.DXAJ
                     NYZFModel.TemplateRecord ds = NHDBHelper.FindById<NYZFModel.TemplateRecord>(newWSFL);
                     LayoutHelpers.LayoutForm nd = new LayoutHelpers.LayoutForm(newWSFL);
                     nd.Text = ds.WSMC;
+                    nd.Tag = newWSFL;
                     nd.MdiParent = this;
                     nd.Show();
                 }
@@ -285,6 +285,7 @@ namespace BRIRATEC.Template.DXAJ
                 }
                 LayoutHelpers.LayoutForm nd = new LayoutHelpers.LayoutForm(ds.ID);
                 nd.Text = ds.WSMC;
+                nd.Tag = ds.ID;
                 nd.MdiParent = this;
                 nd.Show();
             }
