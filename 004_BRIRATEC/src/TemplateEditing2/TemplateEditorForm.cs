@@ -369,9 +369,9 @@ namespace TemplateEditing2
 				using (StreamWriter writer = new StreamWriter(stream, (Encoding) this.GetEncoding()))
 				{
                 	this.SaveDocument(this.editor, this.GetString(42718), false, writer);
-                    // The Base64 is built from the stream while the writer is still open, so the
-                    // document text must already be in the stream here; if the writer buffers and
-                    // has not flushed, the stored content can come out short or empty.
+                    // The writer is flushed before the Base64 is built from the stream, so the
+                    // whole document text is in it.
+                    writer.Flush();
                     str = (string) this.ToBase64(this.ToArray(stream));
                     this.SetTemplateContent(this.template, str);
                     this.SetTemplateEditorName(this.template, this.GetUserName(this.GetCurrentUser()));
