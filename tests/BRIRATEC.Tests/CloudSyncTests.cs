@@ -58,14 +58,14 @@ namespace BRIRATEC.Tests
                 foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
                 {
                     string text = f.Modal ? Field<DevExpress.XtraEditors.MemoEdit>(f, "memoEdit1").Text : "";
-                    // A fast sync can finish while Mono is still showing the dialog; it is closed a
-                    // tick later, once its modal loop runs.
+                    // A fast sync can finish while Mono is still showing the dialog: it is answered
+                    // (not closed, which would dispose it before its modal loop) a tick later.
                     if (Array.Exists(last, text.Contains))
                     {
                         if (f == seen)
                         {
                             log = text;
-                            f.Close();
+                            f.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                         }
                         seen = f;
                         return;
