@@ -25,12 +25,19 @@ namespace BRIRATEC.Tests
                 CheckProductDoc doc = Field<CheckProductDoc>(form, "currentDoc");
                 Assert.Equal("Unit", doc.CCCYDYQ);
                 Assert.Equal("u1", doc.CreatePersonId);
+                Field<CheckProduct>(form, "firstProduct").ProductName = "Seed A";
+
+                // Save-and-clear with no number or name: the save is refused and the inputs stay.
+                Timer timer = CloseDialogs();
+                Click(form, "HandleClearInputs");
+                timer.Stop();
+                Assert.Equal("Seed A", Field<CheckProduct>(form, "firstProduct").ProductName);
+
                 doc.Code = "N-1";
                 doc.ProName = "Seed";
-                Field<CheckProduct>(form, "firstProduct").ProductName = "Seed A";
                 Field<CheckProduct>(form, "secondProduct").ProductName = "Seed B";
 
-                Timer timer = CloseDialogs();
+                timer = CloseDialogs();
                 Click(form, "SaveDocument");
                 timer.Stop();
 
@@ -110,6 +117,12 @@ namespace BRIRATEC.Tests
                 Assert.Matches("could not resolve property: «(77360|77370|138366|138388|10120)»", shown);
                 Assert.Empty(NHDBHelper.GetAll<CheckNCPProductDoc>());
                 Assert.False(Field<DevExpress.XtraEditors.SimpleButton>(form, "OkButton").Enabled);
+
+                // Save-and-clear fails the same way and keeps the inputs.
+                Timer closer = CloseDialogs();
+                Click(form, "ClearInputs");
+                closer.Stop();
+                Assert.Equal("Market", doc.CYDD);
                 form.Close();
             }
         }

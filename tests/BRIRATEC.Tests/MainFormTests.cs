@@ -60,7 +60,8 @@ namespace BRIRATEC.Tests
         /// The window shown, with the update folder served on the update address: its items, its services, the
         /// program's version in the status bar; the program being up to date, a newer regulation-text package is
         /// offered and, answered yes, UpdateDataForm type 2 downloads it, unpacks it into the startup folder and
-        /// saves its version. (One window a process is shown: its service hosts keep their ports.)
+        /// saves its version; a newer one declined leaves the folder of the one installed. (One window a process is
+        /// shown: its service hosts keep their ports.)
         /// </summary>
         [Fact]
         public void MainWindowOpensHostsItsServicesAndInstallsTheNewerPackageItOffers()
@@ -107,6 +108,7 @@ namespace BRIRATEC.Tests
             string unpacked = Path.Combine(Application.StartupPath, "TopicTest_detail");
             // the offer and the closing message are answered yes
             List<string> shown = new List<string>();
+            DialogResult reply = DialogResult.OK;
             System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
             answer.Tick += delegate
             {
@@ -116,7 +118,7 @@ namespace BRIRATEC.Tests
                     {
                         shown.Add(Field<string>(f, "msgbox_text"));
                     }
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = reply;
                 }
             };
             try
@@ -153,6 +155,13 @@ namespace BRIRATEC.Tests
                     {
                         f.Close();
                     }
+
+                    // a newer package declined leaves the folder of the one installed
+                    Directory.CreateDirectory(Path.Combine(Application.StartupPath, "PharmacistD_detail"));
+                    File.WriteAllText(Path.Combine(served, "FLFGYW", "PharmacistD.xml"), "3.0.0.0,新型冠状病毒性肺炎,topic-test.zip");
+                    reply = DialogResult.Cancel;
+                    Call(form, "CheckWUpdateFiles", "");
+                    Assert.True(Directory.Exists(Path.Combine(Application.StartupPath, "PharmacistD_detail")));
                 }
             }
             finally
@@ -160,6 +169,7 @@ namespace BRIRATEC.Tests
                 answer.Dispose();
                 http.Close();
                 if (Directory.Exists(unpacked)) Directory.Delete(unpacked, true);
+                if (Directory.Exists(Path.Combine(Application.StartupPath, "PharmacistD_detail"))) Directory.Delete(Path.Combine(Application.StartupPath, "PharmacistD_detail"), true);
                 Directory.Delete(served, true);
             }
         }

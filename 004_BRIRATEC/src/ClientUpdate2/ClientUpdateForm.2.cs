@@ -22,6 +22,16 @@ namespace ClientUpdate2
             ss = new string[] { a as string };
             if (DialogResult.OK == XtraMessageBox.Show("更新检测数据 已完成更新，点击“确定”启动更新程序！", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk))
             {
+                // The library folder the update replaces is removed only once the update is confirmed.
+                string[] values = ss[0].Split(',');
+                if (values[1] == "1" && Directory.Exists(Application.StartupPath + @"\Lib\FLFGYW"))
+                {
+                    Directory.Delete(Application.StartupPath + @"\Lib\FLFGYW", true);
+                }
+                if (values[1] == "2" && Directory.Exists(Application.StartupPath + @"\Lib\FLFGYWData"))
+                {
+                    Directory.Delete(Application.StartupPath + @"\Lib\FLFGYWData", true);
+                }
                 new BRIRATEC.Product.UpdateDataForm(ss, 2).ShowDialog();
             }
         }

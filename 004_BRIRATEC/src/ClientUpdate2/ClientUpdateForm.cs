@@ -371,14 +371,6 @@ namespace ClientUpdate2
                     string[] values = content.Split(new char[] { ',' });
                     if (new Version(values[0]) != new Version(ClientManager.FLFGYWVersion))
                     {
-                        if (values[1] == "1" && Directory.Exists(Application.StartupPath + @"\Lib\FLFGYW"))
-                        {
-                            Directory.Delete(Application.StartupPath + @"\Lib\FLFGYW", true);
-                        }
-                        if (values[1] == "2" && Directory.Exists(Application.StartupPath + @"\Lib\FLFGYWData"))
-                        {
-                            Directory.Delete(Application.StartupPath + @"\Lib\FLFGYWData", true);
-                        }
                         this.Invoke(WorkflowUpdateHandler, new object[] { content });
                     }
                 }

@@ -283,6 +283,23 @@ namespace App.Main
             string[] strArr = new string[1] { (string)state };
             if (MessageBox.Show(string.Format("发现《{0}》数据包,是否进行升级?", ((string)state).Split(',')[1]), "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
+                // The package's old folder is removed only once the upgrade is confirmed.
+                if (((string)state).Split(',')[1] == "新型冠状病毒性肺炎")
+                {
+                    string detailPath = Path.Combine(Application.StartupPath, "PharmacistD_detail");
+                    if (Directory.Exists(detailPath))
+                    {
+                        Directory.Delete(detailPath, true);
+                    }
+                }
+                if (((string)state).Split(',')[1] == "药品法律法规")
+                {
+                    string titlePath = Path.Combine(Application.StartupPath, "PharmacistD_title");
+                    if (Directory.Exists(titlePath))
+                    {
+                        Directory.Delete(titlePath, true);
+                    }
+                }
                 new BRIRATEC.Product.UpdateDataForm(strArr, 2).Show();
             }
         }

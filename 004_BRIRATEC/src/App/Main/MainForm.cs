@@ -281,22 +281,6 @@ namespace App.Main
                     strArr = content.Split(new char[] { ',' });
                     if (new Version(strArr[0]) > new Version(ClientManager.FLFGYWVersion))
                     {
-                        if (strArr[1] == "新型冠状病毒性肺炎")
-                        {
-                            string detailPath = Path.Combine(Application.StartupPath, "PharmacistD_detail");
-                            if (Directory.Exists(detailPath))
-                            {
-                                Directory.Delete(detailPath, true);
-                            }
-                        }
-                        if (strArr[1] == "药品法律法规")
-                        {
-                            string titlePath = Path.Combine(Application.StartupPath, "PharmacistD_title");
-                            if (Directory.Exists(titlePath))
-                            {
-                                Directory.Delete(titlePath, true);
-                            }
-                        }
                         this.Invoke(infoCallback, new object[] { content });
                     }
                 }

@@ -139,9 +139,8 @@ namespace BRIRATEC.CalnoRix
                 CheckObject checkobj = NHDBHelper.FindById<CheckObject>(jbxx.DSRID);
                 if (checkobj != null)
                 {
-                    // The party and its sites are compared against the header's Version, not their
-                    // own.
-                    CheckObject checkobj1 = proxy.CheckAndDownloadCheckObjectForXCJC(checkobj.ID, jbxx.Version, SyncPublic.GetAccessToken());
+                    // The party and its sites are each compared by their own Version.
+                    CheckObject checkobj1 = proxy.CheckAndDownloadCheckObjectForXCJC(checkobj.ID, checkobj.Version, SyncPublic.GetAccessToken());
                     if (checkobj1 == null)
                     {
                         XCJCSyncForm_InvokeEventHandler(GetString(69838));
@@ -172,7 +171,7 @@ namespace BRIRATEC.CalnoRix
                     {
                         if (pr == null)
                             continue;
-                        ProductForXCJC pro = proxy.CheckAndDownloadProductForXCJC(pr.ID, jbxx.Version, SyncPublic.GetAccessToken());
+                        ProductForXCJC pro = proxy.CheckAndDownloadProductForXCJC(pr.ID, pr.Version, SyncPublic.GetAccessToken());
                         if (pro == null)
                         {
                             XCJCSyncForm_InvokeEventHandler(GetString(69838));
@@ -193,7 +192,7 @@ namespace BRIRATEC.CalnoRix
                     }
                 IList<ServiceRecord> zfws = NHDBHelper.GetAll<ServiceRecord>("XCJCJBXXID", cs.ID);
                 List<string> zfws_ids = new List<string>();
-                // Documents use their own Version, unlike parties and sites.
+                // Documents use their own Version, as parties and sites do.
                 foreach (var zf in zfws)
                 {
                     ServiceRecord zfws_1 = proxy.CheckAndDownloadZFWS(zf.ID, zf.Version, SyncPublic.GetAccessToken());

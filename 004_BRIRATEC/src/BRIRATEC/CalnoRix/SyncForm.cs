@@ -154,7 +154,7 @@ namespace BRIRATEC.CalnoRix
                 {
                     foreach (var prod in dbProduct)
                     {
-                        ProductForYBCX pypProd = (ProductForYBCX)client.CheckAndDownloadProductForYBCX(prod.ID, jbxx.Version, SyncPublic.GetAccessToken());
+                        ProductForYBCX pypProd = (ProductForYBCX)client.CheckAndDownloadProductForYBCX(prod.ID, prod.Version, SyncPublic.GetAccessToken());
                         if (pypProd != null)
                         {
                             SendToForm(string.Format(FinalString.COMPLETE_HMDJ_DOWNLOAD));
@@ -179,7 +179,7 @@ namespace BRIRATEC.CalnoRix
                 List<string> lst2 = new List<string>();
                 foreach (var prod in dbzfws)
                 {
-                    // Unlike products, each case paper is compared by its own Version.
+                    // Like products, each case paper is compared by its own Version.
                     ServiceRecord zf = (ServiceRecord)client.CheckAndDownloadZFWS(prod.ID, prod.Version, SyncPublic.GetAccessToken());
                     if (zf != null)
                     {

@@ -115,6 +115,7 @@ namespace BRIRATEC.Check
                 // OK is enabled only after all three saves finish. Any exception jumps to the
                 // catch and leaves OK as it was.
                 OkButton.Enabled = true;
+                saved = true;
                 PublicObj.ShowMsg("数据已保存！");
             }
             catch (Exception ex)

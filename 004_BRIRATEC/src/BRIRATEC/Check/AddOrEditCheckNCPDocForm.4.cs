@@ -117,8 +117,13 @@ namespace BRIRATEC.Check
         private void ClearInputs(object sender, EventArgs e)
         {
             // Saving runs before any field is cleared, so the values just typed are persisted
-            // before they are wiped.
+            // before they are wiped; a save that is refused or fails leaves them as they are.
+            saved = false;
             SaveClick(sender, e);
+            if (!saved)
+            {
+                return;
+            }
 
             productDoc.CYDD = "";//抽样地点
 

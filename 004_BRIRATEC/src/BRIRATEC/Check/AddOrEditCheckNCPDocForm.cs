@@ -21,6 +21,8 @@ namespace BRIRATEC.Check
         private NYZFModel.CheckNCPProductDoc productDoc;
         private NYZFModel.CheckProduct product;
         private NYZFModel.CheckObjectForDoc checkObject;
+        /// <summary>Set by SaveClick when all three saves went through.</summary>
+        private bool saved;
         /// <summary>
         /// Container for non-visual components. It is separate from the Controls collection, so
         /// anything placed here has to be disposed through it.

@@ -122,6 +122,7 @@ namespace BRIRATEC.Check
                 checkObject.DWID = SysPublicObj.DWInfo.DWID;
                 NHDBHelper.SaveOrUpdate(checkObject);
 
+                saved = true;
                 MessageBox.Show("<saved message>");
             }
             catch (Exception ex)

@@ -64,8 +64,13 @@ namespace BRIRATEC.Check
         private void HandleClearInputs(object sender, EventArgs e)
         {
             // The document is saved before the inputs are blanked, so the entries typed so far are
-            // stored before they are cleared for the next entry.
+            // stored before they are cleared for the next entry; a refused or failed save keeps them.
+            saved = false;
             SaveDocument(sender, e);
+            if (!saved)
+            {
+                return;
+            }
             currentDoc.book_CheckObject = "";
             footerAmountEdit.Text = "";
             codeTextEdit.Text = "";

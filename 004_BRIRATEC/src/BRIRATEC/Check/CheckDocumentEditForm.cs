@@ -15,6 +15,8 @@ namespace BRIRATEC.Check
         private NYZFModel.CheckProduct firstProduct = null;
         private NYZFModel.CheckProduct secondProduct = null;
         private NYZFModel.CheckObjectForDoc checkObject = null;
+        /// <summary>Set by SaveDocument when the whole save went through.</summary>
+        private bool saved;
 
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl topPanel;

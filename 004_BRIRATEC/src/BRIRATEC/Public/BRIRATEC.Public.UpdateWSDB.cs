@@ -193,88 +193,81 @@ namespace BRIRATEC.Public
 
                 if (new Version(ClientManager.WSDBVersion) < new Version(LookupString(92440)))
                 {
-                    try
-                    {
-                        // All of these statements share one try. The first failure skips every
-                        // statement after it, but the version below is still saved, so the skipped
-                        // ones are not attempted again on a later start.
-                        DBHelper.ExecuteNonQuery(LookupString(92468));
-                        DBHelper.ExecuteNonQuery(LookupString(92736));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93012));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93128));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93246));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93374));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93504));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93612));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93722));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93834));
-                        NHDBHelper.ExecuteNonQuery(LookupString(93948));
-                        NHDBHelper.ExecuteNonQuery(LookupString(94070));
-                        NHDBHelper.ExecuteNonQuery(LookupString(94194));
-                        NHDBHelper.ExecuteNonQuery(LookupString(94306));
-                        NHDBHelper.ExecuteNonQuery(LookupString(94420));
-                        NHDBHelper.ExecuteNonQuery(LookupString(94540));
-                        NHDBHelper.ExecuteNonQuery(LookupString(94664));
-                        NHDBHelper.ExecuteNonQuery(LookupString(94796));
-                        NHDBHelper.ExecuteNonQuery(LookupString(94918));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95044));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95178));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95286));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95396));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95512));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95630));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95752));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95876));
-                        NHDBHelper.ExecuteNonQuery(LookupString(95992));
-                        NHDBHelper.ExecuteNonQuery(LookupString(96110));
-                        NHDBHelper.ExecuteNonQuery(LookupString(96238));
-                        NHDBHelper.ExecuteNonQuery(LookupString(96368));
-                        NHDBHelper.ExecuteNonQuery(LookupString(96490));
-                        NHDBHelper.ExecuteNonQuery(LookupString(96614));
-                        NHDBHelper.ExecuteNonQuery(LookupString(96726));
-                        NHDBHelper.ExecuteNonQuery(LookupString(96840));
-                        NHDBHelper.ExecuteNonQuery(LookupString(96938));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97040));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97150));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97250));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97354));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97466));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97598));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97732));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97830));
-                        NHDBHelper.ExecuteNonQuery(LookupString(97932));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98042));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98142));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98246));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98358));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98450));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98566));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98684));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98820));
-                        NHDBHelper.ExecuteNonQuery(LookupString(98958));
-                        NHDBHelper.ExecuteNonQuery(LookupString(99082));
-                        NHDBHelper.ExecuteNonQuery(LookupString(99208));
-                        NHDBHelper.ExecuteNonQuery(LookupString(99342));
-                        NHDBHelper.ExecuteNonQuery(LookupString(99478));
-                        NHDBHelper.ExecuteNonQuery(LookupString(99598));
-                        NHDBHelper.ExecuteNonQuery(LookupString(99720));
-                        NHDBHelper.ExecuteNonQuery(LookupString(99852));
-                        NHDBHelper.ExecuteNonQuery(LookupString(99986));
-                        NHDBHelper.ExecuteNonQuery(LookupString(100108));
-                        NHDBHelper.ExecuteNonQuery(LookupString(100232));
-                        NHDBHelper.ExecuteNonQuery(LookupString(100362));
-                        NHDBHelper.ExecuteNonQuery(LookupString(100494));
-                        NHDBHelper.ExecuteNonQuery(LookupString(100616));
-                        NHDBHelper.ExecuteNonQuery(LookupString(100740));
-                        NHDBHelper.ExecuteNonQuery(LookupString(100862));
-                        NHDBHelper.ExecuteNonQuery(LookupString(100986));
-                        NHDBHelper.ExecuteNonQuery(LookupString(101114));
-                        NHDBHelper.ExecuteNonQuery(LookupString(101244));
-                        NHDBHelper.ExecuteNonQuery(LookupString(101374));
-                    }
-                    catch
-                    {
-                    }
+                    // Each statement has its own empty catch, as in the steps above, so a failing
+                    // one does not stop the ones after it.
+                    try { DBHelper.ExecuteNonQuery(LookupString(92468)); } catch { }
+                    try { DBHelper.ExecuteNonQuery(LookupString(92736)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93012)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93128)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93246)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93374)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93504)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93612)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93722)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93834)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(93948)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(94070)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(94194)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(94306)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(94420)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(94540)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(94664)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(94796)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(94918)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95044)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95178)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95286)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95396)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95512)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95630)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95752)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95876)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(95992)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(96110)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(96238)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(96368)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(96490)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(96614)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(96726)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(96840)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(96938)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97040)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97150)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97250)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97354)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97466)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97598)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97732)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97830)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(97932)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98042)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98142)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98246)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98358)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98450)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98566)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98684)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98820)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(98958)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(99082)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(99208)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(99342)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(99478)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(99598)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(99720)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(99852)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(99986)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(100108)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(100232)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(100362)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(100494)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(100616)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(100740)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(100862)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(100986)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(101114)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(101244)); } catch { }
+                    try { NHDBHelper.ExecuteNonQuery(LookupString(101374)); } catch { }
 
                     ClientManager.SaveWSDBVersion(LookupString(92440));
                 }
@@ -359,14 +352,8 @@ namespace BRIRATEC.Public
 
                 if (new Version(ClientManager.WSDBVersion) == new Version(LookupString(103664)))
                 {
-                    try
-                    {
-                        DBHelper.ExecuteNonQuery(LookupString(103692));
-                        DBHelper.ExecuteNonQuery(LookupString(103794));
-                    }
-                    catch
-                    {
-                    }
+                    try { DBHelper.ExecuteNonQuery(LookupString(103692)); } catch { }
+                    try { DBHelper.ExecuteNonQuery(LookupString(103794)); } catch { }
 
                     ClientManager.SaveWSDBVersion(LookupString(103886));
                 }

@@ -103,7 +103,10 @@ namespace BRIRATEC.SyncNet
                 GetInfoA("上传调查基本信息");
                 // The record is uploaded before its items and inspection object, which refer to
                 // its new IDs.
-                svp.UploadYBCXJBXX(ybcxjbxx, SyncPublic.GetAccessToken());
+                if (!svp.UploadYBCXJBXX(ybcxjbxx, SyncPublic.GetAccessToken()))
+                {
+                    throw new Exception("服务器访问失败");
+                }
 
                 if (SSFYlist != null)
                 {
@@ -117,7 +120,10 @@ namespace BRIRATEC.SyncNet
                             // Each item points at the record's new ID rather than its old DocID.
                             pf.DocID = newID;
                             pf.DWID = dwid;
-                            svp.UploadProductForYBCX(pf, SyncPublic.GetAccessToken());
+                            if (!svp.UploadProductForYBCX(pf, SyncPublic.GetAccessToken()))
+                            {
+                                throw new Exception("服务器访问失败");
+                            }
                         }
                     }
                 }
@@ -129,7 +135,10 @@ namespace BRIRATEC.SyncNet
                     // inspection object stays linked to the uploaded record.
                     check.ID = newDsrID;
                     check.DWID = dwid;
-                    svp.UploadCheckObjectForYBCX(check, SyncPublic.GetAccessToken());
+                    if (!svp.UploadCheckObjectForYBCX(check, SyncPublic.GetAccessToken()))
+                    {
+                        throw new Exception("服务器访问失败");
+                    }
                 }
             }
 

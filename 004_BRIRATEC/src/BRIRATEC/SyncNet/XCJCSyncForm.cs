@@ -108,9 +108,8 @@ namespace BRIRATEC.SyncNet
 				CheckObject dsr=NHDBHelper.FindById<CheckObject>(xc.DSRID);
 				if(dsr!=null)
 				{
-					// Passes the inspection's Version rather than the party's own, and product
-					// checks below do the same. Only documents use their own Version.
-					CheckObject tmp=xcjcBll.CheckAndDownloadCheckObjectForXCJC(dsr.ID,xc.Version,SyncPublic.GetAccessToken());
+					// Passes the party's own Version, as the product and document checks below do.
+					CheckObject tmp=xcjcBll.CheckAndDownloadCheckObjectForXCJC(dsr.ID,dsr.Version,SyncPublic.GetAccessToken());
 	    			if(tmp==null)
 	    			{
 	    				SetTextInvoke("云端无对应的当事人信息");
@@ -138,7 +137,7 @@ namespace BRIRATEC.SyncNet
 		    		{
 		    			if(t!=null)
 		    			{
-		    				ProductForXCJC p2=xcjcBll.CheckAndDownloadProductForXCJC(t.ID,xc.Version,SyncPublic.GetAccessToken());
+		    				ProductForXCJC p2=xcjcBll.CheckAndDownloadProductForXCJC(t.ID,t.Version,SyncPublic.GetAccessToken());
 		           			if(p2==null)
 		           			{
 		           				SetTextInvoke("云端无对应的当事人信息");

@@ -142,7 +142,7 @@ namespace BRIRATEC.SyncNet
                 {
                     foreach (ProductForYBCX ybcx in all)
                     {
-                        ProductForYBCX product = proxy.CheckAndDownloadProductForYBCX(ybcx.ID, ybcxjbxx.Version, SyncPublic.GetAccessToken());
+                        ProductForYBCX product = proxy.CheckAndDownloadProductForYBCX(ybcx.ID, ybcx.Version, SyncPublic.GetAccessToken());
                         if (product == null)
                         {
                             this.ThreadShowInfo("产品与服务器版本不一致，开始上传");

@@ -171,9 +171,12 @@ namespace BRIRATEC.Template.SubTemplate.Event
             subTemplate.MBTextC = text;
             NHDBHelper.SaveOrUpdate(subTemplate);
             writerControl.LoadDocument(new MemoryStream(Convert.FromBase64String(text)), "xml");
-            // Init reloads from the record's field when it is non-empty, replacing the template
-            // just loaded.
-            Init();
+            // Init reloads from the record's field when it is non-empty and then returns true; the
+            // restored template is loaded again over that document.
+            if (Init())
+            {
+                writerControl.LoadDocument(new MemoryStream(Convert.FromBase64String(text)), "xml");
+            }
             BRIRATEC.Common.PublicObj.ShowMsg("无相应模板记录！");
         }
     }
