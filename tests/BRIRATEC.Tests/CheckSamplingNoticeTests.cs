@@ -119,9 +119,10 @@ namespace BRIRATEC.Tests
                 Assert.False(Field<DevExpress.XtraEditors.SimpleButton>(form, "OkButton").Enabled);
 
                 // Save-and-clear fails the same way and keeps the inputs.
-                Timer closer = CloseDialogs();
-                Click(form, "ClearInputs");
-                closer.Stop();
+                using (CloseDialogs())
+                {
+                    Click(form, "ClearInputs");
+                }
                 Assert.Equal("Market", doc.CYDD);
                 form.Close();
             }

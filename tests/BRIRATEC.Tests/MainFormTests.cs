@@ -106,6 +106,7 @@ namespace BRIRATEC.Tests
             server.IsBackground = true;
             server.Start();
             string unpacked = Path.Combine(Application.StartupPath, "TopicTest_detail");
+            string installed = Path.Combine(Application.StartupPath, "PharmacistD_detail");
             // the offer and the closing message are answered yes
             List<string> shown = new List<string>();
             DialogResult reply = DialogResult.OK;
@@ -157,11 +158,11 @@ namespace BRIRATEC.Tests
                     }
 
                     // a newer package declined leaves the folder of the one installed
-                    Directory.CreateDirectory(Path.Combine(Application.StartupPath, "PharmacistD_detail"));
+                    Directory.CreateDirectory(installed);
                     File.WriteAllText(Path.Combine(served, "FLFGYW", "PharmacistD.xml"), "3.0.0.0,新型冠状病毒性肺炎,topic-test.zip");
                     reply = DialogResult.Cancel;
                     Call(form, "CheckWUpdateFiles", "");
-                    Assert.True(Directory.Exists(Path.Combine(Application.StartupPath, "PharmacistD_detail")));
+                    Assert.True(Directory.Exists(installed));
                 }
             }
             finally
@@ -169,7 +170,7 @@ namespace BRIRATEC.Tests
                 answer.Dispose();
                 http.Close();
                 if (Directory.Exists(unpacked)) Directory.Delete(unpacked, true);
-                if (Directory.Exists(Path.Combine(Application.StartupPath, "PharmacistD_detail"))) Directory.Delete(Path.Combine(Application.StartupPath, "PharmacistD_detail"), true);
+                if (Directory.Exists(installed)) Directory.Delete(installed, true);
                 Directory.Delete(served, true);
             }
         }

@@ -281,10 +281,11 @@ namespace App.Main
         private void PromptTopicUpdate(object state)
         {
             string[] strArr = new string[1] { (string)state };
-            if (MessageBox.Show(string.Format("发现《{0}》数据包,是否进行升级?", ((string)state).Split(',')[1]), "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
+            string topic = ((string)state).Split(',')[1];
+            if (MessageBox.Show(string.Format("发现《{0}》数据包,是否进行升级?", topic), "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
             {
                 // The package's old folder is removed only once the upgrade is confirmed.
-                if (((string)state).Split(',')[1] == "新型冠状病毒性肺炎")
+                if (topic == "新型冠状病毒性肺炎")
                 {
                     string detailPath = Path.Combine(Application.StartupPath, "PharmacistD_detail");
                     if (Directory.Exists(detailPath))
@@ -292,7 +293,7 @@ namespace App.Main
                         Directory.Delete(detailPath, true);
                     }
                 }
-                if (((string)state).Split(',')[1] == "药品法律法规")
+                if (topic == "药品法律法规")
                 {
                     string titlePath = Path.Combine(Application.StartupPath, "PharmacistD_title");
                     if (Directory.Exists(titlePath))
